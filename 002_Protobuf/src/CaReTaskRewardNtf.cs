@@ -1,0 +1,28 @@
+namespace Protobuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CaReTaskRewardNtf")]
+  public partial class CaReTaskRewardNtf : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// Message sent with PID_CaReTaskRewardNtf as its id. It has no payload, so with the default id
+    /// it encodes to zero bytes.
+    /// </summary>
+    public CaReTaskRewardNtf() {}
+    
+    private AsClMessageId _id = AsClMessageId.PID_CaReTaskRewardNtf;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(AsClMessageId.PID_CaReTaskRewardNtf)]
+    public AsClMessageId id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    /// <summary>
+    /// Keeps unknown fields from newer peers across a read and write.
+    /// </summary>
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

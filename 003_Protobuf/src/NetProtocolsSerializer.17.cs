@@ -1,0 +1,784 @@
+using ProtoBuf;
+
+
+using ProtoBuf.Meta;
+
+
+
+/// <summary>
+/// Hand-written protobuf-net TypeModel that lays out CaReviveNtf and CaReviveRpt field by field.
+/// Any change here to field numbers, wire types or id codes changes the bytes exchanged with peers,
+/// and those peers must use the same layout.
+/// </summary>
+public sealed class NetProtocolsSerializer : TypeModel {
+
+    /// <summary>
+    /// Writes field 1 (the id code) and field 2 (NextVale) only when they differ from their skipped
+    /// values, then any kept unknown fields.
+    /// </summary>
+    private static void Write(global::Protobuf.CaReviveNtf a, ProtoWriter b) {
+        // The type must match exactly. An instance of a derived class is rejected here rather than
+        // written as a bare CaReviveNtf, which would silently leave out whatever the subclass
+        // adds.
+        if ((object)((object)a).GetType() != (object)typeof(global::Protobuf.CaReviveNtf)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveNtf), ((object)a).GetType());
+        }
+        global::Protobuf.AsClMessageId d = a.id;
+        // A notice whose id equals ClSvrSendBuffer is sent with no field 1 at all. Read assigns id
+        // only when field 1 arrives, so on the receiving side such an id becomes whatever the
+        // target instance already holds. Changing this skipped value changes the bytes of every
+        // notice that carries it.
+        if (d != global::Protobuf.AsClMessageId.ClSvrSendBuffer) {
+            // Field 1 is a varint. Its header byte is (1 << 3) | 0 = 0x08, so an id of CaRegameRpt
+            // goes out as 08 02.
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            global::Protobuf.AsClMessageId c = d;
+            // Wire codes are listed per member rather than taken from the enum's numeric values.
+            // This table, the table in Read, and both tables for CaReviveRpt must list the same
+            // pairs. A member added to AsClMessageId needs a case in all four places, or it cannot
+            // be written or read.
+            switch (c) {
+                case global::Protobuf.AsClMessageId.GameSvrConnenct:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaRegameRpt:
+                    ProtoWriter.WriteInt32(2, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcGmseady:
+                    ProtoWriter.WriteInt32(3, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcGameStart:
+                    ProtoWriter.WriteInt32(4, b);
+                    break;
+                case global::Protobuf.AsClMessageId.GameEnd:
+                    ProtoWriter.WriteInt32(5, b);
+                    break;
+                case global::Protobuf.AsClMessageId.DeskEnd:
+                    ProtoWriter.WriteInt32(6, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaReviveNtf:
+                    ProtoWriter.WriteInt32(7, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaReviveRpt:
+                    ProtoWriter.WriteInt32(8, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaRegameRpt:
+                    ProtoWriter.WriteInt32(9, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaEnterDeskReq:
+                    ProtoWriter.WriteInt32(10, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaEnterDeskReq:
+                    ProtoWriter.WriteInt32(11, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcEnterDeskNtf:
+                    ProtoWriter.WriteInt32(12, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClSvrSendBuffer:
+                    ProtoWriter.WriteInt32(13, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgSvrSendBuffer:
+                    ProtoWriter.WriteInt32(14, b);
+                    break;
+                case global::Protobuf.AsClMessageId.GsSvrSendBuffer:
+                    ProtoWriter.WriteInt32(15, b);
+                    break;
+                // Codes 16 and 17 belong to no member, and Read rejects them as well.
+                case global::Protobuf.AsClMessageId.CaReconnectReq:
+                    ProtoWriter.WriteInt32(18, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcLogonRpt:
+                    ProtoWriter.WriteInt32(19, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClLogonReq:
+                    ProtoWriter.WriteInt32(20, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaLogonReq:
+                    ProtoWriter.WriteInt32(21, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClOnLogonNtf:
+                    ProtoWriter.WriteInt32(22, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOnLogonNtf:
+                    ProtoWriter.WriteInt32(23, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgEnterDeskReq:
+                    ProtoWriter.WriteInt32(24, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgCancelReady:
+                    ProtoWriter.WriteInt32(25, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaCancelReady:
+                    ProtoWriter.WriteInt32(26, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaCancelReady:
+                    ProtoWriter.WriteInt32(27, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcCancelReadyRpt:
+                    ProtoWriter.WriteInt32(28, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClGsReady:
+                    ProtoWriter.WriteInt32(29, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcReadyRpt:
+                    ProtoWriter.WriteInt32(30, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt:
+                    ProtoWriter.WriteInt32(31, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgAcBaseNtf:
+                    ProtoWriter.WriteInt32(32, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf:
+                    ProtoWriter.WriteInt32(33, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaOutCard:
+                    ProtoWriter.WriteInt32(34, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCard:
+                    ProtoWriter.WriteInt32(35, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcOutCardRpt:
+                    ProtoWriter.WriteInt32(36, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCardTipsReq:
+                    ProtoWriter.WriteInt32(37, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCardTipsRpt:
+                    ProtoWriter.WriteInt32(38, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcOutCardTipsRpt:
+                    ProtoWriter.WriteInt32(39, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClAaAcOutCardNtf:
+                    ProtoWriter.WriteInt32(40, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaPass:
+                    ProtoWriter.WriteInt32(41, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCardPass:
+                    ProtoWriter.WriteInt32(42, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcOutCardPassRpt:
+                    ProtoWriter.WriteInt32(43, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf:
+                    ProtoWriter.WriteInt32(44, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcNoticeBiguanNtf:
+                    ProtoWriter.WriteInt32(45, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaSmashHazeBomb:
+                    ProtoWriter.WriteInt32(46, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaSmashHazeBomb:
+                    ProtoWriter.WriteInt32(47, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt:
+                    ProtoWriter.WriteInt32(48, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2:
+                    // This member goes out as 999, outside the 1–48 run. As a varint it takes two
+                    // bytes, E7 07, where codes up to 127 take one.
+                    ProtoWriter.WriteInt32(999, b);
+                    break;
+                // An enum value with no case here, such as a number cast to AsClMessageId, goes to
+                // ThrowEnumException rather than being written under some code.
+                default:
+                    ProtoWriter.ThrowEnumException(b, c);
+                    break;
+            }
+        }
+        uint e = ((global::Protobuf.CaReviveNtf)(a)).NextVale;
+        // Zero is not written. On reading, a missing field 2 leaves NextVale as the target
+        // instance already holds it.
+        if (e != 0u) {
+            // The field 2 header is (2 << 3) | 0 = 0x10, so a NextVale of 300 goes out as 10 AC
+            // 02.
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteUInt32(e, b);
+        }
+        // Unknown fields kept by Read are written last, after fields 1 and 2. Their content is
+        // preserved, but their position relative to the known fields may differ from the bytes
+        // first received.
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Fields present in the stream are read into a when it is not null; fields absent from the
+    /// stream keep their old values there. When a is null, an instance is created. The result is
+    /// never null, even for a message with no fields.
+    /// </summary>
+    private static global::Protobuf.CaReviveNtf Read(global::Protobuf.CaReviveNtf a, ProtoReader b) {
+        // The initial value is never stored as it stands, since every path through the switch
+        // below either assigns d or reaches ThrowEnumException. It is needed because that default
+        // branch assigns nothing, and C# requires d to be definitely assigned before it is stored.
+        global::Protobuf.AsClMessageId d = default;
+        int c;
+        // ReadFieldHeader yields 0 at the end of this message, which ends the loop. Each header is
+        // handled as it comes, so a field repeated in the stream keeps its last value.
+        while ((c = b.ReadFieldHeader()) > 0) {
+            if (c == 1) {
+                // The instance is created lazily on the first field and registered with the reader
+                // through NoteObject before any field is stored on it.
+                if ((object)a == null) {
+                    global::Protobuf.CaReviveNtf g = new global::Protobuf.CaReviveNtf();
+                    ProtoReader.NoteObject(g, b);
+                    a = g;
+                }
+                // The code is read as a signed 32-bit value. Zero, negatives, 16, 17 and anything
+                // above 48 other than 999 all fall to the default branch.
+                int e = b.ReadInt32();
+                switch (e) {
+                    case 1:
+                        d = global::Protobuf.AsClMessageId.GameSvrConnenct;
+                        break;
+                    case 2:
+                        d = global::Protobuf.AsClMessageId.CaRegameRpt;
+                        break;
+                    case 3:
+                        d = global::Protobuf.AsClMessageId.AcGmseady;
+                        break;
+                    case 4:
+                        d = global::Protobuf.AsClMessageId.AcGameStart;
+                        break;
+                    case 5:
+                        d = global::Protobuf.AsClMessageId.GameEnd;
+                        break;
+                    case 6:
+                        d = global::Protobuf.AsClMessageId.DeskEnd;
+                        break;
+                    case 7:
+                        d = global::Protobuf.AsClMessageId.ClCaReviveNtf;
+                        break;
+                    case 8:
+                        d = global::Protobuf.AsClMessageId.ClCaReviveRpt;
+                        break;
+                    case 9:
+                        d = global::Protobuf.AsClMessageId.ClCaRegameRpt;
+                        break;
+                    case 10:
+                        d = global::Protobuf.AsClMessageId.ClCaEnterDeskReq;
+                        break;
+                    case 11:
+                        d = global::Protobuf.AsClMessageId.CaEnterDeskReq;
+                        break;
+                    case 12:
+                        d = global::Protobuf.AsClMessageId.AcEnterDeskNtf;
+                        break;
+                    case 13:
+                        d = global::Protobuf.AsClMessageId.ClSvrSendBuffer;
+                        break;
+                    case 14:
+                        d = global::Protobuf.AsClMessageId.SgSvrSendBuffer;
+                        break;
+                    case 15:
+                        d = global::Protobuf.AsClMessageId.GsSvrSendBuffer;
+                        break;
+                    case 18:
+                        d = global::Protobuf.AsClMessageId.CaReconnectReq;
+                        break;
+                    case 19:
+                        d = global::Protobuf.AsClMessageId.AcLogonRpt;
+                        break;
+                    case 20:
+                        d = global::Protobuf.AsClMessageId.ClLogonReq;
+                        break;
+                    case 21:
+                        d = global::Protobuf.AsClMessageId.CaLogonReq;
+                        break;
+                    case 22:
+                        d = global::Protobuf.AsClMessageId.ClOnLogonNtf;
+                        break;
+                    case 23:
+                        d = global::Protobuf.AsClMessageId.CaOnLogonNtf;
+                        break;
+                    case 24:
+                        d = global::Protobuf.AsClMessageId.SgEnterDeskReq;
+                        break;
+                    case 25:
+                        d = global::Protobuf.AsClMessageId.SgCancelReady;
+                        break;
+                    case 26:
+                        d = global::Protobuf.AsClMessageId.ClCaCancelReady;
+                        break;
+                    case 27:
+                        d = global::Protobuf.AsClMessageId.CaCancelReady;
+                        break;
+                    case 28:
+                        d = global::Protobuf.AsClMessageId.AcCancelReadyRpt;
+                        break;
+                    case 29:
+                        d = global::Protobuf.AsClMessageId.ClGsReady;
+                        break;
+                    case 30:
+                        d = global::Protobuf.AsClMessageId.AcReadyRpt;
+                        break;
+                    case 31:
+                        d = global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt;
+                        break;
+                    case 32:
+                        d = global::Protobuf.AsClMessageId.SgAcBaseNtf;
+                        break;
+                    case 33:
+                        d = global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf;
+                        break;
+                    case 34:
+                        d = global::Protobuf.AsClMessageId.ClCaOutCard;
+                        break;
+                    case 35:
+                        d = global::Protobuf.AsClMessageId.CaOutCard;
+                        break;
+                    case 36:
+                        d = global::Protobuf.AsClMessageId.AcOutCardRpt;
+                        break;
+                    case 37:
+                        d = global::Protobuf.AsClMessageId.CaOutCardTipsReq;
+                        break;
+                    case 38:
+                        d = global::Protobuf.AsClMessageId.CaOutCardTipsRpt;
+                        break;
+                    case 39:
+                        d = global::Protobuf.AsClMessageId.AcOutCardTipsRpt;
+                        break;
+                    case 40:
+                        d = global::Protobuf.AsClMessageId.ClAaAcOutCardNtf;
+                        break;
+                    case 41:
+                        d = global::Protobuf.AsClMessageId.ClCaPass;
+                        break;
+                    case 42:
+                        d = global::Protobuf.AsClMessageId.CaOutCardPass;
+                        break;
+                    case 43:
+                        d = global::Protobuf.AsClMessageId.AcOutCardPassRpt;
+                        break;
+                    case 44:
+                        d = global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf;
+                        break;
+                    case 45:
+                        d = global::Protobuf.AsClMessageId.AcNoticeBiguanNtf;
+                        break;
+                    case 46:
+                        d = global::Protobuf.AsClMessageId.ClCaSmashHazeBomb;
+                        break;
+                    case 47:
+                        d = global::Protobuf.AsClMessageId.CaSmashHazeBomb;
+                        break;
+                    case 48:
+                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt;
+                        break;
+                    case 999:
+                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2;
+                        break;
+                    // The whole message is rejected rather than the raw number being kept. A peer
+                    // sending a code missing from this table therefore cannot be read until every
+                    // table is extended.
+                    default:
+                        b.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
+                        break;
+                }
+                ((global::Protobuf.CaReviveNtf)(a)).id = d;
+                continue;
+            }
+            if (c == 2) {
+                if ((object)a == null) {
+                    global::Protobuf.CaReviveNtf h = new global::Protobuf.CaReviveNtf();
+                    ProtoReader.NoteObject(h, b);
+                    a = h;
+                }
+                // Read as unsigned 32-bit to match WriteUInt32 in Write.
+                uint f = b.ReadUInt32();
+                ((global::Protobuf.CaReviveNtf)(a)).NextVale = f;
+                continue;
+            }
+            // Any field number other than 1 and 2 is kept on the instance as extension data
+            // instead of being dropped. This is what lets Write send it back.
+            if ((object)a == null) {
+                global::Protobuf.CaReviveNtf i = new global::Protobuf.CaReviveNtf();
+                ProtoReader.NoteObject(i, b);
+                a = i;
+            }
+            b.AppendExtensionData((IExtensible)a);
+        }
+        // With empty input and a null a, a new registered instance is still returned, so callers
+        // never get null.
+        if ((object)a == null) {
+            global::Protobuf.CaReviveNtf k = new global::Protobuf.CaReviveNtf();
+            ProtoReader.NoteObject(k, b);
+            a = k;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// The layout matches CaReviveNtf: field 1 is the message id, field 2 an unsigned value,
+    /// followed by kept unknown fields. Only the skipped id and the width of field 2 differ.
+    /// </summary>
+    private static void Write(global::Protobuf.CaReviveRpt a, ProtoWriter b) {
+        if ((object)((object)a).GetType() != (object)typeof(global::Protobuf.CaReviveRpt)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveRpt), ((object)a).GetType());
+        }
+        global::Protobuf.AsClMessageId d = a.id;
+        // The skipped id here is AcEnterDeskNtf, not the value the notice writer skips. A report
+        // with this id carries no field 1, and Read then leaves id as the target instance already
+        // holds it.
+        if (d != global::Protobuf.AsClMessageId.AcEnterDeskNtf) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            global::Protobuf.AsClMessageId c = d;
+            switch (c) {
+                case global::Protobuf.AsClMessageId.GameSvrConnenct:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaRegameRpt:
+                    ProtoWriter.WriteInt32(2, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcGmseady:
+                    ProtoWriter.WriteInt32(3, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcGameStart:
+                    ProtoWriter.WriteInt32(4, b);
+                    break;
+                case global::Protobuf.AsClMessageId.GameEnd:
+                    ProtoWriter.WriteInt32(5, b);
+                    break;
+                case global::Protobuf.AsClMessageId.DeskEnd:
+                    ProtoWriter.WriteInt32(6, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaReviveNtf:
+                    ProtoWriter.WriteInt32(7, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaReviveRpt:
+                    ProtoWriter.WriteInt32(8, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaRegameRpt:
+                    ProtoWriter.WriteInt32(9, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaEnterDeskReq:
+                    ProtoWriter.WriteInt32(10, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaEnterDeskReq:
+                    ProtoWriter.WriteInt32(11, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcEnterDeskNtf:
+                    ProtoWriter.WriteInt32(12, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClSvrSendBuffer:
+                    ProtoWriter.WriteInt32(13, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgSvrSendBuffer:
+                    ProtoWriter.WriteInt32(14, b);
+                    break;
+                case global::Protobuf.AsClMessageId.GsSvrSendBuffer:
+                    ProtoWriter.WriteInt32(15, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaReconnectReq:
+                    ProtoWriter.WriteInt32(18, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcLogonRpt:
+                    ProtoWriter.WriteInt32(19, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClLogonReq:
+                    ProtoWriter.WriteInt32(20, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaLogonReq:
+                    ProtoWriter.WriteInt32(21, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClOnLogonNtf:
+                    ProtoWriter.WriteInt32(22, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOnLogonNtf:
+                    ProtoWriter.WriteInt32(23, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgEnterDeskReq:
+                    ProtoWriter.WriteInt32(24, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgCancelReady:
+                    ProtoWriter.WriteInt32(25, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaCancelReady:
+                    ProtoWriter.WriteInt32(26, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaCancelReady:
+                    ProtoWriter.WriteInt32(27, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcCancelReadyRpt:
+                    ProtoWriter.WriteInt32(28, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClGsReady:
+                    ProtoWriter.WriteInt32(29, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcReadyRpt:
+                    ProtoWriter.WriteInt32(30, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt:
+                    ProtoWriter.WriteInt32(31, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgAcBaseNtf:
+                    ProtoWriter.WriteInt32(32, b);
+                    break;
+                case global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf:
+                    ProtoWriter.WriteInt32(33, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaOutCard:
+                    ProtoWriter.WriteInt32(34, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCard:
+                    ProtoWriter.WriteInt32(35, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcOutCardRpt:
+                    ProtoWriter.WriteInt32(36, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCardTipsReq:
+                    ProtoWriter.WriteInt32(37, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCardTipsRpt:
+                    ProtoWriter.WriteInt32(38, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcOutCardTipsRpt:
+                    ProtoWriter.WriteInt32(39, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClAaAcOutCardNtf:
+                    ProtoWriter.WriteInt32(40, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaPass:
+                    ProtoWriter.WriteInt32(41, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaOutCardPass:
+                    ProtoWriter.WriteInt32(42, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcOutCardPassRpt:
+                    ProtoWriter.WriteInt32(43, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf:
+                    ProtoWriter.WriteInt32(44, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcNoticeBiguanNtf:
+                    ProtoWriter.WriteInt32(45, b);
+                    break;
+                case global::Protobuf.AsClMessageId.ClCaSmashHazeBomb:
+                    ProtoWriter.WriteInt32(46, b);
+                    break;
+                case global::Protobuf.AsClMessageId.CaSmashHazeBomb:
+                    ProtoWriter.WriteInt32(47, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt:
+                    ProtoWriter.WriteInt32(48, b);
+                    break;
+                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2:
+                    ProtoWriter.WriteInt32(999, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, c);
+                    break;
+            }
+        }
+        // UniqueID is 64-bit and written as an unsigned varint, so one byte covers values up to
+        // 127 and larger ids take more. Zero is not sent, and on reading a missing field 2 leaves
+        // UniqueID unchanged.
+        ulong e = ((global::Protobuf.CaReviveRpt)(a)).UniqueID;
+        if (e != ((ulong)0)) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteUInt64(e, b);
+        }
+        // Unknown fields kept by Read go out after fields 1 and 2, in the same way as for the
+        // notice.
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Follows the same rules as the notice reader: it reads into a non-null a, otherwise creates
+    /// the instance on the first field, and never returns null.
+    /// </summary>
+    private static global::Protobuf.CaReviveRpt Read(global::Protobuf.CaReviveRpt a, ProtoReader b) {
+        global::Protobuf.AsClMessageId d = default;
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            if (c == 1) {
+                if ((object)a == null) {
+                    global::Protobuf.CaReviveRpt g = new global::Protobuf.CaReviveRpt();
+                    ProtoReader.NoteObject(g, b);
+                    a = g;
+                }
+                // Uses the same decoding table as the notice reader above, and the two must stay
+                // in step with each other and with both writers.
+                int e = b.ReadInt32();
+                switch (e) {
+                    case 1:
+                        d = global::Protobuf.AsClMessageId.GameSvrConnenct;
+                        break;
+                    case 2:
+                        d = global::Protobuf.AsClMessageId.CaRegameRpt;
+                        break;
+                    case 3:
+                        d = global::Protobuf.AsClMessageId.AcGmseady;
+                        break;
+                    case 4:
+                        d = global::Protobuf.AsClMessageId.AcGameStart;
+                        break;
+                    case 5:
+                        d = global::Protobuf.AsClMessageId.GameEnd;
+                        break;
+                    case 6:
+                        d = global::Protobuf.AsClMessageId.DeskEnd;
+                        break;
+                    case 7:
+                        d = global::Protobuf.AsClMessageId.ClCaReviveNtf;
+                        break;
+                    case 8:
+                        d = global::Protobuf.AsClMessageId.ClCaReviveRpt;
+                        break;
+                    case 9:
+                        d = global::Protobuf.AsClMessageId.ClCaRegameRpt;
+                        break;
+                    case 10:
+                        d = global::Protobuf.AsClMessageId.ClCaEnterDeskReq;
+                        break;
+                    case 11:
+                        d = global::Protobuf.AsClMessageId.CaEnterDeskReq;
+                        break;
+                    case 12:
+                        d = global::Protobuf.AsClMessageId.AcEnterDeskNtf;
+                        break;
+                    case 13:
+                        d = global::Protobuf.AsClMessageId.ClSvrSendBuffer;
+                        break;
+                    case 14:
+                        d = global::Protobuf.AsClMessageId.SgSvrSendBuffer;
+                        break;
+                    case 15:
+                        d = global::Protobuf.AsClMessageId.GsSvrSendBuffer;
+                        break;
+                    case 18:
+                        d = global::Protobuf.AsClMessageId.CaReconnectReq;
+                        break;
+                    case 19:
+                        d = global::Protobuf.AsClMessageId.AcLogonRpt;
+                        break;
+                    case 20:
+                        d = global::Protobuf.AsClMessageId.ClLogonReq;
+                        break;
+                    case 21:
+                        d = global::Protobuf.AsClMessageId.CaLogonReq;
+                        break;
+                    case 22:
+                        d = global::Protobuf.AsClMessageId.ClOnLogonNtf;
+                        break;
+                    case 23:
+                        d = global::Protobuf.AsClMessageId.CaOnLogonNtf;
+                        break;
+                    case 24:
+                        d = global::Protobuf.AsClMessageId.SgEnterDeskReq;
+                        break;
+                    case 25:
+                        d = global::Protobuf.AsClMessageId.SgCancelReady;
+                        break;
+                    case 26:
+                        d = global::Protobuf.AsClMessageId.ClCaCancelReady;
+                        break;
+                    case 27:
+                        d = global::Protobuf.AsClMessageId.CaCancelReady;
+                        break;
+                    case 28:
+                        d = global::Protobuf.AsClMessageId.AcCancelReadyRpt;
+                        break;
+                    case 29:
+                        d = global::Protobuf.AsClMessageId.ClGsReady;
+                        break;
+                    case 30:
+                        d = global::Protobuf.AsClMessageId.AcReadyRpt;
+                        break;
+                    case 31:
+                        d = global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt;
+                        break;
+                    case 32:
+                        d = global::Protobuf.AsClMessageId.SgAcBaseNtf;
+                        break;
+                    case 33:
+                        d = global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf;
+                        break;
+                    case 34:
+                        d = global::Protobuf.AsClMessageId.ClCaOutCard;
+                        break;
+                    case 35:
+                        d = global::Protobuf.AsClMessageId.CaOutCard;
+                        break;
+                    case 36:
+                        d = global::Protobuf.AsClMessageId.AcOutCardRpt;
+                        break;
+                    case 37:
+                        d = global::Protobuf.AsClMessageId.CaOutCardTipsReq;
+                        break;
+                    case 38:
+                        d = global::Protobuf.AsClMessageId.CaOutCardTipsRpt;
+                        break;
+                    case 39:
+                        d = global::Protobuf.AsClMessageId.AcOutCardTipsRpt;
+                        break;
+                    case 40:
+                        d = global::Protobuf.AsClMessageId.ClAaAcOutCardNtf;
+                        break;
+                    case 41:
+                        d = global::Protobuf.AsClMessageId.ClCaPass;
+                        break;
+                    case 42:
+                        d = global::Protobuf.AsClMessageId.CaOutCardPass;
+                        break;
+                    case 43:
+                        d = global::Protobuf.AsClMessageId.AcOutCardPassRpt;
+                        break;
+                    case 44:
+                        d = global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf;
+                        break;
+                    case 45:
+                        d = global::Protobuf.AsClMessageId.AcNoticeBiguanNtf;
+                        break;
+                    case 46:
+                        d = global::Protobuf.AsClMessageId.ClCaSmashHazeBomb;
+                        break;
+                    case 47:
+                        d = global::Protobuf.AsClMessageId.CaSmashHazeBomb;
+                        break;
+                    case 48:
+                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt;
+                        break;
+                    case 999:
+                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2;
+                        break;
+                    default:
+                        b.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
+                        break;
+                }
+                ((global::Protobuf.CaReviveRpt)(a)).id = d;
+                continue;
+            }
+            if (c == 2) {
+                if ((object)a == null) {
+                    global::Protobuf.CaReviveRpt h = new global::Protobuf.CaReviveRpt();
+                    ProtoReader.NoteObject(h, b);
+                    a = h;
+                }
+                // Read as unsigned 64-bit to match WriteUInt64 in Write.
+                ulong f = b.ReadUInt64();
+                ((global::Protobuf.CaReviveRpt)(a)).UniqueID = f;
+                continue;
+            }
+            // Field numbers other than 1 and 2 are kept as extension data so that Write can send
+            // them back.
+            if ((object)a == null) {
+                global::Protobuf.CaReviveRpt i = new global::Protobuf.CaReviveRpt();
+                ProtoReader.NoteObject(i, b);
+                a = i;
+            }
+            b.AppendExtensionData((IExtensible)a);
+        }
+        // With empty input and a null a, a new registered instance is returned rather than null.
+        if ((object)a == null) {
+            global::Protobuf.CaReviveRpt k = new global::Protobuf.CaReviveRpt();
+            ProtoReader.NoteObject(k, b);
+            a = k;
+        }
+        return a;
+    }
+
+}

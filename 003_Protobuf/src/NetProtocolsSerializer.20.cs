@@ -1,0 +1,1055 @@
+public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads a CaUploadScoreNtf from the stream, filling `a` in place, or a new instance if `a` is
+    /// null. Only field 1 (the message id) is decoded here; any other field number is kept as
+    /// extension data rather than dropped.
+    /// </summary>
+    private static Protobuf.CaUploadScoreNtf Read(Protobuf.CaUploadScoreNtf a, ProtoBuf.ProtoReader b)
+    {
+        // Holds the decoded enum value until it is stored. It starts at the enum default and is
+        // overwritten each time field 1 is read.
+        global::Protobuf.AsClMessageId d = default(global::Protobuf.AsClMessageId);
+        int c;
+        // ReadFieldHeader returns 0 at the end of the message or sub-message, so the loop ends
+        // there. A message with no fields skips the loop entirely.
+        while ((c = b.ReadFieldHeader()) > 0)
+        {
+            if (c == 1)
+            {
+                // The instance is created lazily, on the first field, so a caller-supplied object
+                // is reused. NoteObject registers the new object with the reader before any of its
+                // fields are read.
+                if ((object)a == null)
+                {
+                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreNtf(), b);
+                }
+                // The wire value is a plain Int32 mapped one-to-one onto enum members. The mapping
+                // must match the switch in Write exactly, or values will not round-trip.
+                int e = b.ReadInt32();
+                switch (e)
+                {
+                // Any number with no case below throws, so a message carrying an unknown id fails
+                // to deserialize instead of keeping a raw number. This includes 16, 17, any gap
+                // between 48 and 999, zero and negatives.
+                default:
+                    {
+                        b.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
+                        break;
+                    }
+
+                case 1:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTIFY;
+                        break;
+                    }
+
+                case 2:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_AUTO_CONNECT_NTF;
+                        break;
+                    }
+
+                case 3:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_MASTER_CONNECT_NTF;
+                        break;
+                    }
+
+                case 4:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTICE_NTF;
+                        break;
+                    }
+
+                case 5:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GAME_LOBBY_CHAT_NTF;
+                        break;
+                    }
+
+                case 6:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SCENE_GAME_ROOM_CHAT_NTF;
+                        break;
+                    }
+
+                case 7:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_LIST_NTF;
+                        break;
+                    }
+
+                case 8:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_NTF;
+                        break;
+                    }
+
+                case 9:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_TOP_SCROLL_NOTICE_NTF;
+                        break;
+                    }
+
+                case 10:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_INTERVAL_TIP_NTF;
+                        break;
+                    }
+
+                case 11:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTIFY_RESET_TOKEN_NTF;
+                        break;
+                    }
+
+                case 12:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SQUAD_MSG_PUSH;
+                        break;
+                    }
+
+                case 13:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_USER_KICK_NTF;
+                        break;
+                    }
+
+                case 14:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SHOP_ITEM_RELOAD_NTF;
+                        break;
+                    }
+
+                case 15:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_COMBINE_PLUGIN_RELOAD_NTF;
+                        break;
+                    }
+
+                // Numbering jumps from 15 to 18 here; 16 and 17 have no case and fall into the
+                // default throw.
+                case 18:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_BILI_LOGIN_STATE_RELOAD_NTF;
+                        break;
+                    }
+
+                case 19:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_START_MARATHON_NTF;
+                        break;
+                    }
+
+                case 20:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_REVERT_DAMAGE_NTF;
+                        break;
+                    }
+
+                case 21:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_CLASS_UPGRADE_NTF;
+                        break;
+                    }
+
+                case 22:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_RESTART_SERVER_NTF;
+                        break;
+                    }
+
+                case 23:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_REGISTER_NTF;
+                        break;
+                    }
+
+                case 24:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF;
+                        break;
+                    }
+
+                case 25:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_NTF;
+                        break;
+                    }
+
+                case 26:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_SIGN_UP_NTF;
+                        break;
+                    }
+
+                case 27:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_KILL_NTF;
+                        break;
+                    }
+
+                case 28:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_MEMBER_OUT_NTF;
+                        break;
+                    }
+
+                case 29:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_NTF;
+                        break;
+                    }
+
+                case 30:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_BID_NTF;
+                        break;
+                    }
+
+                case 31:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SUCCESSFUL_BID_NTF;
+                        break;
+                    }
+
+                case 32:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_STATUE_CHANGE_NTF;
+                        break;
+                    }
+
+                case 33:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_TIPS_NTF;
+                        break;
+                    }
+
+                case 34:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_MATCH_NTF;
+                        break;
+                    }
+
+                case 35:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SHOW_WEEKLY_CLASS_ADV_NTF;
+                        break;
+                    }
+
+                case 36:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_CONTRIBUTION_CHANGE_NTF;
+                        break;
+                    }
+
+                case 37:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NTF_3V3;
+                        break;
+                    }
+
+                case 38:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_HERO_GOD_INFO_RELOAD_NTF;
+                        break;
+                    }
+
+                case 39:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_FIGHT_NTF;
+                        break;
+                    }
+
+                case 40:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_OUTER_LOAD_RESOURCE_NTF;
+                        break;
+                    }
+
+                case 41:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_ARENA_OVER_REPAIR_NTF;
+                        break;
+                    }
+
+                case 42:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_CURRENT_ARMIES_NTF;
+                        break;
+                    }
+
+                case 43:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WEAKNET_OPT_NTF;
+                        break;
+                    }
+
+                case 44:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_PLATFORM_MSG_NTF;
+                        break;
+                    }
+
+                case 45:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_REASSIGN_LINE_NTF;
+                        break;
+                    }
+
+                case 46:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_END_NTF;
+                        break;
+                    }
+
+                case 47:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_NPCBATTLE_PROC_NTF;
+                        break;
+                    }
+
+                case 48:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_OCC_SCORE_PROC_NTF;
+                        break;
+                    }
+
+                // 999 is the only id outside the contiguous 1..48 range.
+                case 999:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_TEST_MSG;
+                        break;
+                    }
+                }
+                // If field 1 appears more than once, the last occurrence wins because each read
+                // overwrites `a.id`.
+                a.id = d;
+                continue;
+            }
+            // Every unrecognised field number reaches this point. Its raw bytes are appended to
+            // the object's extension store, so writing the object back out can reproduce them.
+            if ((object)a == null)
+            {
+                ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreNtf(), b);
+            }
+            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+        }
+        // An empty payload still yields a non-null, registered instance with default values, so
+        // callers never get null back.
+        if ((object)a == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreNtf(), b);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes a CaUploadScoreRpt as fields 1 to 4 followed by any retained unknown fields.
+    /// Zero-valued numeric fields are left out of the output.
+    /// </summary>
+    private static void Write(Protobuf.CaUploadScoreRpt a, ProtoBuf.ProtoWriter b)
+    {
+        // The exact-type check rejects derived classes. This serializer only knows this type's
+        // fields, and a subtype's extra data would be silently lost.
+        if ((object)a.GetType() != (object)typeof(global::Protobuf.CaUploadScoreRpt))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadScoreRpt), a.GetType());
+        }
+        global::Protobuf.AsClMessageId id = a.id;
+        if (id != global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF)
+        {
+            // The header is written before the switch. If the value has no case,
+            // ThrowEnumException fires after the header has already been emitted, so the writer's
+            // output is unusable after that throw.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            switch (id)
+            {
+            // Only enum members listed below can be written. A value cast from an arbitrary
+            // integer throws here rather than being sent as a raw number.
+            default:
+                {
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)id);
+                    break;
+                }
+
+            // Each case writes the same number the matching Read case accepts, e.g. AS_CL_TEST_MSG
+            // becomes 999 and AS_CL_BILI_LOGIN_STATE_RELOAD_NTF becomes 18.
+            case global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTIFY:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_AUTO_CONNECT_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_MASTER_CONNECT_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTICE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GAME_LOBBY_CHAT_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_SCENE_GAME_ROOM_CHAT_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_NOTICE_LIST_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_NOTICE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_TOP_SCROLL_NOTICE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(9, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_INTERVAL_TIP_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(10, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_NOTIFY_RESET_TOKEN_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(11, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_SQUAD_MSG_PUSH:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(12, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_USER_KICK_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(13, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_SHOP_ITEM_RELOAD_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(14, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_COMBINE_PLUGIN_RELOAD_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(15, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_BILI_LOGIN_STATE_RELOAD_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(18, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_START_MARATHON_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(19, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_REVERT_DAMAGE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(20, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_CLASS_UPGRADE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(21, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_NOTICE_RESTART_SERVER_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(22, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_REGISTER_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(23, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(24, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(25, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_SIGN_UP_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(26, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_KILL_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(27, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_MEMBER_OUT_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(28, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(29, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_BID_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(30, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SUCCESSFUL_BID_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(31, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_STATUE_CHANGE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(32, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_TIPS_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(33, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_MATCH_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(34, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_SHOW_WEEKLY_CLASS_ADV_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(35, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_CONTRIBUTION_CHANGE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(36, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_NTF_3V3:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(37, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_HERO_GOD_INFO_RELOAD_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(38, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_COOLPVP_FIGHT_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(39, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_COOLPVP_OUTER_LOAD_RESOURCE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(40, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_ARENA_OVER_REPAIR_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(41, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_CURRENT_ARMIES_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(42, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_WEAKNET_OPT_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(43, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_PLATFORM_MSG_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(44, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_REASSIGN_LINE_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(45, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_END_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(46, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_NPCBATTLE_PROC_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(47, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_OCC_SCORE_PROC_NTF:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(48, b);
+                    break;
+                }
+
+            case global::Protobuf.AsClMessageId.AS_CL_TEST_MSG:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32(999, b);
+                    break;
+                }
+            }
+        }
+        // Zero means "not set" for this field and the two below, so a zero value produces no
+        // bytes. On read, the property then keeps whatever value the object already had.
+        ulong uniqueID = a.UniqueID;
+        if (uniqueID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+            // The player id is written as an unsigned 64-bit varint, so its full range fits
+            // without a sign. For example, 300 encodes as the two bytes 0xAC 0x02 after the
+            // header.
+            ProtoBuf.ProtoWriter.WriteUInt64(uniqueID, b);
+        }
+        uint score = a.Score;
+        if (score != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+            // Score is an unsigned 32-bit varint. Values up to 127 take one byte and the maximum
+            // takes five.
+            ProtoBuf.ProtoWriter.WriteUInt32(score, b);
+        }
+        uint iconID = a.IconID;
+        if (iconID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(iconID, b);
+        }
+        // Retained unknown fields are written after all known ones, so fields this type does not
+        // model survive a read and write cycle.
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Reads a CaUploadScoreRpt. It uses the same id mapping as the CaUploadScoreNtf reader, and
+    /// also fields 2 to 4 for player id, score and icon id.
+    /// </summary>
+    private static Protobuf.CaUploadScoreRpt Read(Protobuf.CaUploadScoreRpt a, ProtoBuf.ProtoReader b)
+    {
+        global::Protobuf.AsClMessageId d = default(global::Protobuf.AsClMessageId);
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0)
+        {
+            if (c == 1)
+            {
+                if ((object)a == null)
+                {
+                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                }
+                int e = b.ReadInt32();
+                switch (e)
+                {
+                // An unknown message id throws here, exactly as in the notification reader. The
+                // two switch tables must be kept identical to the one in Write.
+                default:
+                    {
+                        b.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
+                        break;
+                    }
+
+                case 1:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTIFY;
+                        break;
+                    }
+
+                case 2:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_AUTO_CONNECT_NTF;
+                        break;
+                    }
+
+                case 3:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_MASTER_CONNECT_NTF;
+                        break;
+                    }
+
+                case 4:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTICE_NTF;
+                        break;
+                    }
+
+                case 5:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GAME_LOBBY_CHAT_NTF;
+                        break;
+                    }
+
+                case 6:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SCENE_GAME_ROOM_CHAT_NTF;
+                        break;
+                    }
+
+                case 7:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_LIST_NTF;
+                        break;
+                    }
+
+                case 8:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_NTF;
+                        break;
+                    }
+
+                case 9:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_TOP_SCROLL_NOTICE_NTF;
+                        break;
+                    }
+
+                case 10:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_INTERVAL_TIP_NTF;
+                        break;
+                    }
+
+                case 11:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTIFY_RESET_TOKEN_NTF;
+                        break;
+                    }
+
+                case 12:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SQUAD_MSG_PUSH;
+                        break;
+                    }
+
+                case 13:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_USER_KICK_NTF;
+                        break;
+                    }
+
+                case 14:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SHOP_ITEM_RELOAD_NTF;
+                        break;
+                    }
+
+                case 15:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_COMBINE_PLUGIN_RELOAD_NTF;
+                        break;
+                    }
+
+                case 18:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_BILI_LOGIN_STATE_RELOAD_NTF;
+                        break;
+                    }
+
+                case 19:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_START_MARATHON_NTF;
+                        break;
+                    }
+
+                case 20:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_REVERT_DAMAGE_NTF;
+                        break;
+                    }
+
+                case 21:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_CLASS_UPGRADE_NTF;
+                        break;
+                    }
+
+                case 22:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_RESTART_SERVER_NTF;
+                        break;
+                    }
+
+                case 23:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_REGISTER_NTF;
+                        break;
+                    }
+
+                case 24:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF;
+                        break;
+                    }
+
+                case 25:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_NTF;
+                        break;
+                    }
+
+                case 26:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_SIGN_UP_NTF;
+                        break;
+                    }
+
+                case 27:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_KILL_NTF;
+                        break;
+                    }
+
+                case 28:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_MEMBER_OUT_NTF;
+                        break;
+                    }
+
+                case 29:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_NTF;
+                        break;
+                    }
+
+                case 30:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_BID_NTF;
+                        break;
+                    }
+
+                case 31:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SUCCESSFUL_BID_NTF;
+                        break;
+                    }
+
+                case 32:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_STATUE_CHANGE_NTF;
+                        break;
+                    }
+
+                case 33:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_TIPS_NTF;
+                        break;
+                    }
+
+                case 34:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_MATCH_NTF;
+                        break;
+                    }
+
+                case 35:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_SHOW_WEEKLY_CLASS_ADV_NTF;
+                        break;
+                    }
+
+                case 36:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_CONTRIBUTION_CHANGE_NTF;
+                        break;
+                    }
+
+                case 37:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_NTF_3V3;
+                        break;
+                    }
+
+                case 38:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_HERO_GOD_INFO_RELOAD_NTF;
+                        break;
+                    }
+
+                case 39:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_FIGHT_NTF;
+                        break;
+                    }
+
+                case 40:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_OUTER_LOAD_RESOURCE_NTF;
+                        break;
+                    }
+
+                case 41:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_ARENA_OVER_REPAIR_NTF;
+                        break;
+                    }
+
+                case 42:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_CURRENT_ARMIES_NTF;
+                        break;
+                    }
+
+                case 43:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WEAKNET_OPT_NTF;
+                        break;
+                    }
+
+                case 44:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_PLATFORM_MSG_NTF;
+                        break;
+                    }
+
+                case 45:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_REASSIGN_LINE_NTF;
+                        break;
+                    }
+
+                case 46:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_END_NTF;
+                        break;
+                    }
+
+                case 47:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_NPCBATTLE_PROC_NTF;
+                        break;
+                    }
+
+                case 48:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_OCC_SCORE_PROC_NTF;
+                        break;
+                    }
+
+                case 999:
+                    {
+                        d = global::Protobuf.AsClMessageId.AS_CL_TEST_MSG;
+                        break;
+                    }
+                }
+                // Field 1 overwrites `a.id` on every occurrence, so the last value in the stream
+                // wins.
+                a.id = d;
+                continue;
+            }
+            // Fields 2 to 4 are read directly into properties. A repeated field also takes its
+            // last value, and a field absent from the stream leaves the existing property value
+            // untouched.
+            if (c == 2)
+            {
+                if ((object)a == null)
+                {
+                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                }
+                // The value is read as an unsigned 64-bit varint, matching WriteUInt64 in Write.
+                a.UniqueID = b.ReadUInt64();
+                continue;
+            }
+            if (c == 3)
+            {
+                if ((object)a == null)
+                {
+                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                }
+                // The value is read as an unsigned 32-bit varint. If the varint does not fit in 32
+                // bits, ReadUInt32 raises an error instead of truncating.
+                a.Score = b.ReadUInt32();
+                continue;
+            }
+            if (c == 4)
+            {
+                if ((object)a == null)
+                {
+                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                }
+                a.IconID = b.ReadUInt32();
+                continue;
+            }
+            // Any field other than 1 to 4 is kept as extension data. Write appends it again at the
+            // end of the output.
+            if ((object)a == null)
+            {
+                ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+            }
+            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+        }
+        // An empty stream still returns a new, registered instance in which every property holds
+        // its default.
+        if ((object)a == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+        }
+        return a;
+    }
+}

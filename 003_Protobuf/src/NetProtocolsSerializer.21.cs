@@ -1,0 +1,310 @@
+using Protobuf;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class NetProtocolsSerializer : TypeModel
+{
+    /// <summary>
+    /// Writes a CaUsePropNtf as protobuf fields 1 (id) and 2 (PropID), followed by any unknown
+    /// fields kept from an earlier read. A field equal to its default is left out entirely.
+    /// </summary>
+    private static void Write(Protobuf.CaUsePropNtf a, ProtoWriter b)
+    {
+        // Only the exact type may pass, because a subclass could carry state that this field list
+        // would silently drop.
+        if (a.GetType() != typeof(Protobuf.CaUsePropNtf))
+        {
+            ThrowUnexpectedSubtype(typeof(Protobuf.CaUsePropNtf), a.GetType());
+        }
+        Protobuf.AsClMessageId d = a.id;
+        // AsClMsgSkillCastFail is treated as this message's default id and is never written. A
+        // reader therefore has to apply the same default when field 1 is absent, or the id comes
+        // back as a different value.
+        if (d != Protobuf.AsClMessageId.AsClMsgSkillCastFail)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            Protobuf.AsClMessageId c = d;
+            // Only named enum members are written. Any other value cast into AsClMessageId throws
+            // instead of producing a number the reading side would reject.
+            switch (c)
+            {
+                case Protobuf.AsClMessageId.AsClSendSkillRequest:
+                case Protobuf.AsClMessageId.AsClSkillCommonResult:
+                case Protobuf.AsClMessageId.AsClSkillActionNtf:
+                case Protobuf.AsClMessageId.AsClMsgActorSkillAction:
+                case Protobuf.AsClMessageId.AsClMsgSkillChannelReq:
+                case Protobuf.AsClMessageId.AsClMsgSkillChannelDirectTargetReq:
+                case Protobuf.AsClMessageId.AsClMsgSkillCooldownNtf:
+                case Protobuf.AsClMessageId.AsClMsgRemoveSkillBuffReq:
+                case Protobuf.AsClMessageId.AsClMsgSkillCooldownInfo:
+                case Protobuf.AsClMessageId.AsClMsgDestructBuffReq:
+                case Protobuf.AsClMessageId.AsClMsgLearnSkill:
+                case Protobuf.AsClMessageId.AsClMsgUnlearnSkill:
+                case Protobuf.AsClMessageId.AsClMsgSkillOfAll:
+                case Protobuf.AsClMessageId.AsClMsgLearnSkillFromOwner:
+                case Protobuf.AsClMessageId.AsClMsgLearnSkillRst:
+                case Protobuf.AsClMessageId.AsClMagActorBuffChageFromArmor:
+                case Protobuf.AsClMessageId.AsClReqNPCUseSkill:
+                case Protobuf.AsClMessageId.AsClMsgUseSP:
+                case Protobuf.AsClMessageId.AsClMsgSkillCastFail:
+                case Protobuf.AsClMessageId.AsClMsgEnergyStoreChanged:
+                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntNtf:
+                case Protobuf.AsClMessageId.AsClMsgStoreEnergyRst:
+                case Protobuf.AsClMessageId.AsClMsgStoreEnergy:
+                case Protobuf.AsClMessageId.AsClMsgPrivateCorpsInfoReq:
+                case Protobuf.AsClMessageId.AsClMsgStoreEnergySyn:
+                case Protobuf.AsClMessageId.AsClMsgSetStoreEnergySwitch:
+                case Protobuf.AsClMessageId.AsClMsgReduceEnergyTimesCondition:
+                case Protobuf.AsClMessageId.AsClMsgUpgradeStoreEnergyReq:
+                case Protobuf.AsClMessageId.AsClMsgMetaPerMinRefresh:
+                case Protobuf.AsClMessageId.AsClMsgMetaLostNtf:
+                case Protobuf.AsClMessageId.AsClMsgMetaQuery:
+                case Protobuf.AsClMessageId.AsClMsgTSEvent:
+                case Protobuf.AsClMessageId.AsClMsgSkillDesc:
+                case Protobuf.AsClMessageId.AsClMsgbloodcastEvent:
+                case Protobuf.AsClMessageId.AsClMsgPreSkillUseUpdateNtf:
+                case Protobuf.AsClMessageId.AsClMsgBloodRecordReq:
+                case Protobuf.AsClMessageId.AsClMsgChangeSkinCode:
+                case Protobuf.AsClMessageId.AsClMsgTasteResultReq:
+                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntInfoNtf:
+                case Protobuf.AsClMessageId.AsClMsgSkinInfo:
+                case Protobuf.AsClMessageId.AsClMsgForcePveStatusNtf:
+                case Protobuf.AsClMessageId.AsClMsgSkillInit:
+                case Protobuf.AsClMessageId.AsClRefreshActorTitle:
+                case Protobuf.AsClMessageId.AsClMsgUseItem:
+                case Protobuf.AsClMessageId.AsClMsgUseItemRst:
+                case Protobuf.AsClMessageId.AsClMsgForcePvpNtf:
+                case Protobuf.AsClMessageId.AsClMsgGmCommand:
+                    // The id goes on the wire as its plain integer, so members keep the numbers
+                    // that Read maps back, for example AsClMsgGmCommand as 999.
+                    ProtoWriter.WriteInt32((int)c, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, c);
+                    break;
+            }
+        }
+        // PropID 0 is the default and is omitted, so a zero prop id and a missing one read back
+        // the same.
+        uint e = a.PropID;
+        if (e != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteUInt32(e, b);
+        }
+        // Unknown fields from a newer peer are appended last, so round-tripping this object keeps
+        // them.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+
+    /// <summary>
+    /// Fills a (or a new instance when a is null) from the reader until field headers run out, and
+    /// returns it. An empty input still yields a new object, with id and PropID left at whatever
+    /// the type initialises them to.
+    /// </summary>
+    private static Protobuf.CaUsePropNtf Read(Protobuf.CaUsePropNtf a, ProtoReader b)
+    {
+        // d starts at the enum's zero value and is assigned to a.id only when field 1 is present.
+        Protobuf.AsClMessageId d = default(Protobuf.AsClMessageId);
+        int num2;
+        while ((num2 = b.ReadFieldHeader()) > 0)
+        {
+            switch (num2)
+            {
+                case 1:
+                    // The object is created lazily on the first field, and every branch repeats
+                    // this. NoteObject registers it with the reader right away, so the reader's
+                    // reference tracking sees the same instance that gets filled.
+                    if (a == null)
+                    {
+                        Protobuf.CaUsePropNtf val = (a = new Protobuf.CaUsePropNtf());
+                        ProtoReader.NoteObject(val, b);
+                    }
+                    // Field 1 is read as a signed 32-bit varint and checked against the known ids.
+                    int num3 = b.ReadInt32();
+                    // The numbers are not contiguous. 16 and 17 are absent and 999 is the last, so
+                    // those gaps and anything outside the list throw rather than becoming an
+                    // undefined enum value.
+                    switch (num3)
+                    {
+                        case 1: d = Protobuf.AsClMessageId.AsClSendSkillRequest; break;
+                        case 2: d = Protobuf.AsClMessageId.AsClSkillCommonResult; break;
+                        case 3: d = Protobuf.AsClMessageId.AsClSkillActionNtf; break;
+                        case 4: d = Protobuf.AsClMessageId.AsClMsgActorSkillAction; break;
+                        case 5: d = Protobuf.AsClMessageId.AsClMsgSkillChannelReq; break;
+                        case 6: d = Protobuf.AsClMessageId.AsClMsgSkillChannelDirectTargetReq; break;
+                        case 7: d = Protobuf.AsClMessageId.AsClMsgSkillCooldownNtf; break;
+                        case 8: d = Protobuf.AsClMessageId.AsClMsgRemoveSkillBuffReq; break;
+                        case 9: d = Protobuf.AsClMessageId.AsClMsgSkillCooldownInfo; break;
+                        case 10: d = Protobuf.AsClMessageId.AsClMsgDestructBuffReq; break;
+                        case 11: d = Protobuf.AsClMessageId.AsClMsgLearnSkill; break;
+                        case 12: d = Protobuf.AsClMessageId.AsClMsgUnlearnSkill; break;
+                        case 13: d = Protobuf.AsClMessageId.AsClMsgSkillOfAll; break;
+                        case 14: d = Protobuf.AsClMessageId.AsClMsgLearnSkillFromOwner; break;
+                        case 15: d = Protobuf.AsClMessageId.AsClMsgLearnSkillRst; break;
+                        case 18: d = Protobuf.AsClMessageId.AsClMagActorBuffChageFromArmor; break;
+                        case 19: d = Protobuf.AsClMessageId.AsClReqNPCUseSkill; break;
+                        case 20: d = Protobuf.AsClMessageId.AsClMsgUseSP; break;
+                        case 21: d = Protobuf.AsClMessageId.AsClMsgSkillCastFail; break;
+                        case 22: d = Protobuf.AsClMessageId.AsClMsgEnergyStoreChanged; break;
+                        case 23: d = Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntNtf; break;
+                        case 24: d = Protobuf.AsClMessageId.AsClMsgStoreEnergyRst; break;
+                        case 25: d = Protobuf.AsClMessageId.AsClMsgStoreEnergy; break;
+                        case 26: d = Protobuf.AsClMessageId.AsClMsgPrivateCorpsInfoReq; break;
+                        case 27: d = Protobuf.AsClMessageId.AsClMsgStoreEnergySyn; break;
+                        case 28: d = Protobuf.AsClMessageId.AsClMsgSetStoreEnergySwitch; break;
+                        case 29: d = Protobuf.AsClMessageId.AsClMsgReduceEnergyTimesCondition; break;
+                        case 30: d = Protobuf.AsClMessageId.AsClMsgUpgradeStoreEnergyReq; break;
+                        case 31: d = Protobuf.AsClMessageId.AsClMsgMetaPerMinRefresh; break;
+                        case 32: d = Protobuf.AsClMessageId.AsClMsgMetaLostNtf; break;
+                        case 33: d = Protobuf.AsClMessageId.AsClMsgMetaQuery; break;
+                        case 34: d = Protobuf.AsClMessageId.AsClMsgTSEvent; break;
+                        case 35: d = Protobuf.AsClMessageId.AsClMsgSkillDesc; break;
+                        case 36: d = Protobuf.AsClMessageId.AsClMsgbloodcastEvent; break;
+                        case 37: d = Protobuf.AsClMessageId.AsClMsgPreSkillUseUpdateNtf; break;
+                        case 38: d = Protobuf.AsClMessageId.AsClMsgBloodRecordReq; break;
+                        case 39: d = Protobuf.AsClMessageId.AsClMsgChangeSkinCode; break;
+                        case 40: d = Protobuf.AsClMessageId.AsClMsgTasteResultReq; break;
+                        case 41: d = Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntInfoNtf; break;
+                        case 42: d = Protobuf.AsClMessageId.AsClMsgSkinInfo; break;
+                        case 43: d = Protobuf.AsClMessageId.AsClMsgForcePveStatusNtf; break;
+                        case 44: d = Protobuf.AsClMessageId.AsClMsgSkillInit; break;
+                        case 45: d = Protobuf.AsClMessageId.AsClRefreshActorTitle; break;
+                        case 46: d = Protobuf.AsClMessageId.AsClMsgUseItem; break;
+                        case 47: d = Protobuf.AsClMessageId.AsClMsgUseItemRst; break;
+                        case 48: d = Protobuf.AsClMessageId.AsClMsgForcePvpNtf; break;
+                        case 999: d = Protobuf.AsClMessageId.AsClMsgGmCommand; break;
+                        default:
+                            b.ThrowEnumException(typeof(Protobuf.AsClMessageId), num3);
+                            break;
+                    }
+                    // If field 1 repeats, the last occurrence wins, as protobuf expects for scalar
+                    // fields.
+                    a.id = d;
+                    break;
+                case 2:
+                    if (a == null)
+                    {
+                        Protobuf.CaUsePropNtf val2 = (a = new Protobuf.CaUsePropNtf());
+                        ProtoReader.NoteObject(val2, b);
+                    }
+                    // PropID is read without a range check beyond the uint32 decoding that
+                    // ReadUInt32 performs.
+                    uint num4 = b.ReadUInt32();
+                    a.PropID = num4;
+                    break;
+                // Any field other than 1 or 2 is stored as extension data rather than skipped, so
+                // Write can emit it again.
+                default:
+                    if (a == null)
+                    {
+                        Protobuf.CaUsePropNtf val3 = (a = new Protobuf.CaUsePropNtf());
+                        ProtoReader.NoteObject(val3, b);
+                    }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        // This covers a stream with no fields at all, so the caller never receives null.
+        if (a == null)
+        {
+            Protobuf.CaUsePropNtf val4 = (a = new Protobuf.CaUsePropNtf());
+            ProtoReader.NoteObject(val4, b);
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes a CaUsePropRpt as fields 1 (id), 2 (UniqueID) and 3 (PropID), then extension data.
+    /// The field numbers differ from CaUsePropNtf, where PropID is field 2, so the two types are
+    /// not interchangeable on the wire.
+    /// </summary>
+    private static void Write(Protobuf.CaUsePropRpt a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(Protobuf.CaUsePropRpt))
+        {
+            ThrowUnexpectedSubtype(typeof(Protobuf.CaUsePropRpt), a.GetType());
+        }
+        Protobuf.AsClMessageId d = a.id;
+        // For this message the omitted default id is AsClMsgUseSP, not AsClMsgSkillCastFail as in
+        // the notify. Sending AsClMsgUseSP produces no field 1 at all.
+        if (d != Protobuf.AsClMessageId.AsClMsgUseSP)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            Protobuf.AsClMessageId c = d;
+            // Here too, only declared members are accepted, and the member list matches the notify
+            // writer.
+            switch (c)
+            {
+                case Protobuf.AsClMessageId.AsClSendSkillRequest:
+                case Protobuf.AsClMessageId.AsClSkillCommonResult:
+                case Protobuf.AsClMessageId.AsClSkillActionNtf:
+                case Protobuf.AsClMessageId.AsClMsgActorSkillAction:
+                case Protobuf.AsClMessageId.AsClMsgSkillChannelReq:
+                case Protobuf.AsClMessageId.AsClMsgSkillChannelDirectTargetReq:
+                case Protobuf.AsClMessageId.AsClMsgSkillCooldownNtf:
+                case Protobuf.AsClMessageId.AsClMsgRemoveSkillBuffReq:
+                case Protobuf.AsClMessageId.AsClMsgSkillCooldownInfo:
+                case Protobuf.AsClMessageId.AsClMsgDestructBuffReq:
+                case Protobuf.AsClMessageId.AsClMsgLearnSkill:
+                case Protobuf.AsClMessageId.AsClMsgUnlearnSkill:
+                case Protobuf.AsClMessageId.AsClMsgSkillOfAll:
+                case Protobuf.AsClMessageId.AsClMsgLearnSkillFromOwner:
+                case Protobuf.AsClMessageId.AsClMsgLearnSkillRst:
+                case Protobuf.AsClMessageId.AsClMagActorBuffChageFromArmor:
+                case Protobuf.AsClMessageId.AsClReqNPCUseSkill:
+                case Protobuf.AsClMessageId.AsClMsgUseSP:
+                case Protobuf.AsClMessageId.AsClMsgSkillCastFail:
+                case Protobuf.AsClMessageId.AsClMsgEnergyStoreChanged:
+                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntNtf:
+                case Protobuf.AsClMessageId.AsClMsgStoreEnergyRst:
+                case Protobuf.AsClMessageId.AsClMsgStoreEnergy:
+                case Protobuf.AsClMessageId.AsClMsgPrivateCorpsInfoReq:
+                case Protobuf.AsClMessageId.AsClMsgStoreEnergySyn:
+                case Protobuf.AsClMessageId.AsClMsgSetStoreEnergySwitch:
+                case Protobuf.AsClMessageId.AsClMsgReduceEnergyTimesCondition:
+                case Protobuf.AsClMessageId.AsClMsgUpgradeStoreEnergyReq:
+                case Protobuf.AsClMessageId.AsClMsgMetaPerMinRefresh:
+                case Protobuf.AsClMessageId.AsClMsgMetaLostNtf:
+                case Protobuf.AsClMessageId.AsClMsgMetaQuery:
+                case Protobuf.AsClMessageId.AsClMsgTSEvent:
+                case Protobuf.AsClMessageId.AsClMsgSkillDesc:
+                case Protobuf.AsClMessageId.AsClMsgbloodcastEvent:
+                case Protobuf.AsClMessageId.AsClMsgPreSkillUseUpdateNtf:
+                case Protobuf.AsClMessageId.AsClMsgBloodRecordReq:
+                case Protobuf.AsClMessageId.AsClMsgChangeSkinCode:
+                case Protobuf.AsClMessageId.AsClMsgTasteResultReq:
+                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntInfoNtf:
+                case Protobuf.AsClMessageId.AsClMsgSkinInfo:
+                case Protobuf.AsClMessageId.AsClMsgForcePveStatusNtf:
+                case Protobuf.AsClMessageId.AsClMsgSkillInit:
+                case Protobuf.AsClMessageId.AsClRefreshActorTitle:
+                case Protobuf.AsClMessageId.AsClMsgUseItem:
+                case Protobuf.AsClMessageId.AsClMsgUseItemRst:
+                case Protobuf.AsClMessageId.AsClMsgForcePvpNtf:
+                case Protobuf.AsClMessageId.AsClMsgGmCommand:
+                    ProtoWriter.WriteInt32((int)c, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, c);
+                    break;
+            }
+        }
+        // UniqueID is a 64-bit varint and is left out when it is 0.
+        ulong e = a.UniqueID;
+        if (e != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteUInt64(e, b);
+        }
+        // PropID is written after UniqueID in field order. Zero is again treated as absent.
+        uint num2 = a.PropID;
+        if (num2 != 0u)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+            ProtoWriter.WriteUInt32(num2, b);
+        }
+        // Unknown fields kept on the object are written back after the known ones.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+}

@@ -1,0 +1,934 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Decodes a diamonds-to-coins reply. Field 1 is the message kind, field 2 the player id and
+    /// field 3 the diamond count. The message is only created once a field is seen, or at the end
+    /// of the stream, so a caller-supplied instance is filled in place. When `a` is null on entry,
+    /// a fresh one is built.
+    /// </summary>
+    private static Protobuf.CaDiamondToCoinRpt Read(Protobuf.CaDiamondToCoinRpt a,ProtoReader b)
+    {
+        // Holds the last decoded kind. Each field 1 overwrites `a.id`, so when a kind appears more
+        // than once, the last one wins. This initial value is never stored unless a field 1 is
+        // actually read.
+        Protobuf.AsClMessageId d = default(Protobuf.AsClMessageId);
+        int c;
+        // A header of zero or less ends this message. Fields may arrive in any order, and each
+        // branch handles one field number and then continues the loop.
+        while ((c = b.ReadFieldHeader()) > 0)
+        {
+            if (c != 1)
+            {
+            }
+            else
+            {
+                // The object is created lazily and registered with the reader before any field is
+                // assigned. This way a reference-tracked graph sees this instance as soon as it
+                // exists.
+                if (null == a)
+                {
+                    a = new Protobuf.CaDiamondToCoinRpt();
+                    ProtoReader.NoteObject(a,b);
+                }
+                // The kind travels as a plain int32 varint. A negative value cannot match any case
+                // and falls to the exception below.
+                int e = b.ReadInt32();
+                // Wire numbers map one to one onto enum members. 16 and 17 have no case, so they
+                // are rejected like any other unlisted number. A new enum member needs a case
+                // here, one in the other Read and one in Write, or it will fail to round-trip.
+                switch (e)
+                {
+                    case 1:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_TEST;
+                            break;
+                        }
+                    case 2:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INIT;
+                            break;
+                        }
+                    case 3:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO;
+                            break;
+                        }
+                    case 4:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO_RPT;
+                            break;
+                        }
+                    case 5:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_MOTION_INFO;
+                            break;
+                        }
+                    case 6:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_HERO_MOTION_INFO;
+                            break;
+                        }
+                    case 7:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_SET_SKINS;
+                            break;
+                        }
+                    case 8:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_GET_HERO_INFO;
+                            break;
+                        }
+                    case 9:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF;
+                            break;
+                        }
+                    case 10:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_TO_COIN_REQ;
+                            break;
+                        }
+                    case 11:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AC_DIAMOND_TO_COIN_RPT;
+                            break;
+                        }
+                    case 12:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CA_CURRENT_HERO_NTF;
+                            break;
+                        }
+                    case 13:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CM_USE_NEW_SKIN_REPORT;
+                            break;
+                        }
+                    case 14:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CM_USE_SKIN_REQ;
+                            break;
+                        }
+                    case 15:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_USE_SKIN_RPT;
+                            break;
+                        }
+                    case 18:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AS_REWARD_COIN_ST;
+                            break;
+                        }
+                    case 19:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_TEST_AS_INFO_REQ;
+                            break;
+                        }
+                    case 20:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_SINGLE_REWARD_COIN_ST;
+                            break;
+                        }
+                    case 21:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_REQ_COIN;
+                            break;
+                        }
+                    case 22:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_REQ_DIAMOND;
+                            break;
+                        }
+                    case 23:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_API_PAYMENT_INFORM;
+                            break;
+                        }
+                    case 24:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_INFORM_QQ_DIAMOND;
+                            break;
+                        }
+                    case 25:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_INFORM_CONSUME_RMB;
+                            break;
+                        }
+                    case 26:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REQ;
+                            break;
+                        }
+                    case 27:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_NTF;
+                            break;
+                        }
+                    case 28:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REWARD_REQ;
+                            break;
+                        }
+                    case 29:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_REWARD_RSP;
+                            break;
+                        }
+                    case 30:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_OVER_NTF;
+                            break;
+                        }
+                    case 31:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_GIVE_ENERGY_REQ;
+                            break;
+                        }
+                    case 32:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_GIVE_ENERGY_NTF;
+                            break;
+                        }
+                    case 33:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_SHARE_RIDE_REQ;
+                            break;
+                        }
+                    case 34:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_RSP;
+                            break;
+                        }
+                    case 35:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_NTF;
+                            break;
+                        }
+                    case 36:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_VISITOR_GET_BACK_PSD_REQ;
+                            break;
+                        }
+                    case 37:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_VISITOR_GET_BACK_PSD_RSP;
+                            break;
+                        }
+                    case 38:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_SEND_MAIL_TIME_REQ;
+                            break;
+                        }
+                    case 39:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_SEND_MAIL_TIME_RSP;
+                            break;
+                        }
+                    case 40:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REQ;
+                            break;
+                        }
+                    case 41:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_RSP;
+                            break;
+                        }
+                    case 42:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_NTF;
+                            break;
+                        }
+                    case 43:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REWARD_REQ;
+                            break;
+                        }
+                    case 44:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_REWARD_RSP;
+                            break;
+                        }
+                    case 45:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_OVER_NTF;
+                            break;
+                        }
+                    case 46:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_FUND_REWARD_COIN_REQ;
+                            break;
+                        }
+                    case 47:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AM_FUND_REWARD_COIN_RSP;
+                            break;
+                        }
+                    case 48:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AM_REWARD_COIN_NTF;
+                            break;
+                        }
+                    // 999 is the only gap-jumping number. It must stay in step with the
+                    // `ID_MSG_END` case in Write.
+                    case 999:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MSG_END;
+                            break;
+                        }
+                    default:
+                        // Any number not listed aborts the whole read with an exception. It is not
+                        // skipped or kept as extension data, so one unknown kind makes the message
+                        // unreadable.
+                        b.ThrowEnumException(typeof(Protobuf.AsClMessageId), e);
+                        break;
+                }
+                // Stored only when field 1 is present. If the field is missing, `a.id` keeps
+                // whatever value the instance already had.
+                a.id = d;
+                continue;
+            }
+            if (c != 2)
+            {
+            }
+            else
+            {
+                if (null == a)
+                {
+                    a = new Protobuf.CaDiamondToCoinRpt();
+                    ProtoReader.NoteObject(a,b);
+                }
+                // The player id is a 64-bit unsigned varint. Ids above 2^63 take the full ten
+                // bytes, and nothing is lost.
+                ulong f = b.ReadUInt64();
+                a.UniqueID = f;
+                continue;
+            }
+            if (c != 3)
+            {
+            }
+            else
+            {
+                if (null == a)
+                {
+                    a = new Protobuf.CaDiamondToCoinRpt();
+                    ProtoReader.NoteObject(a,b);
+                }
+                // The diamond count is a 32-bit unsigned varint. For example, 300 is encoded as
+                // the two bytes 0xAC 0x02.
+                uint g = b.ReadUInt32();
+                a.Diamond = g;
+                continue;
+            }
+            // Every field number other than 1, 2 and 3 ends up here. Its raw bytes are kept rather
+            // than dropped, so they are written back out unchanged.
+            if (null == a)
+            {
+                a = new Protobuf.CaDiamondToCoinRpt();
+                ProtoReader.NoteObject(a,b);
+            }
+            // The message type must implement `IExtensible` for this cast. Unknown fields are
+            // stored in arrival order.
+            b.AppendExtensionData((IExtensible)a);
+        }
+        // With an empty stream, or only an end marker, the result is a fresh default instance and
+        // never null.
+        if (null == a)
+        {
+            a = new Protobuf.CaDiamondToCoinRpt();
+            ProtoReader.NoteObject(a,b);
+        }
+        return a;
+    }
+    /// <summary>
+    /// Encodes a diamond-balance update notice. Field 1 is the message kind and field 2 the diamond
+    /// count. Default-valued fields are left out, and kept unknown fields are appended last.
+    /// </summary>
+    private static void Write(Protobuf.CaDiamondUpdateNtf a,ProtoWriter b)
+    {
+        // Only the exact type is accepted. A derived instance throws here, because this writer
+        // knows nothing of any extra members.
+        if (a.GetType() != typeof(Protobuf.CaDiamondUpdateNtf))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaDiamondUpdateNtf),a.GetType());
+        Protobuf.AsClMessageId d = a.id;
+        // `ID_CA_DIAMOND_UPDATE_NTF` is treated as the default and is never written. On reading,
+        // the id therefore comes from whatever the new instance already holds. Round-tripping that
+        // kind relies on the constructor giving it that value.
+        if (d != Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF)
+        {
+            // The header goes out before the value is checked. If the kind is unknown, the
+            // exception below leaves a header with no value in the output, so that writer's output
+            // must be discarded.
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,b);
+            // Each case must emit the same number that Read maps back to the member. For example,
+            // `ID_AC_DIAMOND_TO_COIN_RPT` is written as 11 and read back from 11.
+            switch (d)
+            {
+                case Protobuf.AsClMessageId.ID_SC_MSG_TEST:
+                    {
+                        ProtoWriter.WriteInt32(1,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_INIT:
+                    {
+                        ProtoWriter.WriteInt32(2,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO:
+                    {
+                        ProtoWriter.WriteInt32(3,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO_RPT:
+                    {
+                        ProtoWriter.WriteInt32(4,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_MOTION_INFO:
+                    {
+                        ProtoWriter.WriteInt32(5,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_HERO_MOTION_INFO:
+                    {
+                        ProtoWriter.WriteInt32(6,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_SET_SKINS:
+                    {
+                        ProtoWriter.WriteInt32(7,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_GET_HERO_INFO:
+                    {
+                        ProtoWriter.WriteInt32(8,b);
+                        break;
+                    }
+                // This case is unreachable because of the check above. It is kept so the table
+                // stays complete.
+                case Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF:
+                    {
+                        ProtoWriter.WriteInt32(9,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CA_DIAMOND_TO_COIN_REQ:
+                    {
+                        ProtoWriter.WriteInt32(10,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_AC_DIAMOND_TO_COIN_RPT:
+                    {
+                        ProtoWriter.WriteInt32(11,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CA_CURRENT_HERO_NTF:
+                    {
+                        ProtoWriter.WriteInt32(12,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CM_USE_NEW_SKIN_REPORT:
+                    {
+                        ProtoWriter.WriteInt32(13,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CM_USE_SKIN_REQ:
+                    {
+                        ProtoWriter.WriteInt32(14,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MC_USE_SKIN_RPT:
+                    {
+                        ProtoWriter.WriteInt32(15,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_AS_REWARD_COIN_ST:
+                    {
+                        ProtoWriter.WriteInt32(18,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MA_TEST_AS_INFO_REQ:
+                    {
+                        ProtoWriter.WriteInt32(19,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MA_SINGLE_REWARD_COIN_ST:
+                    {
+                        ProtoWriter.WriteInt32(20,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MA_REQ_COIN:
+                    {
+                        ProtoWriter.WriteInt32(21,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MA_REQ_DIAMOND:
+                    {
+                        ProtoWriter.WriteInt32(22,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MC_API_PAYMENT_INFORM:
+                    {
+                        ProtoWriter.WriteInt32(23,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MC_INFORM_QQ_DIAMOND:
+                    {
+                        ProtoWriter.WriteInt32(24,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MC_INFORM_CONSUME_RMB:
+                    {
+                        ProtoWriter.WriteInt32(25,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REQ:
+                    {
+                        ProtoWriter.WriteInt32(26,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_NTF:
+                    {
+                        ProtoWriter.WriteInt32(27,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REWARD_REQ:
+                    {
+                        ProtoWriter.WriteInt32(28,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_REWARD_RSP:
+                    {
+                        ProtoWriter.WriteInt32(29,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_OVER_NTF:
+                    {
+                        ProtoWriter.WriteInt32(30,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_GIVE_ENERGY_REQ:
+                    {
+                        ProtoWriter.WriteInt32(31,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_GIVE_ENERGY_NTF:
+                    {
+                        ProtoWriter.WriteInt32(32,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_SHARE_RIDE_REQ:
+                    {
+                        ProtoWriter.WriteInt32(33,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_RSP:
+                    {
+                        ProtoWriter.WriteInt32(34,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_NTF:
+                    {
+                        ProtoWriter.WriteInt32(35,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_MSG_VISITOR_GET_BACK_PSD_REQ:
+                    {
+                        ProtoWriter.WriteInt32(36,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_MSG_VISITOR_GET_BACK_PSD_RSP:
+                    {
+                        ProtoWriter.WriteInt32(37,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_SEND_MAIL_TIME_REQ:
+                    {
+                        ProtoWriter.WriteInt32(38,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_SEND_MAIL_TIME_RSP:
+                    {
+                        ProtoWriter.WriteInt32(39,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REQ:
+                    {
+                        ProtoWriter.WriteInt32(40,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_RSP:
+                    {
+                        ProtoWriter.WriteInt32(41,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_NTF:
+                    {
+                        ProtoWriter.WriteInt32(42,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REWARD_REQ:
+                    {
+                        ProtoWriter.WriteInt32(43,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_REWARD_RSP:
+                    {
+                        ProtoWriter.WriteInt32(44,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_OVER_NTF:
+                    {
+                        ProtoWriter.WriteInt32(45,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_MA_FUND_REWARD_COIN_REQ:
+                    {
+                        ProtoWriter.WriteInt32(46,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_AM_FUND_REWARD_COIN_RSP:
+                    {
+                        ProtoWriter.WriteInt32(47,b);
+                        break;
+                    }
+                case Protobuf.AsClMessageId.ID_AM_REWARD_COIN_NTF:
+                    {
+                        ProtoWriter.WriteInt32(48,b);
+                        break;
+                    }
+                // `ID_MSG_END` is written as 999. This must match the 999 case in both Read
+                // methods.
+                case Protobuf.AsClMessageId.ID_MSG_END:
+                    {
+                        ProtoWriter.WriteInt32(999,b);
+                        break;
+                    }
+                default:
+                    // An enum value outside the listed members, such as a cast integer, throws
+                    // instead of writing a raw number.
+                    ProtoWriter.ThrowEnumException(b,d);
+                    break;
+            }
+        }
+        // A zero balance is omitted from the stream. The reader then leaves `Diamond` at the
+        // instance's own initial value, so zero round-trips only if that value is zero.
+        uint e = a.Diamond;
+        if (e != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,b);
+            ProtoWriter.WriteUInt32(e,b);
+        }
+        // Unknown fields kept during an earlier Read are re-emitted after the known fields. This
+        // lets messages pass through without losing data this side does not understand.
+        ProtoWriter.AppendExtensionData((IExtensible)a,b);
+    }
+    /// <summary>
+    /// Decodes a diamond-balance update notice. Field 1 is the kind and field 2 the diamond count.
+    /// Creation, duplicates and unknown-field handling follow the same rules as the
+    /// diamonds-to-coins reader above.
+    /// </summary>
+    private static Protobuf.CaDiamondUpdateNtf Read(Protobuf.CaDiamondUpdateNtf a,ProtoReader b)
+    {
+        // A missing field 1 never assigns this value. The instance then keeps its constructor
+        // default, which Write relies on to skip `ID_CA_DIAMOND_UPDATE_NTF`.
+        Protobuf.AsClMessageId d = default(Protobuf.AsClMessageId);
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0)
+        {
+            if (c != 1)
+            {
+            }
+            else
+            {
+                // Registered with the reader before assignment so that reference tracking sees the
+                // instance before its fields are set.
+                if (null == a)
+                {
+                    a = new Protobuf.CaDiamondUpdateNtf();
+                    ProtoReader.NoteObject(a,b);
+                }
+                // Decoded with the same table as Write. Any number that Write cannot produce,
+                // including 16, 17 and negatives, is rejected.
+                int e = b.ReadInt32();
+                switch (e)
+                {
+                    case 1:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_TEST;
+                            break;
+                        }
+                    case 2:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INIT;
+                            break;
+                        }
+                    case 3:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO;
+                            break;
+                        }
+                    case 4:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO_RPT;
+                            break;
+                        }
+                    case 5:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_MOTION_INFO;
+                            break;
+                        }
+                    case 6:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_HERO_MOTION_INFO;
+                            break;
+                        }
+                    case 7:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_SET_SKINS;
+                            break;
+                        }
+                    case 8:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_GET_HERO_INFO;
+                            break;
+                        }
+                    case 9:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF;
+                            break;
+                        }
+                    case 10:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_TO_COIN_REQ;
+                            break;
+                        }
+                    case 11:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AC_DIAMOND_TO_COIN_RPT;
+                            break;
+                        }
+                    case 12:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CA_CURRENT_HERO_NTF;
+                            break;
+                        }
+                    case 13:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CM_USE_NEW_SKIN_REPORT;
+                            break;
+                        }
+                    case 14:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CM_USE_SKIN_REQ;
+                            break;
+                        }
+                    case 15:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_USE_SKIN_RPT;
+                            break;
+                        }
+                    case 18:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AS_REWARD_COIN_ST;
+                            break;
+                        }
+                    case 19:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_TEST_AS_INFO_REQ;
+                            break;
+                        }
+                    case 20:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_SINGLE_REWARD_COIN_ST;
+                            break;
+                        }
+                    case 21:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_REQ_COIN;
+                            break;
+                        }
+                    case 22:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_REQ_DIAMOND;
+                            break;
+                        }
+                    case 23:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_API_PAYMENT_INFORM;
+                            break;
+                        }
+                    case 24:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_INFORM_QQ_DIAMOND;
+                            break;
+                        }
+                    case 25:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MC_INFORM_CONSUME_RMB;
+                            break;
+                        }
+                    case 26:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REQ;
+                            break;
+                        }
+                    case 27:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_NTF;
+                            break;
+                        }
+                    case 28:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REWARD_REQ;
+                            break;
+                        }
+                    case 29:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_REWARD_RSP;
+                            break;
+                        }
+                    case 30:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_OVER_NTF;
+                            break;
+                        }
+                    case 31:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_GIVE_ENERGY_REQ;
+                            break;
+                        }
+                    case 32:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_GIVE_ENERGY_NTF;
+                            break;
+                        }
+                    case 33:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_SHARE_RIDE_REQ;
+                            break;
+                        }
+                    case 34:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_RSP;
+                            break;
+                        }
+                    case 35:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_NTF;
+                            break;
+                        }
+                    case 36:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_MSG_VISITOR_GET_BACK_PSD_REQ;
+                            break;
+                        }
+                    case 37:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_MSG_VISITOR_GET_BACK_PSD_RSP;
+                            break;
+                        }
+                    case 38:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_SEND_MAIL_TIME_REQ;
+                            break;
+                        }
+                    case 39:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_SEND_MAIL_TIME_RSP;
+                            break;
+                        }
+                    case 40:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REQ;
+                            break;
+                        }
+                    case 41:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_RSP;
+                            break;
+                        }
+                    case 42:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_NTF;
+                            break;
+                        }
+                    case 43:
+                        {
+                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REWARD_REQ;
+                            break;
+                        }
+                    case 44:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_REWARD_RSP;
+                            break;
+                        }
+                    case 45:
+                        {
+                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_OVER_NTF;
+                            break;
+                        }
+                    case 46:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MA_FUND_REWARD_COIN_REQ;
+                            break;
+                        }
+                    case 47:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AM_FUND_REWARD_COIN_RSP;
+                            break;
+                        }
+                    case 48:
+                        {
+                            d = Protobuf.AsClMessageId.ID_AM_REWARD_COIN_NTF;
+                            break;
+                        }
+                    case 999:
+                        {
+                            d = Protobuf.AsClMessageId.ID_MSG_END;
+                            break;
+                        }
+                    default:
+                        // An unknown kind aborts the read. It is not preserved as extension data.
+                        b.ThrowEnumException(typeof(Protobuf.AsClMessageId), e);
+                        break;
+                }
+                a.id = d;
+                continue;
+            }
+            if (c != 2)
+            {
+            }
+            else
+            {
+                if (null == a)
+                {
+                    a = new Protobuf.CaDiamondUpdateNtf();
+                    ProtoReader.NoteObject(a,b);
+                }
+                // Diamonds arrive as field 2 here, whereas the diamonds-to-coins reply uses field
+                // 3. The numbers must not be swapped between the two messages.
+                uint f = b.ReadUInt32();
+                a.Diamond = f;
+                continue;
+            }
+            // Any field number other than 1 or 2 is kept as raw extension data. Write appends it
+            // back after the known fields.
+            if (null == a)
+            {
+                a = new Protobuf.CaDiamondUpdateNtf();
+                ProtoReader.NoteObject(a,b);
+            }
+            b.AppendExtensionData((IExtensible)a);
+        }
+        // An empty message still yields an instance, never null. In that case the id and diamonds
+        // hold the constructor defaults.
+        if (null == a)
+        {
+            a = new Protobuf.CaDiamondUpdateNtf();
+            ProtoReader.NoteObject(a,b);
+        }
+        return a;
+    }
+}

@@ -1,0 +1,337 @@
+public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel {
+/// <summary>
+/// Writes a CaRankRewardRpt as field 1 (message-type code as a varint) and field 2 (UniqueID as a
+/// varint), then any unrecognised fields kept from an earlier read. For example, code 5 with
+/// UniqueID 300 encodes as bytes 08 05 10 AC 02.
+/// </summary>
+private static void Write(Protobuf.CaRankRewardRpt a, ProtoBuf.ProtoWriter b) {
+// Only the exact type is accepted. A derived instance would have its extra state silently dropped,
+// so it throws instead.
+if(a.GetType() != typeof(Protobuf.CaRankRewardRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaRankRewardRpt), a.GetType());
+Protobuf.AsClMessageId f = default(Protobuf.AsClMessageId);
+// The id is omitted when it equals CLIENT_ASKRANK_NEW_SERVER_MAP_RPT (wire code 41), which this
+// serializer treats as the default for this message. This is not the enum's zero value, and it
+// differs from the default CaRankRpt uses.
+if(a.id != Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP_RPT) {
+// The header is written before the switch, so the default branch throws with a header already
+// emitted. The writer's output is then incomplete and must not be sent.
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b); switch(f = a.id) {
+// Each enum member maps by name to a fixed wire code. Renumbering the C# enum therefore leaves the
+// bytes unchanged, but changing a code here breaks the other side.
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK: ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK: ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK: ProtoBuf.ProtoWriter.WriteInt32((int)5, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)6, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK: ProtoBuf.ProtoWriter.WriteInt32((int)7, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)8, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD: ProtoBuf.ProtoWriter.WriteInt32((int)9, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)10, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVPRPT: ProtoBuf.ProtoWriter.WriteInt32((int)11, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVPRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)12, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT: ProtoBuf.ProtoWriter.WriteInt32((int)13, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)14, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVPGVGRPT: ProtoBuf.ProtoWriter.WriteInt32((int)15, b); break;
+// Wire codes 16 and 17 are skipped, so this member is sent as 18 rather than 16. The reader has no
+// case for 16 or 17 and rejects them.
+case global::Protobuf.AsClMessageId.CLIENT_PVPGVGRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)18, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT: ProtoBuf.ProtoWriter.WriteInt32((int)19, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)20, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT: ProtoBuf.ProtoWriter.WriteInt32((int)21, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)22, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSRPT: ProtoBuf.ProtoWriter.WriteInt32((int)23, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)24, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT: ProtoBuf.ProtoWriter.WriteInt32((int)25, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)26, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT: ProtoBuf.ProtoWriter.WriteInt32((int)27, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)28, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT: ProtoBuf.ProtoWriter.WriteInt32((int)29, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)30, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT: ProtoBuf.ProtoWriter.WriteInt32((int)31, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)32, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK: ProtoBuf.ProtoWriter.WriteInt32((int)33, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)34, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK: ProtoBuf.ProtoWriter.WriteInt32((int)35, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)36, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT: ProtoBuf.ProtoWriter.WriteInt32((int)37, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)38, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT: ProtoBuf.ProtoWriter.WriteInt32((int)39, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)40, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)41, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)42, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)43, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)44, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)45, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT: ProtoBuf.ProtoWriter.WriteInt32((int)46, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)47, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP: ProtoBuf.ProtoWriter.WriteInt32((int)48, b); break;
+// 999 lies outside the contiguous range and encodes as a two-byte varint (E7 07).
+case global::Protobuf.AsClMessageId.CLIENT_RANKREWARD: ProtoBuf.ProtoWriter.WriteInt32((int)999, b); break;
+// A value with no listed code, such as a cast integer, cannot be sent and throws rather than
+// writing a guessed code.
+default: ProtoBuf.ProtoWriter.ThrowEnumException(b, f); break;
+}
+}
+// Zero is the default and is not written. A reader that finds no field 2 leaves UniqueID at
+// whatever the new instance starts with.
+if(a.UniqueID != (ulong)0) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+ProtoBuf.ProtoWriter.WriteUInt64((ulong)a.UniqueID, b);
+}
+// Unrecognised fields captured on read go last, so a message that passes through this code keeps
+// fields it does not know about.
+ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)a, b);
+}
+/// <summary>
+/// Reads fields in any order until the reader reports no more headers. It returns the passed
+/// instance, or creates one when a is null. An empty input still yields a new, unpopulated
+/// instance.
+/// </summary>
+private static Protobuf.CaRankRewardRpt Read(Protobuf.CaRankRewardRpt a, ProtoBuf.ProtoReader b) {
+// Holds the decoded member only while one field 1 is processed. It is assigned in every
+// non-throwing branch before use.
+Protobuf.AsClMessageId c = default(Protobuf.AsClMessageId);
+int d;
+while((d = b.ReadFieldHeader()) > 0) switch(d) {
+// The instance is created lazily on the first field of any kind. It is registered with NoteObject
+// before its members are set so that reference tracking sees the object at once.
+case 1: if(a == null) {
+a = new Protobuf.CaRankRewardRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+// Read as a signed 32-bit varint. Codes beyond the listed set, including negative ones, reach the
+// default branch.
+int e = b.ReadInt32();
+switch(e) {
+case (int)1: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK; break;
+case (int)2: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK_RPT; break;
+case (int)3: c = Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK; break;
+case (int)4: c = Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK_RPT; break;
+case (int)5: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK; break;
+case (int)6: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK_RPT; break;
+case (int)7: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK; break;
+case (int)8: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK_RPT; break;
+case (int)9: c = Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD; break;
+case (int)10: c = Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD_RPT; break;
+case (int)11: c = Protobuf.AsClMessageId.CLIENT_PVPRPT; break;
+case (int)12: c = Protobuf.AsClMessageId.CLIENT_PVPRPT_RPT; break;
+case (int)13: c = Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT; break;
+case (int)14: c = Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT_RPT; break;
+case (int)15: c = Protobuf.AsClMessageId.CLIENT_PVPGVGRPT; break;
+case (int)18: c = Protobuf.AsClMessageId.CLIENT_PVPGVGRPT_RPT; break;
+case (int)19: c = Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT; break;
+case (int)20: c = Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT_RPT; break;
+case (int)21: c = Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT; break;
+case (int)22: c = Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT_RPT; break;
+case (int)23: c = Protobuf.AsClMessageId.CLIENT_RESETINSRPT; break;
+case (int)24: c = Protobuf.AsClMessageId.CLIENT_RESETINSRPT_RPT; break;
+case (int)25: c = Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT; break;
+case (int)26: c = Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT_RPT; break;
+case (int)27: c = Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT; break;
+case (int)28: c = Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT_RPT; break;
+case (int)29: c = Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT; break;
+case (int)30: c = Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT_RPT; break;
+case (int)31: c = Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT; break;
+case (int)32: c = Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT_RPT; break;
+case (int)33: c = Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK; break;
+case (int)34: c = Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK_RPT; break;
+case (int)35: c = Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK; break;
+case (int)36: c = Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK_RPT; break;
+case (int)37: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT; break;
+case (int)38: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT_RPT; break;
+case (int)39: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT; break;
+case (int)40: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT_RPT; break;
+case (int)41: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP_RPT; break;
+case (int)42: c = Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT; break;
+case (int)43: c = Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT_RPT; break;
+case (int)44: c = Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT; break;
+case (int)45: c = Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT_RPT; break;
+case (int)46: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT; break;
+case (int)47: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT_RPT; break;
+case (int)48: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP; break;
+case 999: c = Protobuf.AsClMessageId.CLIENT_RANKREWARD; break;
+// An unknown code aborts the whole read instead of storing an unnamed enum value.
+default: b.ThrowEnumException(typeof(Protobuf.AsClMessageId), e); break;
+} a.id = c; break;
+case 2: if(a == null) {
+a = new Protobuf.CaRankRewardRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+// An explicit zero on the wire is stored as zero. A repeated field 2 keeps only the last value.
+a.UniqueID = b.ReadUInt64(); break;
+default: if(a == null) {
+a = new Protobuf.CaRankRewardRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+// Any other field number is stored raw in the extension data rather than discarded. Write appends
+// it back unchanged.
+b.AppendExtensionData((ProtoBuf.IExtensible)(object)a); break;
+} if(a == null) {
+a = new Protobuf.CaRankRewardRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+return a;
+}
+/// <summary>
+/// Same layout and code table as CaRankRewardRpt, but with a different default id that is left
+/// unwritten.
+/// </summary>
+private static void Write(Protobuf.CaRankRpt a, ProtoBuf.ProtoWriter b) {
+// Only the exact type is accepted. A subtype would lose data, so it throws.
+if(a.GetType() != typeof(Protobuf.CaRankRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaRankRpt), a.GetType());
+Protobuf.AsClMessageId f = default(Protobuf.AsClMessageId);
+// The id is omitted when it equals CLIENT_PVPGVGRPT_RPT (wire code 18). A CaRankRpt whose id is 18
+// therefore sends no field 1 at all.
+if(a.id != Protobuf.AsClMessageId.CLIENT_PVPGVGRPT_RPT) {
+// The header precedes the switch, so an unmapped value throws after the header bytes have been
+// written.
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b); switch(f = a.id) {
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK: ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK: ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK: ProtoBuf.ProtoWriter.WriteInt32((int)5, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)6, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK: ProtoBuf.ProtoWriter.WriteInt32((int)7, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)8, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD: ProtoBuf.ProtoWriter.WriteInt32((int)9, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)10, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVPRPT: ProtoBuf.ProtoWriter.WriteInt32((int)11, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVPRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)12, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT: ProtoBuf.ProtoWriter.WriteInt32((int)13, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)14, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVPGVGRPT: ProtoBuf.ProtoWriter.WriteInt32((int)15, b); break;
+// Codes 16 and 17 are unused, and this member travels as 18.
+case global::Protobuf.AsClMessageId.CLIENT_PVPGVGRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)18, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT: ProtoBuf.ProtoWriter.WriteInt32((int)19, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)20, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT: ProtoBuf.ProtoWriter.WriteInt32((int)21, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)22, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSRPT: ProtoBuf.ProtoWriter.WriteInt32((int)23, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)24, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT: ProtoBuf.ProtoWriter.WriteInt32((int)25, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)26, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT: ProtoBuf.ProtoWriter.WriteInt32((int)27, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)28, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT: ProtoBuf.ProtoWriter.WriteInt32((int)29, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)30, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT: ProtoBuf.ProtoWriter.WriteInt32((int)31, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)32, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK: ProtoBuf.ProtoWriter.WriteInt32((int)33, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)34, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK: ProtoBuf.ProtoWriter.WriteInt32((int)35, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)36, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT: ProtoBuf.ProtoWriter.WriteInt32((int)37, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)38, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT: ProtoBuf.ProtoWriter.WriteInt32((int)39, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)40, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)41, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)42, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)43, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)44, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)45, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT: ProtoBuf.ProtoWriter.WriteInt32((int)46, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)47, b); break;
+case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP: ProtoBuf.ProtoWriter.WriteInt32((int)48, b); break;
+// Encoded as two bytes (E7 07), unlike the one-byte codes 1 to 48.
+case global::Protobuf.AsClMessageId.CLIENT_RANKREWARD: ProtoBuf.ProtoWriter.WriteInt32((int)999, b); break;
+// An enum value without a listed code is never sent.
+default: ProtoBuf.ProtoWriter.ThrowEnumException(b, f); break;
+}
+}
+// A zero UniqueID is left out, like the default id.
+if(a.UniqueID != (ulong)0) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+ProtoBuf.ProtoWriter.WriteUInt64((ulong)a.UniqueID, b);
+}
+// Unknown fields kept from a previous read are re-emitted after the known ones.
+ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)a, b);
+}
+/// <summary>
+/// Mirrors the CaRankRewardRpt reader. A null a means a new instance is created on demand, and
+/// unknown type codes abort the read.
+/// </summary>
+private static Protobuf.CaRankRpt Read(Protobuf.CaRankRpt a, ProtoBuf.ProtoReader b) {
+Protobuf.AsClMessageId c = default(Protobuf.AsClMessageId);
+int d;
+// A header of zero or less ends the loop, which happens at the end of the input or of the
+// enclosing message.
+while((d = b.ReadFieldHeader()) > 0) switch(d) {
+// Lazily creates and registers the instance before assigning any member.
+case 1: if(a == null) {
+a = new Protobuf.CaRankRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+// Any int32, including negative ones, is checked against the table below.
+int e = b.ReadInt32();
+switch(e) {
+case (int)1: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK; break;
+case (int)2: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK_RPT; break;
+case (int)3: c = Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK; break;
+case (int)4: c = Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK_RPT; break;
+case (int)5: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK; break;
+case (int)6: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKRANK_RPT; break;
+case (int)7: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK; break;
+case (int)8: c = Protobuf.AsClMessageId.CLIENT_CROSSASK_ASKOLDRANK_RPT; break;
+case (int)9: c = Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD; break;
+case (int)10: c = Protobuf.AsClMessageId.CLIENT_ASKBILLBOARD_ASKBILLBOARD_RPT; break;
+case (int)11: c = Protobuf.AsClMessageId.CLIENT_PVPRPT; break;
+case (int)12: c = Protobuf.AsClMessageId.CLIENT_PVPRPT_RPT; break;
+case (int)13: c = Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT; break;
+case (int)14: c = Protobuf.AsClMessageId.CLIENT_CTOPLANYRPT_RPT; break;
+case (int)15: c = Protobuf.AsClMessageId.CLIENT_PVPGVGRPT; break;
+case (int)18: c = Protobuf.AsClMessageId.CLIENT_PVPGVGRPT_RPT; break;
+case (int)19: c = Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT; break;
+case (int)20: c = Protobuf.AsClMessageId.CLIENT_KILLBOSSRPT_RPT; break;
+case (int)21: c = Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT; break;
+case (int)22: c = Protobuf.AsClMessageId.CLIENT_EXPTEAMLRPT_RPT; break;
+case (int)23: c = Protobuf.AsClMessageId.CLIENT_RESETINSRPT; break;
+case (int)24: c = Protobuf.AsClMessageId.CLIENT_RESETINSRPT_RPT; break;
+case (int)25: c = Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT; break;
+case (int)26: c = Protobuf.AsClMessageId.CLIENT_RESETINSCRPTRPT_RPT; break;
+case (int)27: c = Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT; break;
+case (int)28: c = Protobuf.AsClMessageId.CLIENT_GUILDPVPRPT_RPT; break;
+case (int)29: c = Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT; break;
+case (int)30: c = Protobuf.AsClMessageId.CLIENT_FASHIONBATTLERPT_RPT; break;
+case (int)31: c = Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT; break;
+case (int)32: c = Protobuf.AsClMessageId.CLIENT_PVE_CARDRPT_RPT; break;
+case (int)33: c = Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK; break;
+case (int)34: c = Protobuf.AsClMessageId.CLIENT_ASKCAAR_CARANK_RPT; break;
+case (int)35: c = Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK; break;
+case (int)36: c = Protobuf.AsClMessageId.CLIENT_CROSSASKCA_CARANK_RPT; break;
+case (int)37: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT; break;
+case (int)38: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_KILL_BOSSRPT_RPT; break;
+case (int)39: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT; break;
+case (int)40: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_EXP_GROWTHRPT_RPT; break;
+case (int)41: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP_RPT; break;
+case (int)42: c = Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT; break;
+case (int)43: c = Protobuf.AsClMessageId.CLIENT_BATTLEEVALUATE_RPT_RPT; break;
+case (int)44: c = Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT; break;
+case (int)45: c = Protobuf.AsClMessageId.CLIENT_UNIONCOMBATPVP_RPT_RPT; break;
+case (int)46: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT; break;
+case (int)47: c = Protobuf.AsClMessageId.CLIENT_KFSCA_WAR_SCORERPT_RPT; break;
+case (int)48: c = Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP; break;
+case 999: c = Protobuf.AsClMessageId.CLIENT_RANKREWARD; break;
+// Codes such as 16, 17, 0 or anything above 48 other than 999 throw here.
+default: b.ThrowEnumException(typeof(Protobuf.AsClMessageId), e); break;
+} a.id = c; break;
+case 2: if(a == null) {
+a = new Protobuf.CaRankRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+// Overwrites any earlier field 2. Zero is stored as read.
+a.UniqueID = b.ReadUInt64(); break;
+default: if(a == null) {
+a = new Protobuf.CaRankRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+// Unrecognised field numbers are preserved for the next Write rather than dropped.
+b.AppendExtensionData((ProtoBuf.IExtensible)(object)a); break;
+} if(a == null) {
+a = new Protobuf.CaRankRpt();
+ProtoBuf.ProtoReader.NoteObject((object)a, b);
+}
+return a;
+}
+}
