@@ -129,7 +129,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
     // an empty field 1 means to every peer.
     if (id != global::Protobuf.AsClMessageId.ID_CaAiRankNtf)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
       // These are the wire numbers for each member, mirroring the reader tables, with AID_NONE
       // written as 999. An enum value outside this list throws through the writer instead of being
       // sent as a raw integer.

@@ -132,7 +132,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel{
         // if the instance already holds it.
         if (__pb__instance.id != Protobuf.AsClMessageId.ID_AS_CL_RECHARGE_NTF)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // This must mirror the reader's table in the other direction. Adding a member here
             // without adding it to both Read switches makes the message unreadable on the
             // receiving end.
@@ -218,7 +218,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel{
         // for this field.
         if (__pb__instance.PackageID != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(__pb__instance.PackageID, writer);
         }
         // Unknown fields captured during an earlier Read are appended last, after all known

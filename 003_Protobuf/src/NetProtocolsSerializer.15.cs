@@ -22,7 +22,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       {
          // Field header for field 1 as a varint is (1 << 3) | 0 = 0x08. For example, LOGIN_REQ is
          // written as the bytes 0x08 0x01.
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
          // This table maps each enum member to its wire number and must match the table in Read
          // exactly. Wire numbers 16 and 17 are unused, and CLIENT_TEST_REQ uses 999, which takes
          // two varint bytes (0xE7 0x07).
@@ -86,7 +86,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       {
          // Header (2 << 3) | 0 = 0x10. A value of 300 follows as the varint bytes 0xAC 0x02, and
          // large 64-bit ids take up to 10 bytes.
-         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteUInt64(uid, dest);
       }
       uint rewardId = instance.PackageID;
@@ -94,7 +94,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       if (rewardId != 0)
       {
          // Header (3 << 3) | 0 = 0x18.
-         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteUInt32(rewardId, dest);
       }
       // Fields this type does not know about, stored when it was read, are written back after the
@@ -237,7 +237,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       // must restore it when field 1 is missing.
       if (id != Protobuf.AsClMessageId.CA_RECHARGE_RPT)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
          // This table must stay identical to the other id tables. Wire 37 in this table is only
          // written when the id differs from the default, which it cannot, so in practice it is
          // never emitted here.
@@ -296,7 +296,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       ulong uid = instance.UniqueID;
       if (uid != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteUInt64(uid, dest);
       }
       uint rechargeprice = instance.RechargePrice;
@@ -304,7 +304,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       // on the wire.
       if (rechargeprice != 0)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
          ProtoBuf.ProtoWriter.WriteUInt32(rechargeprice, dest);
       }
       // Unknown fields are appended last, matching the order used for the reward report.

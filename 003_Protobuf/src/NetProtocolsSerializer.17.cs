@@ -10,7 +10,7 @@ using ProtoBuf.Meta;
 /// Any change here to field numbers, wire types or id codes changes the bytes exchanged with peers,
 /// and those peers must use the same layout.
 /// </summary>
-public sealed class NetProtocolsSerializer : TypeModel {
+public sealed partial class NetProtocolsSerializer : TypeModel {
 
     /// <summary>
     /// Writes field 1 (the id code) and field 2 (NextVale) only when they differ from their skipped

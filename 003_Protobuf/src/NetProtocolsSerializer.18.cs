@@ -20,7 +20,7 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
                         // Field 1 uses varint wire type, so the header byte is (1 << 3) | 0 =
                         // 0x08. An id of AmSignInRsp (4) is written as the two bytes 08 04, and
                         // CaSignInNtf (23) as 08 17.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         // This switch accepts only the listed codes. The outer case has already
                         // handled 15, so it is not repeated here. Values absent from the list
                         // throw, including the gaps at 16 and 17, everything from 49 to 998, and
@@ -187,7 +187,7 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
             // written as header 0x10 followed by the varint bytes AC 02.
             if (val != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }
@@ -418,7 +418,7 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
                     {
                         // This is the same header byte 0x08 as in the other message. For example,
                         // an id of CaRoleAddNtf (15) becomes 08 0F.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         switch (val)
                         {
                             case global::Protobuf.AsClMessageId.AcClRequestError: // 1
@@ -578,7 +578,7 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
             // 01. A reader therefore cannot distinguish false from an absent flag.
             if (val)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -588,7 +588,7 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
             // and a count of 200 as 0x18 followed by C8 01.
             if (val != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
             }
         }

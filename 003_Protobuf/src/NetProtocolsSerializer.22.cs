@@ -72,7 +72,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 					val = Protobuf.AsClMessageId.AsClDiamondToCoinRpt;
 					break;
 				case 10:
-					val = Protobuf.AsClMessageId.AsClIOSRechargeRpt;
+					val = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
 					break;
 				case 11:
 					val = Protobuf.AsClMessageId.AsClLotteryDrawsRpt;
@@ -236,13 +236,13 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// an existing object does not reset that field.
 		if (propID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(propID, writer);
 		}
 		uint count = obj.Count;
 		if (count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(count, writer);
 		}
 		// Re-emits unknown fields captured by Read. It runs after the known fields.
@@ -300,7 +300,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint iconID = obj.IconID;
 		if (iconID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(iconID, writer);
 		}
 		byte[] name = obj.Name;
@@ -314,7 +314,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint score = obj.Score;
 		if (score != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(score, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -385,7 +385,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint rechargeCount = obj.RechargeCount;
 		if (rechargeCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(rechargeCount, writer);
 		}
 		// Lists are written unpacked, with one header per element. [5,7] becomes header 2, 5,
@@ -399,7 +399,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					uint current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(current, writer);
 				}
 			}
@@ -417,7 +417,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					uint current2 = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(current2, writer);
 				}
 			}
@@ -474,7 +474,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadUInt32());
 					}
@@ -509,7 +509,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list2.Add(reader.ReadUInt32());
 					}
@@ -544,13 +544,13 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint roleID = obj.RoleID;
 		if (roleID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(roleID, writer);
 		}
 		uint skillID = obj.SkillID;
 		if (skillID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(skillID, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -604,14 +604,14 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint signInCount = obj.SignInCount;
 		if (signInCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(signInCount, writer);
 		}
 		// Only true is written, so false and an absent field read back alike.
 		bool signInFlag = obj.SignInFlag;
 		if (signInFlag)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(signInFlag, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -668,19 +668,19 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint taskID = obj.TaskID;
 		if (taskID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(taskID, writer);
 		}
 		uint state = obj.State;
 		if (state != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(state, writer);
 		}
 		uint value = obj.Value;
 		if (value != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(value, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -73,7 +73,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
     /// The key is the number stored in knownTypes for the type being read. The value is an existing
     /// instance to read into, or null.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         switch (key)
         {

@@ -21,7 +21,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// field 1 and keeps its own default.
 		if ((int)id != 30)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			Protobuf.AsClMessageId asClMessageId = id;
 			int number = (int)asClMessageId;
 			// Valid ids are 1–15, 18–48 and 999; anything else, such as 16, throws rather than
@@ -155,7 +155,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// For CaGiftsRpt the default id is 29 and is skipped on write.
 		if ((int)id != 29)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			Protobuf.AsClMessageId asClMessageId = id;
 			int number = (int)asClMessageId;
 			if (!((number >= 1 && number <= 15) || (number >= 18 && number <= 48) || number == 999))
@@ -171,7 +171,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// A UniqueID of zero is omitted, matching the protobuf default.
 		if (uniqueID != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(uniqueID, writer);
 		}
 		byte[] cDK = message.CDK;

@@ -15,7 +15,7 @@ Protobuf.AsClMessageId f = default(Protobuf.AsClMessageId);
 if(a.id != Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_MAP_RPT) {
 // The header is written before the switch, so the default branch throws with a header already
 // emitted. The writer's output is then incomplete and must not be sent.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b); switch(f = a.id) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b); switch(f = a.id) {
 // Each enum member maps by name to a fixed wire code. Renumbering the C# enum therefore leaves the
 // bytes unchanged, but changing a code here breaks the other side.
 case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK: ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
@@ -76,7 +76,7 @@ default: ProtoBuf.ProtoWriter.ThrowEnumException(b, f); break;
 // Zero is the default and is not written. A reader that finds no field 2 leaves UniqueID at
 // whatever the new instance starts with.
 if(a.UniqueID != (ulong)0) {
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 ProtoBuf.ProtoWriter.WriteUInt64((ulong)a.UniqueID, b);
 }
 // Unrecognised fields captured on read go last, so a message that passes through this code keeps
@@ -186,7 +186,7 @@ Protobuf.AsClMessageId f = default(Protobuf.AsClMessageId);
 if(a.id != Protobuf.AsClMessageId.CLIENT_PVPGVGRPT_RPT) {
 // The header precedes the switch, so an unmapped value throws after the header bytes have been
 // written.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b); switch(f = a.id) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b); switch(f = a.id) {
 case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK: ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
 case global::Protobuf.AsClMessageId.CLIENT_ASKRANK_NEW_SERVER_ASKRANK_RPT: ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
 case global::Protobuf.AsClMessageId.CLIENT_ASKOLDRANK_ASKOLDRANK: ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
@@ -242,7 +242,7 @@ default: ProtoBuf.ProtoWriter.ThrowEnumException(b, f); break;
 }
 // A zero UniqueID is left out, like the default id.
 if(a.UniqueID != (ulong)0) {
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 ProtoBuf.ProtoWriter.WriteUInt64((ulong)a.UniqueID, b);
 }
 // Unknown fields kept from a previous read are re-emitted after the known ones.

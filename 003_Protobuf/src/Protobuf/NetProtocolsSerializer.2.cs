@@ -3,8 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Runtime.CompilerServices;
 
-namespace Protobuf
-{
+using Protobuf;
     public sealed partial class NetProtocolsSerializer: ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -364,7 +363,7 @@ namespace Protobuf
             // stay in step.
             if (messageId != Protobuf.AsClMessageId.kAsRemoteLoginNotify)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Because of the check above, the kAsRemoteLoginNotify branch inside this switch
                 // is never taken. The header is written before the number, so the mapping must
                 // succeed or the writer throws mid-field.
@@ -619,7 +618,7 @@ namespace Protobuf
             // 2 keeps whatever Errcode the object started with.
             if (errorCode != Protobuf.AsClErrorCode.kSuccess)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // The wire numbers are 0, 1 and 256. The value 256 takes two varint bytes, while 0
                 // and 1 take one.
                 switch (errorCode)
@@ -651,7 +650,7 @@ namespace Protobuf
             int time = value.Time;
             if (time != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(time, writer);
             }
             // A null key is left out. An empty array is still written, as a field 4 header with
@@ -1030,4 +1029,3 @@ namespace Protobuf
             return value;
         }
     }
-}

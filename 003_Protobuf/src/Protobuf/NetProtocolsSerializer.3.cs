@@ -1,8 +1,7 @@
 using System;
 using ProtoBuf;
 using Protobuf;
-namespace Protobuf
-{
+using Protobuf;
     public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeModel
     { 
 
@@ -384,5 +383,4 @@ namespace Protobuf
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,4 +1,4 @@
-namespace Protobuf {
+using Protobuf;
 using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class NetProtocolsSerializer : TypeModel {
@@ -232,7 +232,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
     {
       // The header is written before the switch, so an unknown value throws after the header is
       // already in the output and that buffer should not be reused.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Each known value is written as its own number, for example Gsmt_Test goes out as 999,
       // taking a two-byte varint.
       switch((int)val) {
@@ -389,7 +389,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
     // reader leaves the field at its default.
     if (val0 != default(ulong))
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // Written as an unsigned varint: small ids are short, while a value with the top bit set
       // takes ten bytes.
       ProtoWriter.WriteUInt64(val0, writer);
@@ -578,5 +578,4 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
     if (obj == null) ProtoReader.NoteObject(obj = new global::Protobuf.CaSignInRpt(), reader);
     return obj;
   }
-}
 }

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Protobuf
-{
+using Protobuf;
   public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -613,6 +612,5 @@ namespace Protobuf
 
   }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

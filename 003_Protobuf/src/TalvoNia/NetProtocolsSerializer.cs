@@ -1,8 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace TalvoNia
-{
     public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -828,4 +826,3 @@ namespace TalvoNia
         }
 
     }
-}

@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 using System.Collections.Generic;
 
-namespace ProtoBuf.Meta {
+using ProtoBuf.Meta;
 
 
     public sealed partial class NetProtocolsSerializer : TypeModel
@@ -282,7 +282,7 @@ namespace ProtoBuf.Meta {
                 // The header is written before the switch, so a throw in the default case leaves a
                 // header with no value in the output; callers should discard the stream on
                 // failure.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (iD)
                 {
                     case (global::Protobuf.AsClMessageId)1:
@@ -440,7 +440,7 @@ namespace ProtoBuf.Meta {
             // and an explicit zero.
             if (uniqueID != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(uniqueID, dest);
             }
 
@@ -448,7 +448,7 @@ namespace ProtoBuf.Meta {
             // As with the unique id, a lottery type of 0 is not written and reads back as 0.
             if (lotteryType != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(lotteryType, dest);
             }
 
@@ -693,5 +693,4 @@ namespace ProtoBuf.Meta {
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,20 @@
+namespace Protobuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CaDiamondToCoinNtf")]
+  public partial class CaDiamondToCoinNtf : global::ProtoBuf.IExtensible
+  {
+    public CaDiamondToCoinNtf() {}
+    
+    private AsClMessageId _id = AsClMessageId.PID_CaDiamondToCoinNtf;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(AsClMessageId.PID_CaDiamondToCoinNtf)]
+    public AsClMessageId id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
