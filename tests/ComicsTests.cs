@@ -1,0 +1,37 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class ComicsTests
+{
+    static string Shown(ComicsShow comics) =>
+        string.Join(" ", Enumerable.Range(1, 3).Where(i => comics.transform.Find("Texture" + i).gameObject.activeSelf));
+
+    [Fact]
+    public void PanelsAppearAtZeroHalfAndOneSecond()
+    {
+        var comics = Scenes.Comics();
+        Assert.Same(comics, ComicsShow.Instance);
+        StandIn.Step(0f);
+        Assert.Equal("1", Shown(comics));
+        StandIn.Step(0.4f);
+        Assert.Equal("1", Shown(comics));
+        StandIn.Step(0.1f);
+        Assert.Equal("1 2", Shown(comics));
+        StandIn.Step(0.4f);
+        Assert.Equal("1 2", Shown(comics));
+        StandIn.Step(0.1f);
+        Assert.Equal("1 2 3", Shown(comics));
+    }
+
+    [Fact]
+    public void PictureTrueShowsAllPanelsBeforeTheirTime()
+    {
+        var comics = Scenes.Comics();
+        StandIn.Step(0.1f);
+        comics.PictureTrue();
+        Assert.Equal("1 2 3", Shown(comics));
+    }
+}
