@@ -68,9 +68,10 @@ public class ProtocolTests
     [Fact]
     public void DecodesWireBytesToTheFields()
     {
-        var bytes = new byte[] { 0x12, 0x05, 0x08, 0x07, 0x10, 0xAC, 0x02, 0x12, 0x02, 0x08, 0x09 };
+        // Two PropList items, then the id (5) after them.
+        var bytes = new byte[] { 0x12, 0x05, 0x08, 0x07, 0x10, 0xAC, 0x02, 0x12, 0x02, 0x08, 0x09, 0x08, 0x05 };
         var message = (CaRankRewardNtf)Decode(bytes, typeof(CaRankRewardNtf));
-        Assert.Equal(AsClMessageId.PID_CaRankRewardNtf, message.id);
+        Assert.Equal(AsClMessageId.PID_CaModifyNameNtf, message.id);
         Assert.Equal(new uint[] { 7, 9 }, message.PropList.Select(p => p.PropID));
         Assert.Equal(new uint[] { 300, 0 }, message.PropList.Select(p => p.Count));
     }

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using Protobuf;
-using Protobuf;
     public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeModel
     { 
 
