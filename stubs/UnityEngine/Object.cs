@@ -15,7 +15,6 @@ namespace UnityEngine
         public virtual string name { get { return objectName; } set { objectName = value; } }
 
         public static Object Instantiate(Object original) { return StandIn.Clone(original); }
-        public static T Instantiate<T>(T original) where T : Object { return (T)StandIn.Clone(original); }
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t) { if (obj != null) StandIn.Destroy(obj, t); }
 
@@ -25,7 +24,6 @@ namespace UnityEngine
         static bool Alive(Object o) { return !ReferenceEquals(o, null) && !o.destroyed; }
         public static bool operator ==(Object a, Object b) { return ReferenceEquals(a, b) || (!Alive(a) && !Alive(b)); }
         public static bool operator !=(Object a, Object b) { return !(a == b); }
-        public static implicit operator bool(Object o) { return Alive(o); }
         public override bool Equals(object other) { return ReferenceEquals(this, other); }
         public override int GetHashCode() { return base.GetHashCode(); }
     }
@@ -40,7 +38,6 @@ namespace UnityEngine
         public GameObject(string name) { this.name = name; transform = new Transform { gameObject = this }; }
 
         public Transform transform { get; }
-        public GameObject gameObject { get { return this; } }
         public bool activeSelf { get { return active; } }
         public bool activeInHierarchy { get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 
@@ -91,7 +88,6 @@ namespace UnityEngine
         public Vector3 localPosition { get; set; }
         public Vector3 localScale { get; set; } = Vector3.one;
         public int childCount { get { return children.Count; } }
-        public Transform GetChild(int index) { return children[index]; }
 
         public Transform parent
         {

@@ -63,7 +63,6 @@ namespace UnityEngine
             }
         }
 
-        public static bool HasKey(string key) { return values.ContainsKey(key); }
         public static int GetInt(string key, int defaultValue = 0) { return values.TryGetValue(key, out var v) && int.TryParse(v, out var i) ? i : defaultValue; }
         public static void SetInt(string key, int value) { values[key] = value.ToString(); }
         public static string GetString(string key, string defaultValue = "") { return values.TryGetValue(key, out var v) ? v : defaultValue; }
