@@ -7,7 +7,7 @@ using UnityEngine;
 
 public static class Scenes
 {
-    public static GameObject Child(GameObject parent, string name)
+    static GameObject Child(GameObject parent, string name)
     {
         var child = new GameObject(name);
         child.transform.parent = parent.transform;
@@ -23,7 +23,7 @@ public static class Scenes
         return strip.AddComponent<ComicsShow>();
     }
 
-    static T Labelled<T>(GameObject parent, string name) where T : Component, new()
+    static T ChildWith<T>(GameObject parent, string name) where T : Component, new()
     {
         return Child(parent, name).AddComponent<T>();
     }
@@ -43,20 +43,20 @@ public static class Scenes
         menu.AddComponent<UISkillMenuControllerBer>();
 
         var item = Prefab(PrefabType.SkillItem01.ToString());
-        foreach (var name in new[] { "Icon", "PriceIcon" }) Labelled<SpriteRenderer>(item, name);
-        foreach (var name in new[] { "Name", "Des", "Cost", "Level" }) Labelled<TextMesh>(item, name);
+        foreach (var name in new[] { "Icon", "PriceIcon" }) ChildWith<SpriteRenderer>(item, name);
+        foreach (var name in new[] { "Name", "Des", "Cost", "Level" }) ChildWith<TextMesh>(item, name);
         Child(item, "Lock");
         Child(item, "Button");
         item.AddComponent<SkillItem>();
 
         var draw = Prefab("DrawMessage");
-        foreach (var name in new[] { "Title", "Text" }) Labelled<TextMesh>(draw, name);
-        foreach (var name in new[] { "Button_Ok", "Button_Left", "Button_Right" }) Labelled<TextMesh>(Child(draw, name), "Label");
+        foreach (var name in new[] { "Title", "Text" }) ChildWith<TextMesh>(draw, name);
+        foreach (var name in new[] { "Button_Ok", "Button_Left", "Button_Right" }) ChildWith<TextMesh>(Child(draw, name), "Label");
         draw.AddComponent<DrawMessage>();
 
         var unlock = Prefab("UnlockMessage");
-        foreach (var name in new[] { "Title", "Text", "Cost" }) Labelled<TextMesh>(unlock, name);
-        Labelled<SpriteRenderer>(unlock, "PriceIcon");
+        foreach (var name in new[] { "Title", "Text", "Cost" }) ChildWith<TextMesh>(unlock, name);
+        ChildWith<SpriteRenderer>(unlock, "PriceIcon");
         foreach (var name in new[] { "Button_UKok", "Button_UKclose", "Button_UKreset" }) Child(unlock, name);
         unlock.AddComponent<UnlockMessage>();
     }
@@ -85,8 +85,8 @@ public static class Scenes
         var root = new GameObject("UIRoot");
         var title = Child(root, "TitleMenu");
         Child(title, "ButtonSetting");
-        Labelled<TextMesh>(title, "Coin");
-        Labelled<TextMesh>(title, "Gem");
+        ChildWith<TextMesh>(title, "Coin");
+        ChildWith<TextMesh>(title, "Gem");
         title.AddComponent<UITitleMenuConctrollerBer>();
         var mainMenu = Child(root, "MainMenu");
         Child(mainMenu, "SkillAttention");
