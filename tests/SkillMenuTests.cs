@@ -142,7 +142,7 @@ public class SkillMenuTests
     }
 
     [Fact]
-    public void GemsNeedTheNetworkAndOfferARechargeWhenShort()
+    public void GemsNeedTheNetworkUnlockWhenConfirmedAndOfferARechargeWhenShort()
     {
         Open("Diamond=20;" + Locked, offline: true);
         Click("Item_3/Button");
@@ -152,6 +152,12 @@ public class SkillMenuTests
         Click("Item_3/Button");
         Assert.Equal("20", Text(Window(), "Cost"));
         Assert.Equal("icon_gem_1", Sprite(Window(), "PriceIcon"));
+        Click("Button_UKok");
+        Assert.Null(Window());
+        Assert.False(Shown(Item(3), "Lock"));
+        Assert.Equal("0", Text(root.transform, "TitleMenu/Gem"));
+        Assert.Equal("0", Saved("Diamond"));
+        Assert.Equal("101:0,201:0,301:0,401:1", Saved("SkillRecord"));
 
         Open("Diamond=19;" + Locked);
         Click("Item_3/Button");

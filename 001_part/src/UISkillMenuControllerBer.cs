@@ -437,13 +437,18 @@ public class UISkillMenuControllerBer : MonoBehaviour
 
             case "Button_UKok":
                 SoundUtil.PlayUIClick1();
-                // The coin unlock charges here, after confirmation, using the coin amount checked
-                // when the window opened.
-                if (skillitem.Unlock == 3)
+                // The coin and gem unlocks charge here, after confirmation, using the amount
+                // checked when the window opened.
+                if (skillitem.Unlock == 3 || skillitem.Unlock == 4)
                 {
-                    GameInfo.Instance.JudgmentCoinsModify();
-                    GameInfo.Instance.MyPersonInfo.Coin -=  skillitem.UnlockLimit;
-                    GameInfo.Instance.SetCoinStringValue();
+                    if (skillitem.Unlock == 3)
+                    {
+                        GameInfo.Instance.JudgmentCoinsModify();
+                        GameInfo.Instance.MyPersonInfo.Coin -=  skillitem.UnlockLimit;
+                        GameInfo.Instance.SetCoinStringValue();
+                    }
+                    else
+                        GameInfo.Instance.MyPersonInfo.Diamond -= skillitem.UnlockLimit;
                     GameInfo.Instance.SavePersonInfo();
                     SkillTabel.Instance.UniversalSkillRecord[index].UnLocked = true;
                     SkillTabel.Instance.SaveSkillRecord();
