@@ -4,6 +4,12 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+// Another script of the strip's object that shows every panel in its Awake, before ComicsShow's.
+class ShowsTheStripInAwake : MonoBehaviour
+{
+    void Awake() { ComicsShow.Instance.PictureTrue(); }
+}
+
 public class ComicsTests
 {
     static string Shown(ComicsShow comics) =>
@@ -33,5 +39,22 @@ public class ComicsTests
         StandIn.Step(0.1f);
         comics.PictureTrue();
         Assert.Equal("1 2 3", Shown(comics));
+    }
+
+    [Fact]
+    public void InstanceIsTheStripInTheSceneBeforeItsAwakeAndNullWithoutOne()
+    {
+        StandIn.Reset();
+        var strip = new GameObject("Comics");
+        for (int i = 1; i <= 3; i++) new GameObject("Texture" + i).transform.parent = strip.transform;
+        strip.SetActive(false);
+        strip.AddComponent<ShowsTheStripInAwake>();
+        var comics = strip.AddComponent<ComicsShow>();
+        strip.SetActive(true);
+        Assert.Same(comics, ComicsShow.Instance);
+        Assert.Equal("1 2 3", Shown(comics));
+
+        Object.Destroy(strip);
+        Assert.Null(ComicsShow.Instance);
     }
 }

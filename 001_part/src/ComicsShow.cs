@@ -11,7 +11,10 @@ public class ComicsShow : MonoBehaviour {
         {
             if (_instance == null)
             {
-                _instance = new ComicsShow();
+                // The strip in the scene, its panels found even if its Awake has not run yet;
+                // null when the scene has none.
+                _instance = FindObjectOfType<ComicsShow>();
+                if (_instance != null) _instance.Awake();
             }
             return _instance;
         }
@@ -25,7 +28,7 @@ public class ComicsShow : MonoBehaviour {
         ob_texture[1] = transform.Find("Texture2").gameObject;
         ob_texture[2] = transform.Find("Texture3").gameObject;
 
-        // Instance returns this object only after this Awake has run.
+        // Instance finds this object before this Awake has run too.
         _instance = this;
     }
     void Start () {

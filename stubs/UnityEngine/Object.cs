@@ -17,6 +17,8 @@ namespace UnityEngine
         public static Object Instantiate(Object original) { return StandIn.Clone(original); }
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t) { if (obj != null) StandIn.Destroy(obj, t); }
+        // The first component of that type on a live, active object of the scene, woken or not.
+        public static T FindObjectOfType<T>() where T : Object { return StandIn.FindObjectOfType<T>(); }
 
         internal Object ShallowCopy() { return (Object)MemberwiseClone(); }
 
@@ -35,7 +37,7 @@ namespace UnityEngine
         internal bool active = true;
 
         public GameObject() : this("New Game Object") { }
-        public GameObject(string name) { this.name = name; transform = new Transform { gameObject = this }; }
+        public GameObject(string name) { this.name = name; transform = new Transform { gameObject = this }; StandIn.gameObjects.Add(this); }
 
         public Transform transform { get; }
         public bool activeSelf { get { return active; } }

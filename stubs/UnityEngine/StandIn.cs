@@ -19,6 +19,7 @@ namespace UnityEngine
         }
 
         static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+        internal static readonly List<GameObject> gameObjects = new List<GameObject>();
         static readonly List<Routine> routines = new List<Routine>();
         static readonly List<KeyValuePair<double, Object>> pendingDestroys = new List<KeyValuePair<double, Object>>();
         const double Epsilon = 1e-6;
@@ -29,10 +30,13 @@ namespace UnityEngine
         public static NetworkReachability Reachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
         public static string PrefsFile { set { PlayerPrefs.Open(value); } }
 
-        // A new, empty scene at time 0, with no prefabs registered.
+        // A new, empty scene at time 0, with no prefabs registered: the old scene's objects are
+        // destroyed.
         public static void Reset()
         {
             behaviours.Clear();
+            foreach (var gameObject in gameObjects) if (!IsAsset(gameObject)) MarkDestroyed(gameObject);
+            gameObjects.Clear();
             routines.Clear();
             pendingDestroys.Clear();
             Resources.prefabs.Clear();
@@ -69,6 +73,11 @@ namespace UnityEngine
                 pendingDestroys.Remove(due);
                 DestroyNow(due.Value);
             }
+        }
+
+        internal static T FindObjectOfType<T>() where T : Object
+        {
+            return gameObjects.Where(g => !g.destroyed && !IsAsset(g) && g.activeInHierarchy).SelectMany(g => g.components).OfType<T>().FirstOrDefault();
         }
 
         internal static void StartCoroutine(MonoBehaviour owner, IEnumerator body)
