@@ -15,160 +15,160 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       {
         TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaRankUpdateTimeNtf), obj.GetType());
       }
-      // CL_AS_CA_USE_RENAME_CARD_NTF is never written for this message. Read leaves id untouched
+      // PID_CaRankUpdateTimeNtf is never written for this message. Read leaves id untouched
       // when field 1 is absent, so the receiver sees whatever the new object holds.
       Protobuf.AsClMessageId val = obj.id;
-      if (val != Protobuf.AsClMessageId.CL_AS_CA_USE_RENAME_CARD_NTF)
+      if (val != Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf)
       {
         // The header is written before the value is checked. An unknown identifier therefore
         // throws after the header is already in the stream, and that output must be discarded.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Each identifier maps to a fixed number. Wire numbers 16 and 17 are not used, and
-        // CL_AS_TEST_MESSAGE_ID goes out as 999. Read matches on the enum's own integer values, so
+        // PID_MAX_MESSAGE_ID_AS_CL goes out as 999. Read matches on the enum's own integer values, so
         // both lists must change together.
         switch(val)
         {
-          case Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES:
+          case Protobuf.AsClMessageId.PID_CaLoginRpt:
             ProtoWriter.WriteInt32(1, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_BROADCAST_MESSAGE_PNTF:
+          case Protobuf.AsClMessageId.PID_CaLoginNtf:
             ProtoWriter.WriteInt32(2, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_SEND_MALL_MAIL_NTF:
+          case Protobuf.AsClMessageId.PID_CaLogoutRpt:
             ProtoWriter.WriteInt32(3, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_NANBEI_ACTIVITY_STATUS_NTF:
+          case Protobuf.AsClMessageId.PID_CaModifyNameRpt:
             ProtoWriter.WriteInt32(4, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_GVG_YDZ_START_NTF:
+          case Protobuf.AsClMessageId.PID_CaModifyNameNtf:
             ProtoWriter.WriteInt32(5, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_UPDATE_SEASONID_INFO:
+          case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
             ProtoWriter.WriteInt32(6, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_DATA_VERSION_CHECK:
+          case Protobuf.AsClMessageId.PID_CaMessageNtf:
             ProtoWriter.WriteInt32(7, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_REPORT_VERSION_INFO:
+          case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
             ProtoWriter.WriteInt32(8, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_READ_EFFECTIVE_GUIDE:
+          case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
             ProtoWriter.WriteInt32(9, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CHANGE_NAME:
+          case Protobuf.AsClMessageId.PID_CaBuyPropRpt:
             ProtoWriter.WriteInt32(10, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_EQUIP_MIX_CUT:
+          case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
             ProtoWriter.WriteInt32(11, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_USE_ITEM_UPDATE_GIFT:
+          case Protobuf.AsClMessageId.PID_CaReviveRpt:
             ProtoWriter.WriteInt32(12, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_USE_ITEM_UPDATE_GIFT:
+          case Protobuf.AsClMessageId.PID_CaReviveNtf:
             ProtoWriter.WriteInt32(13, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CANCEL_CUTTING_EQUIP:
+          case Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
             ProtoWriter.WriteInt32(14, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_CANCEL_CUTTING_EQUIP:
+          case Protobuf.AsClMessageId.PID_CaRoleAddNtf:
             ProtoWriter.WriteInt32(15, writer);
           break;
           // Here the numbering skips from 15 to 18.
-          case Protobuf.AsClMessageId.CL_AS_REQ_ASYLUM_INFO:
+          case Protobuf.AsClMessageId.PID_CaRankRpt:
             ProtoWriter.WriteInt32(18, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_REPORT_SHARE:
+          case Protobuf.AsClMessageId.PID_CaRankNtf:
             ProtoWriter.WriteInt32(19, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_QUERY_GUILD_INVITE:
+          case Protobuf.AsClMessageId.PID_CaUsePropRpt:
             ProtoWriter.WriteInt32(20, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_PLATFORM_RECHARGE_RES:
+          case Protobuf.AsClMessageId.PID_CaUsePropNtf:
             ProtoWriter.WriteInt32(21, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ID:
+          case Protobuf.AsClMessageId.PID_CaSignInRpt:
             ProtoWriter.WriteInt32(22, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_NAME:
+          case Protobuf.AsClMessageId.PID_CaSignInNtf:
             ProtoWriter.WriteInt32(23, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ACCOUNT:
+          case Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
             ProtoWriter.WriteInt32(24, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_MSG_STORE_GIFT_CHANGE:
+          case Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
             ProtoWriter.WriteInt32(25, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_EXCHANGE_ITEM:
+          case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
             ProtoWriter.WriteInt32(26, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_CLIPBOARD:
+          case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
             ProtoWriter.WriteInt32(27, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_REQ_GUILDID_BY_CLIPBOARD:
+          case Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
             ProtoWriter.WriteInt32(28, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_NTF:
+          case Protobuf.AsClMessageId.PID_CaGiftsRpt:
             ProtoWriter.WriteInt32(29, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_RES:
+          case Protobuf.AsClMessageId.PID_CaGiftsNtf:
             ProtoWriter.WriteInt32(30, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_QUERY_REPORT_STATUS_RES:
+          case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
             ProtoWriter.WriteInt32(31, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_BROADCAST_OFFLINE_MESSAGE_RES:
+          case Protobuf.AsClMessageId.PID_CaIconModifyRpt:
             ProtoWriter.WriteInt32(32, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_UPDATE_NTF:
+          case Protobuf.AsClMessageId.PID_CaIconModifyNtf:
             ProtoWriter.WriteInt32(33, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_UPDATE_NTF:
+          case Protobuf.AsClMessageId.PID_CaReconnectNtf:
             ProtoWriter.WriteInt32(34, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_RES:
+          case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
             ProtoWriter.WriteInt32(35, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_RES:
+          case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
             ProtoWriter.WriteInt32(36, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_GUILD_THANKS_NTF:
+          case Protobuf.AsClMessageId.PID_CaRechargeRpt:
             ProtoWriter.WriteInt32(37, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_USE_ADDRESS_CONFIRM:
+          case Protobuf.AsClMessageId.PID_CaRechargeNtf:
             ProtoWriter.WriteInt32(38, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_GUILD_BLESSING_RECV_GIFT:
+          case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
             ProtoWriter.WriteInt32(39, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_USE_GUILDBATTLE_TICKET:
+          case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
             ProtoWriter.WriteInt32(40, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_RESTORE_GUILD_RECRUIT_COUNT:
+          case Protobuf.AsClMessageId.PID_CaRankRewardRpt:
             ProtoWriter.WriteInt32(41, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_USE_RENAME_CARD:
+          case Protobuf.AsClMessageId.PID_CaRankRewardNtf:
             ProtoWriter.WriteInt32(42, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CA_USE_RENAME_CARD_NTF:
+          case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
             ProtoWriter.WriteInt32(43, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_GINGERBREAD:
+          case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
             ProtoWriter.WriteInt32(44, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_RESET_GINGERBREAD:
+          case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
             ProtoWriter.WriteInt32(45, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES_CHECK:
+          case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
             ProtoWriter.WriteInt32(46, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CA_RECHARGE_CHECK_NTF:
+          case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
             ProtoWriter.WriteInt32(47, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ECHOING_RESULT_NTF:
+          case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
             ProtoWriter.WriteInt32(48, writer);
           break;
           // Out of sequence: written as 999, not 49.
-          case Protobuf.AsClMessageId.CL_AS_TEST_MESSAGE_ID:
+          case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
             ProtoWriter.WriteInt32(999, writer);
           break;
           // Any value not listed, such as an integer cast to the enum, throws instead of being
@@ -223,146 +223,146 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
             int rawValue = reader.ReadInt32();
             switch(rawValue)
             {
-              case (int)Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES:
-                val = Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaLoginRpt:
+                val = Protobuf.AsClMessageId.PID_CaLoginRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_BROADCAST_MESSAGE_PNTF:
-                val = Protobuf.AsClMessageId.AS_CL_BROADCAST_MESSAGE_PNTF;
+              case (int)Protobuf.AsClMessageId.PID_CaLoginNtf:
+                val = Protobuf.AsClMessageId.PID_CaLoginNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_SEND_MALL_MAIL_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_SEND_MALL_MAIL_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaLogoutRpt:
+                val = Protobuf.AsClMessageId.PID_CaLogoutRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_NANBEI_ACTIVITY_STATUS_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_NANBEI_ACTIVITY_STATUS_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaModifyNameRpt:
+                val = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_GVG_YDZ_START_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_GVG_YDZ_START_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaModifyNameNtf:
+                val = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_UPDATE_SEASONID_INFO:
-                val = Protobuf.AsClMessageId.CL_AS_UPDATE_SEASONID_INFO;
+              case (int)Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
+                val = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_DATA_VERSION_CHECK:
-                val = Protobuf.AsClMessageId.CL_AS_DATA_VERSION_CHECK;
+              case (int)Protobuf.AsClMessageId.PID_CaMessageNtf:
+                val = Protobuf.AsClMessageId.PID_CaMessageNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_REPORT_VERSION_INFO:
-                val = Protobuf.AsClMessageId.CL_AS_REPORT_VERSION_INFO;
+              case (int)Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
+                val = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_READ_EFFECTIVE_GUIDE:
-                val = Protobuf.AsClMessageId.CL_AS_READ_EFFECTIVE_GUIDE;
+              case (int)Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
+                val = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CHANGE_NAME:
-                val = Protobuf.AsClMessageId.CL_AS_CHANGE_NAME;
+              case (int)Protobuf.AsClMessageId.PID_CaBuyPropRpt:
+                val = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_EQUIP_MIX_CUT:
-                val = Protobuf.AsClMessageId.CL_AS_EQUIP_MIX_CUT;
+              case (int)Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
+                val = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_USE_ITEM_UPDATE_GIFT:
-                val = Protobuf.AsClMessageId.CL_AS_USE_ITEM_UPDATE_GIFT;
+              case (int)Protobuf.AsClMessageId.PID_CaReviveRpt:
+                val = Protobuf.AsClMessageId.PID_CaReviveRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_USE_ITEM_UPDATE_GIFT:
-                val = Protobuf.AsClMessageId.AS_CL_USE_ITEM_UPDATE_GIFT;
+              case (int)Protobuf.AsClMessageId.PID_CaReviveNtf:
+                val = Protobuf.AsClMessageId.PID_CaReviveNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CANCEL_CUTTING_EQUIP:
-                val = Protobuf.AsClMessageId.CL_AS_CANCEL_CUTTING_EQUIP;
+              case (int)Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
+                val = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_CANCEL_CUTTING_EQUIP:
-                val = Protobuf.AsClMessageId.AS_CL_CANCEL_CUTTING_EQUIP;
+              case (int)Protobuf.AsClMessageId.PID_CaRoleAddNtf:
+                val = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_REQ_ASYLUM_INFO:
-                val = Protobuf.AsClMessageId.CL_AS_REQ_ASYLUM_INFO;
+              case (int)Protobuf.AsClMessageId.PID_CaRankRpt:
+                val = Protobuf.AsClMessageId.PID_CaRankRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_REPORT_SHARE:
-                val = Protobuf.AsClMessageId.AS_CL_REPORT_SHARE;
+              case (int)Protobuf.AsClMessageId.PID_CaRankNtf:
+                val = Protobuf.AsClMessageId.PID_CaRankNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_QUERY_GUILD_INVITE:
-                val = Protobuf.AsClMessageId.CL_AS_QUERY_GUILD_INVITE;
+              case (int)Protobuf.AsClMessageId.PID_CaUsePropRpt:
+                val = Protobuf.AsClMessageId.PID_CaUsePropRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_PLATFORM_RECHARGE_RES:
-                val = Protobuf.AsClMessageId.AS_CL_PLATFORM_RECHARGE_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaUsePropNtf:
+                val = Protobuf.AsClMessageId.PID_CaUsePropNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ID:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ID;
+              case (int)Protobuf.AsClMessageId.PID_CaSignInRpt:
+                val = Protobuf.AsClMessageId.PID_CaSignInRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_NAME:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_NAME;
+              case (int)Protobuf.AsClMessageId.PID_CaSignInNtf:
+                val = Protobuf.AsClMessageId.PID_CaSignInNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ACCOUNT:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ACCOUNT;
+              case (int)Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
+                val = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_MSG_STORE_GIFT_CHANGE:
-                val = Protobuf.AsClMessageId.CL_AS_MSG_STORE_GIFT_CHANGE;
+              case (int)Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
+                val = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_EXCHANGE_ITEM:
-                val = Protobuf.AsClMessageId.CL_AS_EXCHANGE_ITEM;
+              case (int)Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
+                val = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_CLIPBOARD:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_CLIPBOARD;
+              case (int)Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
+                val = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_REQ_GUILDID_BY_CLIPBOARD:
-                val = Protobuf.AsClMessageId.CL_AS_REQ_GUILDID_BY_CLIPBOARD;
+              case (int)Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
+                val = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaGiftsRpt:
+                val = Protobuf.AsClMessageId.PID_CaGiftsRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_RES:
-                val = Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaGiftsNtf:
+                val = Protobuf.AsClMessageId.PID_CaGiftsNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_QUERY_REPORT_STATUS_RES:
-                val = Protobuf.AsClMessageId.AS_CL_QUERY_REPORT_STATUS_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
+                val = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_BROADCAST_OFFLINE_MESSAGE_RES:
-                val = Protobuf.AsClMessageId.AS_CL_BROADCAST_OFFLINE_MESSAGE_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaIconModifyRpt:
+                val = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_UPDATE_NTF:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_UPDATE_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaIconModifyNtf:
+                val = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_UPDATE_NTF:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_UPDATE_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaReconnectNtf:
+                val = Protobuf.AsClMessageId.PID_CaReconnectNtf;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_RES:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
+                val = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_RES:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
+                val = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_GUILD_THANKS_NTF:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_GUILD_THANKS_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeRpt:
+                val = Protobuf.AsClMessageId.PID_CaRechargeRpt;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_USE_ADDRESS_CONFIRM:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_USE_ADDRESS_CONFIRM;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeNtf:
+                val = Protobuf.AsClMessageId.PID_CaRechargeNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_GUILD_BLESSING_RECV_GIFT:
-                val = Protobuf.AsClMessageId.AS_CL_GUILD_BLESSING_RECV_GIFT;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
+                val = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_USE_GUILDBATTLE_TICKET:
-                val = Protobuf.AsClMessageId.CL_AS_USE_GUILDBATTLE_TICKET;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
+                val = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_RESTORE_GUILD_RECRUIT_COUNT:
-                val = Protobuf.AsClMessageId.AS_CL_RESTORE_GUILD_RECRUIT_COUNT;
+              case (int)Protobuf.AsClMessageId.PID_CaRankRewardRpt:
+                val = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_USE_RENAME_CARD:
-                val = Protobuf.AsClMessageId.CL_AS_USE_RENAME_CARD;
+              case (int)Protobuf.AsClMessageId.PID_CaRankRewardNtf:
+                val = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CA_USE_RENAME_CARD_NTF:
-                val = Protobuf.AsClMessageId.CL_AS_CA_USE_RENAME_CARD_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
+                val = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_GINGERBREAD:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_GINGERBREAD;
+              case (int)Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
+                val = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_RESET_GINGERBREAD:
-                val = Protobuf.AsClMessageId.CL_AS_RESET_GINGERBREAD;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
+                val = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES_CHECK:
-                val = Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES_CHECK;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
+                val = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CA_RECHARGE_CHECK_NTF:
-                val = Protobuf.AsClMessageId.CL_AS_CA_RECHARGE_CHECK_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
+                val = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ECHOING_RESULT_NTF:
-                val = Protobuf.AsClMessageId.CL_AS_ECHOING_RESULT_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
+                val = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_TEST_MESSAGE_ID:
-                val = Protobuf.AsClMessageId.CL_AS_TEST_MESSAGE_ID;
+              case (int)Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
+                val = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
               break;
               // An unknown number throws instead of being stored. Every identifier added to the
               // enum needs a case here and in Write.
@@ -418,11 +418,11 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       {
         TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaRechargeCheckNtf), obj.GetType());
       }
-      // AS_CL_REPORT_RECHARGE_RES_CHECK is never written for this message. This is a different
+      // PID_CaRechargeCheckNtf is never written for this message. This is a different
       // value from the one skipped for CaRankUpdateTimeNtf, and Read leaves id untouched when the
       // field is absent.
       Protobuf.AsClMessageId val = obj.id;
-      if (val != Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES_CHECK)
+      if (val != Protobuf.AsClMessageId.PID_CaRechargeCheckNtf)
       {
         // The header goes out before the switch, so an unknown identifier throws with the header
         // already in the stream.
@@ -431,145 +431,145 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
         // for the test identifier. All four switches must stay in step.
         switch(val)
         {
-          case Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES:
+          case Protobuf.AsClMessageId.PID_CaLoginRpt:
             ProtoWriter.WriteInt32(1, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_BROADCAST_MESSAGE_PNTF:
+          case Protobuf.AsClMessageId.PID_CaLoginNtf:
             ProtoWriter.WriteInt32(2, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_SEND_MALL_MAIL_NTF:
+          case Protobuf.AsClMessageId.PID_CaLogoutRpt:
             ProtoWriter.WriteInt32(3, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_NANBEI_ACTIVITY_STATUS_NTF:
+          case Protobuf.AsClMessageId.PID_CaModifyNameRpt:
             ProtoWriter.WriteInt32(4, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_GVG_YDZ_START_NTF:
+          case Protobuf.AsClMessageId.PID_CaModifyNameNtf:
             ProtoWriter.WriteInt32(5, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_UPDATE_SEASONID_INFO:
+          case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
             ProtoWriter.WriteInt32(6, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_DATA_VERSION_CHECK:
+          case Protobuf.AsClMessageId.PID_CaMessageNtf:
             ProtoWriter.WriteInt32(7, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_REPORT_VERSION_INFO:
+          case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
             ProtoWriter.WriteInt32(8, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_READ_EFFECTIVE_GUIDE:
+          case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
             ProtoWriter.WriteInt32(9, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CHANGE_NAME:
+          case Protobuf.AsClMessageId.PID_CaBuyPropRpt:
             ProtoWriter.WriteInt32(10, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_EQUIP_MIX_CUT:
+          case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
             ProtoWriter.WriteInt32(11, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_USE_ITEM_UPDATE_GIFT:
+          case Protobuf.AsClMessageId.PID_CaReviveRpt:
             ProtoWriter.WriteInt32(12, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_USE_ITEM_UPDATE_GIFT:
+          case Protobuf.AsClMessageId.PID_CaReviveNtf:
             ProtoWriter.WriteInt32(13, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CANCEL_CUTTING_EQUIP:
+          case Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
             ProtoWriter.WriteInt32(14, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_CANCEL_CUTTING_EQUIP:
+          case Protobuf.AsClMessageId.PID_CaRoleAddNtf:
             ProtoWriter.WriteInt32(15, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_REQ_ASYLUM_INFO:
+          case Protobuf.AsClMessageId.PID_CaRankRpt:
             ProtoWriter.WriteInt32(18, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_REPORT_SHARE:
+          case Protobuf.AsClMessageId.PID_CaRankNtf:
             ProtoWriter.WriteInt32(19, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_QUERY_GUILD_INVITE:
+          case Protobuf.AsClMessageId.PID_CaUsePropRpt:
             ProtoWriter.WriteInt32(20, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_PLATFORM_RECHARGE_RES:
+          case Protobuf.AsClMessageId.PID_CaUsePropNtf:
             ProtoWriter.WriteInt32(21, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ID:
+          case Protobuf.AsClMessageId.PID_CaSignInRpt:
             ProtoWriter.WriteInt32(22, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_NAME:
+          case Protobuf.AsClMessageId.PID_CaSignInNtf:
             ProtoWriter.WriteInt32(23, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ACCOUNT:
+          case Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
             ProtoWriter.WriteInt32(24, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_MSG_STORE_GIFT_CHANGE:
+          case Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
             ProtoWriter.WriteInt32(25, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_EXCHANGE_ITEM:
+          case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
             ProtoWriter.WriteInt32(26, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_CLIPBOARD:
+          case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
             ProtoWriter.WriteInt32(27, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_REQ_GUILDID_BY_CLIPBOARD:
+          case Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
             ProtoWriter.WriteInt32(28, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_NTF:
+          case Protobuf.AsClMessageId.PID_CaGiftsRpt:
             ProtoWriter.WriteInt32(29, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_RES:
+          case Protobuf.AsClMessageId.PID_CaGiftsNtf:
             ProtoWriter.WriteInt32(30, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_QUERY_REPORT_STATUS_RES:
+          case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
             ProtoWriter.WriteInt32(31, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_BROADCAST_OFFLINE_MESSAGE_RES:
+          case Protobuf.AsClMessageId.PID_CaIconModifyRpt:
             ProtoWriter.WriteInt32(32, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_UPDATE_NTF:
+          case Protobuf.AsClMessageId.PID_CaIconModifyNtf:
             ProtoWriter.WriteInt32(33, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_UPDATE_NTF:
+          case Protobuf.AsClMessageId.PID_CaReconnectNtf:
             ProtoWriter.WriteInt32(34, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_RES:
+          case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
             ProtoWriter.WriteInt32(35, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_RES:
+          case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
             ProtoWriter.WriteInt32(36, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_GUILD_THANKS_NTF:
+          case Protobuf.AsClMessageId.PID_CaRechargeRpt:
             ProtoWriter.WriteInt32(37, writer);
           break;
-          case Protobuf.AsClMessageId.MSG_AS_CL_USE_ADDRESS_CONFIRM:
+          case Protobuf.AsClMessageId.PID_CaRechargeNtf:
             ProtoWriter.WriteInt32(38, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_GUILD_BLESSING_RECV_GIFT:
+          case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
             ProtoWriter.WriteInt32(39, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_USE_GUILDBATTLE_TICKET:
+          case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
             ProtoWriter.WriteInt32(40, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_RESTORE_GUILD_RECRUIT_COUNT:
+          case Protobuf.AsClMessageId.PID_CaRankRewardRpt:
             ProtoWriter.WriteInt32(41, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_USE_RENAME_CARD:
+          case Protobuf.AsClMessageId.PID_CaRankRewardNtf:
             ProtoWriter.WriteInt32(42, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CA_USE_RENAME_CARD_NTF:
+          case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
             ProtoWriter.WriteInt32(43, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ADD_GINGERBREAD:
+          case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
             ProtoWriter.WriteInt32(44, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_RESET_GINGERBREAD:
+          case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
             ProtoWriter.WriteInt32(45, writer);
           break;
-          case Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES_CHECK:
+          case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
             ProtoWriter.WriteInt32(46, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_CA_RECHARGE_CHECK_NTF:
+          case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
             ProtoWriter.WriteInt32(47, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_ECHOING_RESULT_NTF:
+          case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
             ProtoWriter.WriteInt32(48, writer);
           break;
-          case Protobuf.AsClMessageId.CL_AS_TEST_MESSAGE_ID:
+          case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
             ProtoWriter.WriteInt32(999, writer);
           break;
           // An unlisted value throws instead of being sent.
@@ -604,146 +604,146 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
             int rawValue = reader.ReadInt32();
             switch(rawValue)
             {
-              case (int)Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES:
-                val = Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaLoginRpt:
+                val = Protobuf.AsClMessageId.PID_CaLoginRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_BROADCAST_MESSAGE_PNTF:
-                val = Protobuf.AsClMessageId.AS_CL_BROADCAST_MESSAGE_PNTF;
+              case (int)Protobuf.AsClMessageId.PID_CaLoginNtf:
+                val = Protobuf.AsClMessageId.PID_CaLoginNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_SEND_MALL_MAIL_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_SEND_MALL_MAIL_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaLogoutRpt:
+                val = Protobuf.AsClMessageId.PID_CaLogoutRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_NANBEI_ACTIVITY_STATUS_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_NANBEI_ACTIVITY_STATUS_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaModifyNameRpt:
+                val = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_GVG_YDZ_START_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_GVG_YDZ_START_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaModifyNameNtf:
+                val = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_UPDATE_SEASONID_INFO:
-                val = Protobuf.AsClMessageId.CL_AS_UPDATE_SEASONID_INFO;
+              case (int)Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
+                val = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_DATA_VERSION_CHECK:
-                val = Protobuf.AsClMessageId.CL_AS_DATA_VERSION_CHECK;
+              case (int)Protobuf.AsClMessageId.PID_CaMessageNtf:
+                val = Protobuf.AsClMessageId.PID_CaMessageNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_REPORT_VERSION_INFO:
-                val = Protobuf.AsClMessageId.CL_AS_REPORT_VERSION_INFO;
+              case (int)Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
+                val = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_READ_EFFECTIVE_GUIDE:
-                val = Protobuf.AsClMessageId.CL_AS_READ_EFFECTIVE_GUIDE;
+              case (int)Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
+                val = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CHANGE_NAME:
-                val = Protobuf.AsClMessageId.CL_AS_CHANGE_NAME;
+              case (int)Protobuf.AsClMessageId.PID_CaBuyPropRpt:
+                val = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_EQUIP_MIX_CUT:
-                val = Protobuf.AsClMessageId.CL_AS_EQUIP_MIX_CUT;
+              case (int)Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
+                val = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_USE_ITEM_UPDATE_GIFT:
-                val = Protobuf.AsClMessageId.CL_AS_USE_ITEM_UPDATE_GIFT;
+              case (int)Protobuf.AsClMessageId.PID_CaReviveRpt:
+                val = Protobuf.AsClMessageId.PID_CaReviveRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_USE_ITEM_UPDATE_GIFT:
-                val = Protobuf.AsClMessageId.AS_CL_USE_ITEM_UPDATE_GIFT;
+              case (int)Protobuf.AsClMessageId.PID_CaReviveNtf:
+                val = Protobuf.AsClMessageId.PID_CaReviveNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CANCEL_CUTTING_EQUIP:
-                val = Protobuf.AsClMessageId.CL_AS_CANCEL_CUTTING_EQUIP;
+              case (int)Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
+                val = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_CANCEL_CUTTING_EQUIP:
-                val = Protobuf.AsClMessageId.AS_CL_CANCEL_CUTTING_EQUIP;
+              case (int)Protobuf.AsClMessageId.PID_CaRoleAddNtf:
+                val = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_REQ_ASYLUM_INFO:
-                val = Protobuf.AsClMessageId.CL_AS_REQ_ASYLUM_INFO;
+              case (int)Protobuf.AsClMessageId.PID_CaRankRpt:
+                val = Protobuf.AsClMessageId.PID_CaRankRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_REPORT_SHARE:
-                val = Protobuf.AsClMessageId.AS_CL_REPORT_SHARE;
+              case (int)Protobuf.AsClMessageId.PID_CaRankNtf:
+                val = Protobuf.AsClMessageId.PID_CaRankNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_QUERY_GUILD_INVITE:
-                val = Protobuf.AsClMessageId.CL_AS_QUERY_GUILD_INVITE;
+              case (int)Protobuf.AsClMessageId.PID_CaUsePropRpt:
+                val = Protobuf.AsClMessageId.PID_CaUsePropRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_PLATFORM_RECHARGE_RES:
-                val = Protobuf.AsClMessageId.AS_CL_PLATFORM_RECHARGE_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaUsePropNtf:
+                val = Protobuf.AsClMessageId.PID_CaUsePropNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ID:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ID;
+              case (int)Protobuf.AsClMessageId.PID_CaSignInRpt:
+                val = Protobuf.AsClMessageId.PID_CaSignInRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_NAME:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_NAME;
+              case (int)Protobuf.AsClMessageId.PID_CaSignInNtf:
+                val = Protobuf.AsClMessageId.PID_CaSignInNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ACCOUNT:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_ACCOUNT;
+              case (int)Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
+                val = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_MSG_STORE_GIFT_CHANGE:
-                val = Protobuf.AsClMessageId.CL_AS_MSG_STORE_GIFT_CHANGE;
+              case (int)Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
+                val = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_EXCHANGE_ITEM:
-                val = Protobuf.AsClMessageId.CL_AS_EXCHANGE_ITEM;
+              case (int)Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
+                val = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_CLIPBOARD:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_FRIEND_BY_CLIPBOARD;
+              case (int)Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
+                val = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_REQ_GUILDID_BY_CLIPBOARD:
-                val = Protobuf.AsClMessageId.CL_AS_REQ_GUILDID_BY_CLIPBOARD;
+              case (int)Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
+                val = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_NTF:
-                val = Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaGiftsRpt:
+                val = Protobuf.AsClMessageId.PID_CaGiftsRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_RES:
-                val = Protobuf.AsClMessageId.AS_CL_JUMP_CHANNEL_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaGiftsNtf:
+                val = Protobuf.AsClMessageId.PID_CaGiftsNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_QUERY_REPORT_STATUS_RES:
-                val = Protobuf.AsClMessageId.AS_CL_QUERY_REPORT_STATUS_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
+                val = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_BROADCAST_OFFLINE_MESSAGE_RES:
-                val = Protobuf.AsClMessageId.AS_CL_BROADCAST_OFFLINE_MESSAGE_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaIconModifyRpt:
+                val = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_UPDATE_NTF:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_UPDATE_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaIconModifyNtf:
+                val = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_UPDATE_NTF:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_UPDATE_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaReconnectNtf:
+                val = Protobuf.AsClMessageId.PID_CaReconnectNtf;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_RES:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_WEEK_POINT_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
+                val = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_RES:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_GUILD_POINT_RES;
+              case (int)Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
+                val = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_GUILD_THANKS_NTF:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_GUILD_THANKS_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeRpt:
+                val = Protobuf.AsClMessageId.PID_CaRechargeRpt;
               break;
-              case (int)Protobuf.AsClMessageId.MSG_AS_CL_USE_ADDRESS_CONFIRM:
-                val = Protobuf.AsClMessageId.MSG_AS_CL_USE_ADDRESS_CONFIRM;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeNtf:
+                val = Protobuf.AsClMessageId.PID_CaRechargeNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_GUILD_BLESSING_RECV_GIFT:
-                val = Protobuf.AsClMessageId.AS_CL_GUILD_BLESSING_RECV_GIFT;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
+                val = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_USE_GUILDBATTLE_TICKET:
-                val = Protobuf.AsClMessageId.CL_AS_USE_GUILDBATTLE_TICKET;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
+                val = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_RESTORE_GUILD_RECRUIT_COUNT:
-                val = Protobuf.AsClMessageId.AS_CL_RESTORE_GUILD_RECRUIT_COUNT;
+              case (int)Protobuf.AsClMessageId.PID_CaRankRewardRpt:
+                val = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_USE_RENAME_CARD:
-                val = Protobuf.AsClMessageId.CL_AS_USE_RENAME_CARD;
+              case (int)Protobuf.AsClMessageId.PID_CaRankRewardNtf:
+                val = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CA_USE_RENAME_CARD_NTF:
-                val = Protobuf.AsClMessageId.CL_AS_CA_USE_RENAME_CARD_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
+                val = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ADD_GINGERBREAD:
-                val = Protobuf.AsClMessageId.CL_AS_ADD_GINGERBREAD;
+              case (int)Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
+                val = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_RESET_GINGERBREAD:
-                val = Protobuf.AsClMessageId.CL_AS_RESET_GINGERBREAD;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
+                val = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
               break;
-              case (int)Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES_CHECK:
-                val = Protobuf.AsClMessageId.AS_CL_REPORT_RECHARGE_RES_CHECK;
+              case (int)Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
+                val = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_CA_RECHARGE_CHECK_NTF:
-                val = Protobuf.AsClMessageId.CL_AS_CA_RECHARGE_CHECK_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
+                val = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_ECHOING_RESULT_NTF:
-                val = Protobuf.AsClMessageId.CL_AS_ECHOING_RESULT_NTF;
+              case (int)Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
+                val = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
               break;
-              case (int)Protobuf.AsClMessageId.CL_AS_TEST_MESSAGE_ID:
-                val = Protobuf.AsClMessageId.CL_AS_TEST_MESSAGE_ID;
+              case (int)Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
+                val = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
               break;
               // An unknown identifier throws. The message is not accepted with a guessed value.
               default:

@@ -19,53 +19,53 @@ public sealed partial class NetProtocolsSerializer: global::ProtoBuf.Meta.TypeMo
         // The id field is skipped when it equals this message's own type, which is taken as the
         // field's default; a reader must start from the same default, or a message whose id is its
         // own type comes back with a different value.
-        if (enumVal != AsClMessageId.AS_CL_CA_RECHARGE_CHECK_RPT)
+        if (enumVal != AsClMessageId.PID_CaRechargeCheckRpt)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (enumVal)
             {
-                case AsClMessageId.UnknowMsgID: ProtoWriter.WriteInt32((int)AsClMessageId.UnknowMsgID, writer); break;
-                case AsClMessageId.CL_AS_CONNECT_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AS_CONNECT_REQ, writer); break;
-                case AsClMessageId.AS_CL_CONNECT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CONNECT_RPT, writer); break;
-                case AsClMessageId.AC_CL_CHARACTER_LOGIN_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_CHARACTER_LOGIN_REQ, writer); break;
-                case AsClMessageId.AS_CL_CHARACTER_LOGIN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CHARACTER_LOGIN_RPT, writer); break;
-                case AsClMessageId.CL_CA_LOGIN_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.CL_CA_LOGIN_REQ, writer); break;
-                case AsClMessageId.CA_CL_LOGIN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CA_CL_LOGIN_RPT, writer); break;
-                case AsClMessageId.LC_CL_HEARTBEAT: ProtoWriter.WriteInt32((int)AsClMessageId.LC_CL_HEARTBEAT, writer); break;
-                case AsClMessageId.CL_LC_HEARTBEAT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LC_HEARTBEAT_RPT, writer); break;
-                case AsClMessageId.CL_LC_KICKOUT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LC_KICKOUT_RPT, writer); break;
-                case AsClMessageId.CL_LV_INFO_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LV_INFO_SYN_RPT, writer); break;
-                case AsClMessageId.CL_LV_RESOURCE_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LV_RESOURCE_SYN_RPT, writer); break;
-                case AsClMessageId.CL_LS_SCORE_LIST_INFO_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LS_SCORE_LIST_INFO_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_FINDER_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_FINDER_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GET_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GET_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_INVITE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_INVITE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_INVITE_RET: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_INVITE_RET, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_ADD_BLACKLIST: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_ADD_BLACKLIST, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_DEL: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_DEL, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_DEL_BLACKLIST: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_DEL_BLACKLIST, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_CHANGE_GROUP_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_CHANGE_GROUP_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_SYN_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_RE_CRE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_RE_CRE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_RECOMMENDED: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_RECOMMENDED, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GIVE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GIVE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_FIND_GIVE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_FIND_GIVE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GET_GIVE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GET_GIVE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GIVE_COUNT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GIVE_COUNT, writer); break;
-                case AsClMessageId.AS_CL_CA_CHANGE_NAME_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CA_CHANGE_NAME_RPT, writer); break;
-                case AsClMessageId.AS_CL_RESOURCE_SYN: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_RESOURCE_SYN, writer); break;
-                case AsClMessageId.AS_CL_RESOURCE_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_RESOURCE_SYN_RPT, writer); break;
-                case AsClMessageId.CL_AS_HEARTBEAT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AS_HEARTBEAT, writer); break;
-                case AsClMessageId.AC_CL_PINGMEINFO_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_PINGMEINFO_RPT, writer); break;
-                case AsClMessageId.CL_AC_KICKOUT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AC_KICKOUT_RPT, writer); break;
-                case AsClMessageId.CL_AS_HEARTBEAT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AS_HEARTBEAT_RPT, writer); break;
-                case AsClMessageId.AS_CL_NOTIFY_RECHARGE: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_NOTIFY_RECHARGE, writer); break;
-                case AsClMessageId.CL_CA_RECHARGE_CHECK_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_CA_RECHARGE_CHECK_RPT, writer); break;
-                case AsClMessageId.AS_CL_CA_RECHARGE_CHECK_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CA_RECHARGE_CHECK_RPT, writer); break;
-                case AsClMessageId.AS_CL_CA_RECHARGE_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CA_RECHARGE_RPT, writer); break;
-                case AsClMessageId.CL_ANNOUNCEMENT_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.CL_ANNOUNCEMENT_REQ, writer); break;
-                case AsClMessageId.CL_LV_NOTICE_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LV_NOTICE_SYN_RPT, writer); break;
-                case AsClMessageId.CENTER_MESSAGE_ID: ProtoWriter.WriteInt32((int)AsClMessageId.CENTER_MESSAGE_ID, writer); break;
+                case AsClMessageId.PID_CaLoginRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLoginRpt, writer); break;
+                case AsClMessageId.PID_CaLoginNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLoginNtf, writer); break;
+                case AsClMessageId.PID_CaLogoutRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLogoutRpt, writer); break;
+                case AsClMessageId.PID_CaModifyNameRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaModifyNameRpt, writer); break;
+                case AsClMessageId.PID_CaModifyNameNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaModifyNameNtf, writer); break;
+                case AsClMessageId.PID_CaPlayerInfoNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaPlayerInfoNtf, writer); break;
+                case AsClMessageId.PID_CaMessageNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaMessageNtf, writer); break;
+                case AsClMessageId.PID_CaCoinUpdateNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaCoinUpdateNtf, writer); break;
+                case AsClMessageId.PID_CaDiamondUpdateNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaDiamondUpdateNtf, writer); break;
+                case AsClMessageId.PID_CaBuyPropRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaBuyPropRpt, writer); break;
+                case AsClMessageId.PID_CaPorpCountModifyNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaPorpCountModifyNtf, writer); break;
+                case AsClMessageId.PID_CaReviveRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReviveRpt, writer); break;
+                case AsClMessageId.PID_CaReviveNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReviveNtf, writer); break;
+                case AsClMessageId.PID_CaBuyRoleRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaBuyRoleRpt, writer); break;
+                case AsClMessageId.PID_CaRoleAddNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRoleAddNtf, writer); break;
+                case AsClMessageId.PID_CaRankRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRankRpt, writer); break;
+                case AsClMessageId.PID_CaRankNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRankNtf, writer); break;
+                case AsClMessageId.PID_CaUsePropRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUsePropRpt, writer); break;
+                case AsClMessageId.PID_CaUsePropNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUsePropNtf, writer); break;
+                case AsClMessageId.PID_CaSignInRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaSignInRpt, writer); break;
+                case AsClMessageId.PID_CaSignInNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaSignInNtf, writer); break;
+                case AsClMessageId.PID_CaUploadScoreRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUploadScoreRpt, writer); break;
+                case AsClMessageId.PID_CaUploadScoreNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUploadScoreNtf, writer); break;
+                case AsClMessageId.PID_CaLotteryDrawsRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLotteryDrawsRpt, writer); break;
+                case AsClMessageId.PID_CaLotteryDrawsNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLotteryDrawsNtf, writer); break;
+                case AsClMessageId.PID_CaUploadLevelRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUploadLevelRpt, writer); break;
+                case AsClMessageId.PID_CaGiftsRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaGiftsRpt, writer); break;
+                case AsClMessageId.PID_CaGiftsNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaGiftsNtf, writer); break;
+                case AsClMessageId.PID_CaPorpCountUpdateNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaPorpCountUpdateNtf, writer); break;
+                case AsClMessageId.PID_CaIconModifyRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaIconModifyRpt, writer); break;
+                case AsClMessageId.PID_CaIconModifyNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaIconModifyNtf, writer); break;
+                case AsClMessageId.PID_CaReconnectNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReconnectNtf, writer); break;
+                case AsClMessageId.PID_CaDiamondToCoinRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaDiamondToCoinRpt, writer); break;
+                case AsClMessageId.PID_CaDiamondToCoinNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaDiamondToCoinNtf, writer); break;
+                case AsClMessageId.PID_CaRechargeRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeRpt, writer); break;
+                case AsClMessageId.PID_CaRechargeNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeNtf, writer); break;
+                case AsClMessageId.PID_CaIOSRechargeRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaIOSRechargeRpt, writer); break;
+                case AsClMessageId.PID_CaRechargeCheckRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeCheckRpt, writer); break;
+                case AsClMessageId.PID_CaRechargeCheckNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeCheckNtf, writer); break;
+                case AsClMessageId.PID_CaReTaskRewardRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReTaskRewardRpt, writer); break;
+                case AsClMessageId.PID_CaReTaskRewardNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReTaskRewardNtf, writer); break;
+                case AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: ProtoWriter.WriteInt32((int)AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL, writer); break;
                 default:
                     // Values outside the listed cases are still written if the enum defines them;
                     // any other value throws, so a number cast into the enum without a defined
@@ -94,7 +94,7 @@ public sealed partial class NetProtocolsSerializer: global::ProtoBuf.Meta.TypeMo
     /// </summary>
     private static global::Protobuf.CaRechargeCheckRpt Read(global::Protobuf.CaRechargeCheckRpt obj, ProtoReader source)
     {
-        // This local starts at the enum's zero value, not at AS_CL_CA_RECHARGE_CHECK_RPT, and
+        // This local starts at the enum's zero value, not at PID_CaRechargeCheckRpt, and
         // obj.id is assigned only when field 1 is present, so an object created here keeps
         // whatever id its constructor gives when the writer left the field out.
         global::Protobuf.AsClMessageId oid_enumVal = default(global::Protobuf.AsClMessageId);
@@ -117,48 +117,48 @@ public sealed partial class NetProtocolsSerializer: global::ProtoBuf.Meta.TypeMo
                         int enumValInt32 = reader.ReadInt32();
                         switch (enumValInt32)
                         {
-                            case ((int)AsClMessageId.UnknowMsgID): oid_enumVal = AsClMessageId.UnknowMsgID; break;
-                            case ((int)AsClMessageId.CL_AS_CONNECT_REQ): oid_enumVal = AsClMessageId.CL_AS_CONNECT_REQ; break;
-                            case ((int)AsClMessageId.AS_CL_CONNECT_RPT): oid_enumVal = AsClMessageId.AS_CL_CONNECT_RPT; break;
-                            case ((int)AsClMessageId.AC_CL_CHARACTER_LOGIN_REQ): oid_enumVal = AsClMessageId.AC_CL_CHARACTER_LOGIN_REQ; break;
-                            case ((int)AsClMessageId.AS_CL_CHARACTER_LOGIN_RPT): oid_enumVal = AsClMessageId.AS_CL_CHARACTER_LOGIN_RPT; break;
-                            case ((int)AsClMessageId.CL_CA_LOGIN_REQ): oid_enumVal = AsClMessageId.CL_CA_LOGIN_REQ; break;
-                            case ((int)AsClMessageId.CA_CL_LOGIN_RPT): oid_enumVal = AsClMessageId.CA_CL_LOGIN_RPT; break;
-                            case ((int)AsClMessageId.LC_CL_HEARTBEAT): oid_enumVal = AsClMessageId.LC_CL_HEARTBEAT; break;
-                            case ((int)AsClMessageId.CL_LC_HEARTBEAT_RPT): oid_enumVal = AsClMessageId.CL_LC_HEARTBEAT_RPT; break;
-                            case ((int)AsClMessageId.CL_LC_KICKOUT_RPT): oid_enumVal = AsClMessageId.CL_LC_KICKOUT_RPT; break;
-                            case ((int)AsClMessageId.CL_LV_INFO_SYN_RPT): oid_enumVal = AsClMessageId.CL_LV_INFO_SYN_RPT; break;
-                            case ((int)AsClMessageId.CL_LV_RESOURCE_SYN_RPT): oid_enumVal = AsClMessageId.CL_LV_RESOURCE_SYN_RPT; break;
-                            case ((int)AsClMessageId.CL_LS_SCORE_LIST_INFO_RPT): oid_enumVal = AsClMessageId.CL_LS_SCORE_LIST_INFO_RPT; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_FINDER_RPT): oid_enumVal = AsClMessageId.AC_CL_FRIEND_FINDER_RPT; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_GET_RPT): oid_enumVal = AsClMessageId.AC_CL_FRIEND_GET_RPT; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_INVITE): oid_enumVal = AsClMessageId.AC_CL_FRIEND_INVITE; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_INVITE_RET): oid_enumVal = AsClMessageId.AC_CL_FRIEND_INVITE_RET; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_ADD_BLACKLIST): oid_enumVal = AsClMessageId.AC_CL_FRIEND_ADD_BLACKLIST; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_DEL): oid_enumVal = AsClMessageId.AC_CL_FRIEND_DEL; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_DEL_BLACKLIST): oid_enumVal = AsClMessageId.AC_CL_FRIEND_DEL_BLACKLIST; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_CHANGE_GROUP_RPT): oid_enumVal = AsClMessageId.AC_CL_FRIEND_CHANGE_GROUP_RPT; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_SYN_RPT): oid_enumVal = AsClMessageId.AC_CL_FRIEND_SYN_RPT; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_RE_CRE): oid_enumVal = AsClMessageId.AC_CL_FRIEND_RE_CRE; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_RECOMMENDED): oid_enumVal = AsClMessageId.AC_CL_FRIEND_RECOMMENDED; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_GIVE): oid_enumVal = AsClMessageId.AC_CL_FRIEND_GIVE; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_FIND_GIVE): oid_enumVal = AsClMessageId.AC_CL_FRIEND_FIND_GIVE; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_GET_GIVE): oid_enumVal = AsClMessageId.AC_CL_FRIEND_GET_GIVE; break;
-                            case ((int)AsClMessageId.AC_CL_FRIEND_GIVE_COUNT): oid_enumVal = AsClMessageId.AC_CL_FRIEND_GIVE_COUNT; break;
-                            case ((int)AsClMessageId.AS_CL_CA_CHANGE_NAME_RPT): oid_enumVal = AsClMessageId.AS_CL_CA_CHANGE_NAME_RPT; break;
-                            case ((int)AsClMessageId.AS_CL_RESOURCE_SYN): oid_enumVal = AsClMessageId.AS_CL_RESOURCE_SYN; break;
-                            case ((int)AsClMessageId.AS_CL_RESOURCE_SYN_RPT): oid_enumVal = AsClMessageId.AS_CL_RESOURCE_SYN_RPT; break;
-                            case ((int)AsClMessageId.CL_AS_HEARTBEAT): oid_enumVal = AsClMessageId.CL_AS_HEARTBEAT; break;
-                            case ((int)AsClMessageId.AC_CL_PINGMEINFO_RPT): oid_enumVal = AsClMessageId.AC_CL_PINGMEINFO_RPT; break;
-                            case ((int)AsClMessageId.CL_AC_KICKOUT_RPT): oid_enumVal = AsClMessageId.CL_AC_KICKOUT_RPT; break;
-                            case ((int)AsClMessageId.CL_AS_HEARTBEAT_RPT): oid_enumVal = AsClMessageId.CL_AS_HEARTBEAT_RPT; break;
-                            case ((int)AsClMessageId.AS_CL_NOTIFY_RECHARGE): oid_enumVal = AsClMessageId.AS_CL_NOTIFY_RECHARGE; break;
-                            case ((int)AsClMessageId.CL_CA_RECHARGE_CHECK_RPT): oid_enumVal = AsClMessageId.CL_CA_RECHARGE_CHECK_RPT; break;
-                            case ((int)AsClMessageId.AS_CL_CA_RECHARGE_CHECK_RPT): oid_enumVal = AsClMessageId.AS_CL_CA_RECHARGE_CHECK_RPT; break;
-                            case ((int)AsClMessageId.AS_CL_CA_RECHARGE_RPT): oid_enumVal = AsClMessageId.AS_CL_CA_RECHARGE_RPT; break;
-                            case ((int)AsClMessageId.CL_ANNOUNCEMENT_REQ): oid_enumVal = AsClMessageId.CL_ANNOUNCEMENT_REQ; break;
-                            case ((int)AsClMessageId.CL_LV_NOTICE_SYN_RPT): oid_enumVal = AsClMessageId.CL_LV_NOTICE_SYN_RPT; break;
-                            case ((int)AsClMessageId.CENTER_MESSAGE_ID): oid_enumVal = AsClMessageId.CENTER_MESSAGE_ID; break;
+                            case ((int)AsClMessageId.PID_CaLoginRpt): oid_enumVal = AsClMessageId.PID_CaLoginRpt; break;
+                            case ((int)AsClMessageId.PID_CaLoginNtf): oid_enumVal = AsClMessageId.PID_CaLoginNtf; break;
+                            case ((int)AsClMessageId.PID_CaLogoutRpt): oid_enumVal = AsClMessageId.PID_CaLogoutRpt; break;
+                            case ((int)AsClMessageId.PID_CaModifyNameRpt): oid_enumVal = AsClMessageId.PID_CaModifyNameRpt; break;
+                            case ((int)AsClMessageId.PID_CaModifyNameNtf): oid_enumVal = AsClMessageId.PID_CaModifyNameNtf; break;
+                            case ((int)AsClMessageId.PID_CaPlayerInfoNtf): oid_enumVal = AsClMessageId.PID_CaPlayerInfoNtf; break;
+                            case ((int)AsClMessageId.PID_CaMessageNtf): oid_enumVal = AsClMessageId.PID_CaMessageNtf; break;
+                            case ((int)AsClMessageId.PID_CaCoinUpdateNtf): oid_enumVal = AsClMessageId.PID_CaCoinUpdateNtf; break;
+                            case ((int)AsClMessageId.PID_CaDiamondUpdateNtf): oid_enumVal = AsClMessageId.PID_CaDiamondUpdateNtf; break;
+                            case ((int)AsClMessageId.PID_CaBuyPropRpt): oid_enumVal = AsClMessageId.PID_CaBuyPropRpt; break;
+                            case ((int)AsClMessageId.PID_CaPorpCountModifyNtf): oid_enumVal = AsClMessageId.PID_CaPorpCountModifyNtf; break;
+                            case ((int)AsClMessageId.PID_CaReviveRpt): oid_enumVal = AsClMessageId.PID_CaReviveRpt; break;
+                            case ((int)AsClMessageId.PID_CaReviveNtf): oid_enumVal = AsClMessageId.PID_CaReviveNtf; break;
+                            case ((int)AsClMessageId.PID_CaBuyRoleRpt): oid_enumVal = AsClMessageId.PID_CaBuyRoleRpt; break;
+                            case ((int)AsClMessageId.PID_CaRoleAddNtf): oid_enumVal = AsClMessageId.PID_CaRoleAddNtf; break;
+                            case ((int)AsClMessageId.PID_CaRankRpt): oid_enumVal = AsClMessageId.PID_CaRankRpt; break;
+                            case ((int)AsClMessageId.PID_CaRankNtf): oid_enumVal = AsClMessageId.PID_CaRankNtf; break;
+                            case ((int)AsClMessageId.PID_CaUsePropRpt): oid_enumVal = AsClMessageId.PID_CaUsePropRpt; break;
+                            case ((int)AsClMessageId.PID_CaUsePropNtf): oid_enumVal = AsClMessageId.PID_CaUsePropNtf; break;
+                            case ((int)AsClMessageId.PID_CaSignInRpt): oid_enumVal = AsClMessageId.PID_CaSignInRpt; break;
+                            case ((int)AsClMessageId.PID_CaSignInNtf): oid_enumVal = AsClMessageId.PID_CaSignInNtf; break;
+                            case ((int)AsClMessageId.PID_CaUploadScoreRpt): oid_enumVal = AsClMessageId.PID_CaUploadScoreRpt; break;
+                            case ((int)AsClMessageId.PID_CaUploadScoreNtf): oid_enumVal = AsClMessageId.PID_CaUploadScoreNtf; break;
+                            case ((int)AsClMessageId.PID_CaLotteryDrawsRpt): oid_enumVal = AsClMessageId.PID_CaLotteryDrawsRpt; break;
+                            case ((int)AsClMessageId.PID_CaLotteryDrawsNtf): oid_enumVal = AsClMessageId.PID_CaLotteryDrawsNtf; break;
+                            case ((int)AsClMessageId.PID_CaUploadLevelRpt): oid_enumVal = AsClMessageId.PID_CaUploadLevelRpt; break;
+                            case ((int)AsClMessageId.PID_CaGiftsRpt): oid_enumVal = AsClMessageId.PID_CaGiftsRpt; break;
+                            case ((int)AsClMessageId.PID_CaGiftsNtf): oid_enumVal = AsClMessageId.PID_CaGiftsNtf; break;
+                            case ((int)AsClMessageId.PID_CaPorpCountUpdateNtf): oid_enumVal = AsClMessageId.PID_CaPorpCountUpdateNtf; break;
+                            case ((int)AsClMessageId.PID_CaIconModifyRpt): oid_enumVal = AsClMessageId.PID_CaIconModifyRpt; break;
+                            case ((int)AsClMessageId.PID_CaIconModifyNtf): oid_enumVal = AsClMessageId.PID_CaIconModifyNtf; break;
+                            case ((int)AsClMessageId.PID_CaReconnectNtf): oid_enumVal = AsClMessageId.PID_CaReconnectNtf; break;
+                            case ((int)AsClMessageId.PID_CaDiamondToCoinRpt): oid_enumVal = AsClMessageId.PID_CaDiamondToCoinRpt; break;
+                            case ((int)AsClMessageId.PID_CaDiamondToCoinNtf): oid_enumVal = AsClMessageId.PID_CaDiamondToCoinNtf; break;
+                            case ((int)AsClMessageId.PID_CaRechargeRpt): oid_enumVal = AsClMessageId.PID_CaRechargeRpt; break;
+                            case ((int)AsClMessageId.PID_CaRechargeNtf): oid_enumVal = AsClMessageId.PID_CaRechargeNtf; break;
+                            case ((int)AsClMessageId.PID_CaIOSRechargeRpt): oid_enumVal = AsClMessageId.PID_CaIOSRechargeRpt; break;
+                            case ((int)AsClMessageId.PID_CaRechargeCheckRpt): oid_enumVal = AsClMessageId.PID_CaRechargeCheckRpt; break;
+                            case ((int)AsClMessageId.PID_CaRechargeCheckNtf): oid_enumVal = AsClMessageId.PID_CaRechargeCheckNtf; break;
+                            case ((int)AsClMessageId.PID_CaReTaskRewardRpt): oid_enumVal = AsClMessageId.PID_CaReTaskRewardRpt; break;
+                            case ((int)AsClMessageId.PID_CaReTaskRewardNtf): oid_enumVal = AsClMessageId.PID_CaReTaskRewardNtf; break;
+                            case ((int)AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL): oid_enumVal = AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL; break;
                             default:
                                 // An unlisted number is accepted only if the enum defines it;
                                 // otherwise reading throws, so a peer with a newer message list
@@ -206,56 +206,56 @@ public sealed partial class NetProtocolsSerializer: global::ProtoBuf.Meta.TypeMo
         // Only the exact type is written; a subclass throws rather than losing the fields it adds.
         if (obj.GetType() != typeof(global::Protobuf.CaRechargeNtf)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaRechargeNtf), obj.GetType()); }
         global::Protobuf.AsClMessageId enumVal = obj.id;
-        // The id is left off the wire when it equals AS_CL_NOTIFY_RECHARGE, taken as this
+        // The id is left off the wire when it equals PID_CaRechargeNtf, taken as this
         // message's default; a reader must start from that same default or such a message decodes
         // to a different id.
-        if (enumVal != AsClMessageId.AS_CL_NOTIFY_RECHARGE)
+        if (enumVal != AsClMessageId.PID_CaRechargeNtf)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (enumVal)
             {
-                case AsClMessageId.UnknowMsgID: ProtoWriter.WriteInt32((int)AsClMessageId.UnknowMsgID, writer); break;
-                case AsClMessageId.CL_AS_CONNECT_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AS_CONNECT_REQ, writer); break;
-                case AsClMessageId.AS_CL_CONNECT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CONNECT_RPT, writer); break;
-                case AsClMessageId.AC_CL_CHARACTER_LOGIN_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_CHARACTER_LOGIN_REQ, writer); break;
-                case AsClMessageId.AS_CL_CHARACTER_LOGIN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CHARACTER_LOGIN_RPT, writer); break;
-                case AsClMessageId.CL_CA_LOGIN_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.CL_CA_LOGIN_REQ, writer); break;
-                case AsClMessageId.CA_CL_LOGIN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CA_CL_LOGIN_RPT, writer); break;
-                case AsClMessageId.LC_CL_HEARTBEAT: ProtoWriter.WriteInt32((int)AsClMessageId.LC_CL_HEARTBEAT, writer); break;
-                case AsClMessageId.CL_LC_HEARTBEAT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LC_HEARTBEAT_RPT, writer); break;
-                case AsClMessageId.CL_LC_KICKOUT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LC_KICKOUT_RPT, writer); break;
-                case AsClMessageId.CL_LV_INFO_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LV_INFO_SYN_RPT, writer); break;
-                case AsClMessageId.CL_LV_RESOURCE_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LV_RESOURCE_SYN_RPT, writer); break;
-                case AsClMessageId.CL_LS_SCORE_LIST_INFO_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LS_SCORE_LIST_INFO_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_FINDER_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_FINDER_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GET_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GET_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_INVITE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_INVITE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_INVITE_RET: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_INVITE_RET, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_ADD_BLACKLIST: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_ADD_BLACKLIST, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_DEL: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_DEL, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_DEL_BLACKLIST: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_DEL_BLACKLIST, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_CHANGE_GROUP_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_CHANGE_GROUP_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_SYN_RPT, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_RE_CRE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_RE_CRE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_RECOMMENDED: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_RECOMMENDED, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GIVE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GIVE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_FIND_GIVE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_FIND_GIVE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GET_GIVE: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GET_GIVE, writer); break;
-                case AsClMessageId.AC_CL_FRIEND_GIVE_COUNT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_FRIEND_GIVE_COUNT, writer); break;
-                case AsClMessageId.AS_CL_CA_CHANGE_NAME_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CA_CHANGE_NAME_RPT, writer); break;
-                case AsClMessageId.AS_CL_RESOURCE_SYN: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_RESOURCE_SYN, writer); break;
-                case AsClMessageId.AS_CL_RESOURCE_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_RESOURCE_SYN_RPT, writer); break;
-                case AsClMessageId.CL_AS_HEARTBEAT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AS_HEARTBEAT, writer); break;
-                case AsClMessageId.AC_CL_PINGMEINFO_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AC_CL_PINGMEINFO_RPT, writer); break;
-                case AsClMessageId.CL_AC_KICKOUT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AC_KICKOUT_RPT, writer); break;
-                case AsClMessageId.CL_AS_HEARTBEAT_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_AS_HEARTBEAT_RPT, writer); break;
-                case AsClMessageId.AS_CL_NOTIFY_RECHARGE: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_NOTIFY_RECHARGE, writer); break;
-                case AsClMessageId.CL_CA_RECHARGE_CHECK_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_CA_RECHARGE_CHECK_RPT, writer); break;
-                case AsClMessageId.AS_CL_CA_RECHARGE_CHECK_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CA_RECHARGE_CHECK_RPT, writer); break;
-                case AsClMessageId.AS_CL_CA_RECHARGE_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.AS_CL_CA_RECHARGE_RPT, writer); break;
-                case AsClMessageId.CL_ANNOUNCEMENT_REQ: ProtoWriter.WriteInt32((int)AsClMessageId.CL_ANNOUNCEMENT_REQ, writer); break;
-                case AsClMessageId.CL_LV_NOTICE_SYN_RPT: ProtoWriter.WriteInt32((int)AsClMessageId.CL_LV_NOTICE_SYN_RPT, writer); break;
-                case AsClMessageId.CENTER_MESSAGE_ID: ProtoWriter.WriteInt32((int)AsClMessageId.CENTER_MESSAGE_ID, writer); break;
+                case AsClMessageId.PID_CaLoginRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLoginRpt, writer); break;
+                case AsClMessageId.PID_CaLoginNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLoginNtf, writer); break;
+                case AsClMessageId.PID_CaLogoutRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLogoutRpt, writer); break;
+                case AsClMessageId.PID_CaModifyNameRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaModifyNameRpt, writer); break;
+                case AsClMessageId.PID_CaModifyNameNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaModifyNameNtf, writer); break;
+                case AsClMessageId.PID_CaPlayerInfoNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaPlayerInfoNtf, writer); break;
+                case AsClMessageId.PID_CaMessageNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaMessageNtf, writer); break;
+                case AsClMessageId.PID_CaCoinUpdateNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaCoinUpdateNtf, writer); break;
+                case AsClMessageId.PID_CaDiamondUpdateNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaDiamondUpdateNtf, writer); break;
+                case AsClMessageId.PID_CaBuyPropRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaBuyPropRpt, writer); break;
+                case AsClMessageId.PID_CaPorpCountModifyNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaPorpCountModifyNtf, writer); break;
+                case AsClMessageId.PID_CaReviveRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReviveRpt, writer); break;
+                case AsClMessageId.PID_CaReviveNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReviveNtf, writer); break;
+                case AsClMessageId.PID_CaBuyRoleRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaBuyRoleRpt, writer); break;
+                case AsClMessageId.PID_CaRoleAddNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRoleAddNtf, writer); break;
+                case AsClMessageId.PID_CaRankRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRankRpt, writer); break;
+                case AsClMessageId.PID_CaRankNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRankNtf, writer); break;
+                case AsClMessageId.PID_CaUsePropRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUsePropRpt, writer); break;
+                case AsClMessageId.PID_CaUsePropNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUsePropNtf, writer); break;
+                case AsClMessageId.PID_CaSignInRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaSignInRpt, writer); break;
+                case AsClMessageId.PID_CaSignInNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaSignInNtf, writer); break;
+                case AsClMessageId.PID_CaUploadScoreRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUploadScoreRpt, writer); break;
+                case AsClMessageId.PID_CaUploadScoreNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUploadScoreNtf, writer); break;
+                case AsClMessageId.PID_CaLotteryDrawsRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLotteryDrawsRpt, writer); break;
+                case AsClMessageId.PID_CaLotteryDrawsNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaLotteryDrawsNtf, writer); break;
+                case AsClMessageId.PID_CaUploadLevelRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaUploadLevelRpt, writer); break;
+                case AsClMessageId.PID_CaGiftsRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaGiftsRpt, writer); break;
+                case AsClMessageId.PID_CaGiftsNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaGiftsNtf, writer); break;
+                case AsClMessageId.PID_CaPorpCountUpdateNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaPorpCountUpdateNtf, writer); break;
+                case AsClMessageId.PID_CaIconModifyRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaIconModifyRpt, writer); break;
+                case AsClMessageId.PID_CaIconModifyNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaIconModifyNtf, writer); break;
+                case AsClMessageId.PID_CaReconnectNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReconnectNtf, writer); break;
+                case AsClMessageId.PID_CaDiamondToCoinRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaDiamondToCoinRpt, writer); break;
+                case AsClMessageId.PID_CaDiamondToCoinNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaDiamondToCoinNtf, writer); break;
+                case AsClMessageId.PID_CaRechargeRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeRpt, writer); break;
+                case AsClMessageId.PID_CaRechargeNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeNtf, writer); break;
+                case AsClMessageId.PID_CaIOSRechargeRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaIOSRechargeRpt, writer); break;
+                case AsClMessageId.PID_CaRechargeCheckRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeCheckRpt, writer); break;
+                case AsClMessageId.PID_CaRechargeCheckNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaRechargeCheckNtf, writer); break;
+                case AsClMessageId.PID_CaReTaskRewardRpt: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReTaskRewardRpt, writer); break;
+                case AsClMessageId.PID_CaReTaskRewardNtf: ProtoWriter.WriteInt32((int)AsClMessageId.PID_CaReTaskRewardNtf, writer); break;
+                case AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: ProtoWriter.WriteInt32((int)AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL, writer); break;
                 default:
                     if (global::System.Enum.IsDefined(typeof(global::Protobuf.AsClMessageId), enumVal)) { ProtoWriter.WriteInt32((int)enumVal, writer); }
                     else { ProtoWriter.ThrowEnumException(writer, enumVal); }

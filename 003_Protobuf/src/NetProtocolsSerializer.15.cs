@@ -16,65 +16,65 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       Protobuf.AsClMessageId id = instance.id;
       // Field 1 is skipped when the id is this message's own type. Read never assigns instance.id
       // when field 1 is missing, so the reader gets the id from the type's constructor. Only the
-      // writer's skip rule is shown here, so both sides must treat CA_RECHARGE_REWARD_RPT as the
+      // writer's skip rule is shown here, so both sides must treat PID_CaRechargeRewardRpt as the
       // default.
-      if (id != Protobuf.AsClMessageId.CA_RECHARGE_REWARD_RPT)
+      if (id != Protobuf.AsClMessageId.PID_CaRechargeRewardRpt)
       {
-         // Field header for field 1 as a varint is (1 << 3) | 0 = 0x08. For example, LOGIN_REQ is
+         // Field header for field 1 as a varint is (1 << 3) | 0 = 0x08. For example, PID_CaLoginRpt is
          // written as the bytes 0x08 0x01.
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
          // This table maps each enum member to its wire number and must match the table in Read
-         // exactly. Wire numbers 16 and 17 are unused, and CLIENT_TEST_REQ uses 999, which takes
+         // exactly. Wire numbers 16 and 17 are unused, and PID_MAX_MESSAGE_ID_AS_CL uses 999, which takes
          // two varint bytes (0xE7 0x07).
          switch (id)
          {
-            case Protobuf.AsClMessageId.LOGIN_REQ: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case Protobuf.AsClMessageId.LOGIN_RSP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case Protobuf.AsClMessageId.LOGOUT_REQ: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case Protobuf.AsClMessageId.LOGOUT_RSP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case Protobuf.AsClMessageId.KICK_NTF: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case Protobuf.AsClMessageId.MAPSERVER_HEARTBEAT_REQ: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case Protobuf.AsClMessageId.MAPSERVER_HEARTBEAT_RSP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-            case Protobuf.AsClMessageId.CLIENT_HEARTBEAT_REQ: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case Protobuf.AsClMessageId.CLIENT_HEARTBEAT_RSP: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case Protobuf.AsClMessageId.PING_REQ: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case Protobuf.AsClMessageId.PING_RSP: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-            case Protobuf.AsClMessageId.GET_WORLD_TIME_REQ: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-            case Protobuf.AsClMessageId.GET_WORLD_TIME_RSP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-            case Protobuf.AsClMessageId.SYNC_LINE_INFO_REQ: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-            case Protobuf.AsClMessageId.SYNC_LINE_INFO_RSP: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
-            case Protobuf.AsClMessageId.ENTER_SCENE_REQ: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
-            case Protobuf.AsClMessageId.ENTER_SCENE_RSP: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_STATE_NTF: ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_STATE_REQ: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_STATE_RSP: ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_MOVE_REQ: ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_MOVE_RSP: ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
-            case Protobuf.AsClMessageId.MONSTER_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(26, dest); break;
-            case Protobuf.AsClMessageId.FORCED_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(27, dest); break;
-            case Protobuf.AsClMessageId.OTHER_PLAYER_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(28, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_HIT_REQ: ProtoBuf.ProtoWriter.WriteInt32(29, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_HIT_RSP: ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_HIT_NTF: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_USE_SKILL_REQ: ProtoBuf.ProtoWriter.WriteInt32(32, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_USE_SKILL_RSP: ProtoBuf.ProtoWriter.WriteInt32(33, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_USE_SKILL_NTF: ProtoBuf.ProtoWriter.WriteInt32(34, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_CRIT_NTF: ProtoBuf.ProtoWriter.WriteInt32(35, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_MISS_NTF: ProtoBuf.ProtoWriter.WriteInt32(36, dest); break;
-            case Protobuf.AsClMessageId.CA_RECHARGE_RPT: ProtoBuf.ProtoWriter.WriteInt32(37, dest); break;
-            case Protobuf.AsClMessageId.PROGRESS_BAR_UPDATE_NTF: ProtoBuf.ProtoWriter.WriteInt32(38, dest); break;
-            case Protobuf.AsClMessageId.CA_RECHARGE_REWARD_RPT: ProtoBuf.ProtoWriter.WriteInt32(39, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_REVIVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(40, dest); break;
-            case Protobuf.AsClMessageId.MONSTER_JOIN_NTF: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
-            case Protobuf.AsClMessageId.MONSTER_LEAVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(42, dest); break;
-            case Protobuf.AsClMessageId.SWITCH_ON_NTF: ProtoBuf.ProtoWriter.WriteInt32(43, dest); break;
-            case Protobuf.AsClMessageId.SWITCH_OFF_NTF: ProtoBuf.ProtoWriter.WriteInt32(44, dest); break;
-            case Protobuf.AsClMessageId.CHAT_REQ: ProtoBuf.ProtoWriter.WriteInt32(45, dest); break;
-            case Protobuf.AsClMessageId.CHAT_RSP: ProtoBuf.ProtoWriter.WriteInt32(46, dest); break;
-            case Protobuf.AsClMessageId.CHAT_NTF: ProtoBuf.ProtoWriter.WriteInt32(47, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_ROLE_INFO_NTF: ProtoBuf.ProtoWriter.WriteInt32(48, dest); break;
-            case Protobuf.AsClMessageId.CLIENT_TEST_REQ: ProtoBuf.ProtoWriter.WriteInt32(999, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLoginRpt: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLoginNtf: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLogoutRpt: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case Protobuf.AsClMessageId.PID_CaModifyNameRpt: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case Protobuf.AsClMessageId.PID_CaModifyNameNtf: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case Protobuf.AsClMessageId.PID_CaMessageNtf: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case Protobuf.AsClMessageId.PID_CaBuyPropRpt: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReviveRpt: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReviveNtf: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case Protobuf.AsClMessageId.PID_CaBuyRoleRpt: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRoleAddNtf: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankRpt: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankNtf: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUsePropRpt: ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUsePropNtf: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+            case Protobuf.AsClMessageId.PID_CaSignInRpt: ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
+            case Protobuf.AsClMessageId.PID_CaSignInNtf: ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUploadScoreRpt: ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUploadScoreNtf: ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: ProtoBuf.ProtoWriter.WriteInt32(26, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: ProtoBuf.ProtoWriter.WriteInt32(27, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUploadLevelRpt: ProtoBuf.ProtoWriter.WriteInt32(28, dest); break;
+            case Protobuf.AsClMessageId.PID_CaGiftsRpt: ProtoBuf.ProtoWriter.WriteInt32(29, dest); break;
+            case Protobuf.AsClMessageId.PID_CaGiftsNtf: ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
+            case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
+            case Protobuf.AsClMessageId.PID_CaIconModifyRpt: ProtoBuf.ProtoWriter.WriteInt32(32, dest); break;
+            case Protobuf.AsClMessageId.PID_CaIconModifyNtf: ProtoBuf.ProtoWriter.WriteInt32(33, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReconnectNtf: ProtoBuf.ProtoWriter.WriteInt32(34, dest); break;
+            case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: ProtoBuf.ProtoWriter.WriteInt32(35, dest); break;
+            case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: ProtoBuf.ProtoWriter.WriteInt32(36, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeRpt: ProtoBuf.ProtoWriter.WriteInt32(37, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeNtf: ProtoBuf.ProtoWriter.WriteInt32(38, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: ProtoBuf.ProtoWriter.WriteInt32(39, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: ProtoBuf.ProtoWriter.WriteInt32(40, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankRewardRpt: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankRewardNtf: ProtoBuf.ProtoWriter.WriteInt32(42, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: ProtoBuf.ProtoWriter.WriteInt32(43, dest); break;
+            case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: ProtoBuf.ProtoWriter.WriteInt32(44, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: ProtoBuf.ProtoWriter.WriteInt32(45, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: ProtoBuf.ProtoWriter.WriteInt32(46, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: ProtoBuf.ProtoWriter.WriteInt32(47, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: ProtoBuf.ProtoWriter.WriteInt32(48, dest); break;
+            case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: ProtoBuf.ProtoWriter.WriteInt32(999, dest); break;
             // An id outside the table throws rather than writing a number the reader could not map
             // back.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, id); break;
@@ -131,53 +131,53 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                int value = source.ReadInt32();
                switch (value)
                {
-                  case 1: id = Protobuf.AsClMessageId.LOGIN_REQ; break;
-                  case 2: id = Protobuf.AsClMessageId.LOGIN_RSP; break;
-                  case 3: id = Protobuf.AsClMessageId.LOGOUT_REQ; break;
-                  case 4: id = Protobuf.AsClMessageId.LOGOUT_RSP; break;
-                  case 5: id = Protobuf.AsClMessageId.KICK_NTF; break;
-                  case 6: id = Protobuf.AsClMessageId.MAPSERVER_HEARTBEAT_REQ; break;
-                  case 7: id = Protobuf.AsClMessageId.MAPSERVER_HEARTBEAT_RSP; break;
-                  case 8: id = Protobuf.AsClMessageId.CLIENT_HEARTBEAT_REQ; break;
-                  case 9: id = Protobuf.AsClMessageId.CLIENT_HEARTBEAT_RSP; break;
-                  case 10: id = Protobuf.AsClMessageId.PING_REQ; break;
-                  case 11: id = Protobuf.AsClMessageId.PING_RSP; break;
-                  case 12: id = Protobuf.AsClMessageId.GET_WORLD_TIME_REQ; break;
-                  case 13: id = Protobuf.AsClMessageId.GET_WORLD_TIME_RSP; break;
-                  case 14: id = Protobuf.AsClMessageId.SYNC_LINE_INFO_REQ; break;
-                  case 15: id = Protobuf.AsClMessageId.SYNC_LINE_INFO_RSP; break;
-                  case 18: id = Protobuf.AsClMessageId.ENTER_SCENE_REQ; break;
-                  case 19: id = Protobuf.AsClMessageId.ENTER_SCENE_RSP; break;
-                  case 20: id = Protobuf.AsClMessageId.PLAYER_STATE_NTF; break;
-                  case 21: id = Protobuf.AsClMessageId.PLAYER_STATE_REQ; break;
-                  case 22: id = Protobuf.AsClMessageId.PLAYER_STATE_RSP; break;
-                  case 23: id = Protobuf.AsClMessageId.PLAYER_MOVE_REQ; break;
-                  case 24: id = Protobuf.AsClMessageId.PLAYER_MOVE_RSP; break;
-                  case 25: id = Protobuf.AsClMessageId.PLAYER_MOVE_NTF; break;
-                  case 26: id = Protobuf.AsClMessageId.MONSTER_MOVE_NTF; break;
-                  case 27: id = Protobuf.AsClMessageId.FORCED_MOVE_NTF; break;
-                  case 28: id = Protobuf.AsClMessageId.OTHER_PLAYER_MOVE_NTF; break;
-                  case 29: id = Protobuf.AsClMessageId.BATTLE_HIT_REQ; break;
-                  case 30: id = Protobuf.AsClMessageId.BATTLE_HIT_RSP; break;
-                  case 31: id = Protobuf.AsClMessageId.BATTLE_HIT_NTF; break;
-                  case 32: id = Protobuf.AsClMessageId.BATTLE_USE_SKILL_REQ; break;
-                  case 33: id = Protobuf.AsClMessageId.BATTLE_USE_SKILL_RSP; break;
-                  case 34: id = Protobuf.AsClMessageId.BATTLE_USE_SKILL_NTF; break;
-                  case 35: id = Protobuf.AsClMessageId.BATTLE_CRIT_NTF; break;
-                  case 36: id = Protobuf.AsClMessageId.BATTLE_MISS_NTF; break;
-                  case 37: id = Protobuf.AsClMessageId.CA_RECHARGE_RPT; break;
-                  case 38: id = Protobuf.AsClMessageId.PROGRESS_BAR_UPDATE_NTF; break;
-                  case 39: id = Protobuf.AsClMessageId.CA_RECHARGE_REWARD_RPT; break;
-                  case 40: id = Protobuf.AsClMessageId.PLAYER_REVIVE_NTF; break;
-                  case 41: id = Protobuf.AsClMessageId.MONSTER_JOIN_NTF; break;
-                  case 42: id = Protobuf.AsClMessageId.MONSTER_LEAVE_NTF; break;
-                  case 43: id = Protobuf.AsClMessageId.SWITCH_ON_NTF; break;
-                  case 44: id = Protobuf.AsClMessageId.SWITCH_OFF_NTF; break;
-                  case 45: id = Protobuf.AsClMessageId.CHAT_REQ; break;
-                  case 46: id = Protobuf.AsClMessageId.CHAT_RSP; break;
-                  case 47: id = Protobuf.AsClMessageId.CHAT_NTF; break;
-                  case 48: id = Protobuf.AsClMessageId.PLAYER_ROLE_INFO_NTF; break;
-                  case 999: id = Protobuf.AsClMessageId.CLIENT_TEST_REQ; break;
+                  case 1: id = Protobuf.AsClMessageId.PID_CaLoginRpt; break;
+                  case 2: id = Protobuf.AsClMessageId.PID_CaLoginNtf; break;
+                  case 3: id = Protobuf.AsClMessageId.PID_CaLogoutRpt; break;
+                  case 4: id = Protobuf.AsClMessageId.PID_CaModifyNameRpt; break;
+                  case 5: id = Protobuf.AsClMessageId.PID_CaModifyNameNtf; break;
+                  case 6: id = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf; break;
+                  case 7: id = Protobuf.AsClMessageId.PID_CaMessageNtf; break;
+                  case 8: id = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf; break;
+                  case 9: id = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf; break;
+                  case 10: id = Protobuf.AsClMessageId.PID_CaBuyPropRpt; break;
+                  case 11: id = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf; break;
+                  case 12: id = Protobuf.AsClMessageId.PID_CaReviveRpt; break;
+                  case 13: id = Protobuf.AsClMessageId.PID_CaReviveNtf; break;
+                  case 14: id = Protobuf.AsClMessageId.PID_CaBuyRoleRpt; break;
+                  case 15: id = Protobuf.AsClMessageId.PID_CaRoleAddNtf; break;
+                  case 18: id = Protobuf.AsClMessageId.PID_CaRankRpt; break;
+                  case 19: id = Protobuf.AsClMessageId.PID_CaRankNtf; break;
+                  case 20: id = Protobuf.AsClMessageId.PID_CaUsePropRpt; break;
+                  case 21: id = Protobuf.AsClMessageId.PID_CaUsePropNtf; break;
+                  case 22: id = Protobuf.AsClMessageId.PID_CaSignInRpt; break;
+                  case 23: id = Protobuf.AsClMessageId.PID_CaSignInNtf; break;
+                  case 24: id = Protobuf.AsClMessageId.PID_CaUploadScoreRpt; break;
+                  case 25: id = Protobuf.AsClMessageId.PID_CaUploadScoreNtf; break;
+                  case 26: id = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt; break;
+                  case 27: id = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf; break;
+                  case 28: id = Protobuf.AsClMessageId.PID_CaUploadLevelRpt; break;
+                  case 29: id = Protobuf.AsClMessageId.PID_CaGiftsRpt; break;
+                  case 30: id = Protobuf.AsClMessageId.PID_CaGiftsNtf; break;
+                  case 31: id = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf; break;
+                  case 32: id = Protobuf.AsClMessageId.PID_CaIconModifyRpt; break;
+                  case 33: id = Protobuf.AsClMessageId.PID_CaIconModifyNtf; break;
+                  case 34: id = Protobuf.AsClMessageId.PID_CaReconnectNtf; break;
+                  case 35: id = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt; break;
+                  case 36: id = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf; break;
+                  case 37: id = Protobuf.AsClMessageId.PID_CaRechargeRpt; break;
+                  case 38: id = Protobuf.AsClMessageId.PID_CaRechargeNtf; break;
+                  case 39: id = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt; break;
+                  case 40: id = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf; break;
+                  case 41: id = Protobuf.AsClMessageId.PID_CaRankRewardRpt; break;
+                  case 42: id = Protobuf.AsClMessageId.PID_CaRankRewardNtf; break;
+                  case 43: id = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf; break;
+                  case 44: id = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt; break;
+                  case 45: id = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt; break;
+                  case 46: id = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf; break;
+                  case 47: id = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt; break;
+                  case 48: id = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf; break;
+                  case 999: id = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL; break;
                   // A number with no matching member, including 16 and 17, throws instead of
                   // storing an undefined enum value.
                   default: source.ThrowEnumException(typeof(Protobuf.AsClMessageId), value); break;
@@ -233,9 +233,9 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaRechargeRpt), instance.GetType());
       }
       Protobuf.AsClMessageId id = instance.id;
-      // The default id for this type is CA_RECHARGE_RPT (wire 37) and is never written. Any reader
+      // The default id for this type is PID_CaRechargeRpt (wire 37) and is never written. Any reader
       // must restore it when field 1 is missing.
-      if (id != Protobuf.AsClMessageId.CA_RECHARGE_RPT)
+      if (id != Protobuf.AsClMessageId.PID_CaRechargeRpt)
       {
          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
          // This table must stay identical to the other id tables. Wire 37 in this table is only
@@ -243,53 +243,53 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
          // never emitted here.
          switch (id)
          {
-            case Protobuf.AsClMessageId.LOGIN_REQ: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-            case Protobuf.AsClMessageId.LOGIN_RSP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-            case Protobuf.AsClMessageId.LOGOUT_REQ: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-            case Protobuf.AsClMessageId.LOGOUT_RSP: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-            case Protobuf.AsClMessageId.KICK_NTF: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-            case Protobuf.AsClMessageId.MAPSERVER_HEARTBEAT_REQ: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-            case Protobuf.AsClMessageId.MAPSERVER_HEARTBEAT_RSP: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-            case Protobuf.AsClMessageId.CLIENT_HEARTBEAT_REQ: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-            case Protobuf.AsClMessageId.CLIENT_HEARTBEAT_RSP: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-            case Protobuf.AsClMessageId.PING_REQ: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-            case Protobuf.AsClMessageId.PING_RSP: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-            case Protobuf.AsClMessageId.GET_WORLD_TIME_REQ: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-            case Protobuf.AsClMessageId.GET_WORLD_TIME_RSP: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-            case Protobuf.AsClMessageId.SYNC_LINE_INFO_REQ: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-            case Protobuf.AsClMessageId.SYNC_LINE_INFO_RSP: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
-            case Protobuf.AsClMessageId.ENTER_SCENE_REQ: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
-            case Protobuf.AsClMessageId.ENTER_SCENE_RSP: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_STATE_NTF: ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_STATE_REQ: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_STATE_RSP: ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_MOVE_REQ: ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_MOVE_RSP: ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
-            case Protobuf.AsClMessageId.MONSTER_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(26, dest); break;
-            case Protobuf.AsClMessageId.FORCED_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(27, dest); break;
-            case Protobuf.AsClMessageId.OTHER_PLAYER_MOVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(28, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_HIT_REQ: ProtoBuf.ProtoWriter.WriteInt32(29, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_HIT_RSP: ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_HIT_NTF: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_USE_SKILL_REQ: ProtoBuf.ProtoWriter.WriteInt32(32, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_USE_SKILL_RSP: ProtoBuf.ProtoWriter.WriteInt32(33, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_USE_SKILL_NTF: ProtoBuf.ProtoWriter.WriteInt32(34, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_CRIT_NTF: ProtoBuf.ProtoWriter.WriteInt32(35, dest); break;
-            case Protobuf.AsClMessageId.BATTLE_MISS_NTF: ProtoBuf.ProtoWriter.WriteInt32(36, dest); break;
-            case Protobuf.AsClMessageId.CA_RECHARGE_RPT: ProtoBuf.ProtoWriter.WriteInt32(37, dest); break;
-            case Protobuf.AsClMessageId.PROGRESS_BAR_UPDATE_NTF: ProtoBuf.ProtoWriter.WriteInt32(38, dest); break;
-            case Protobuf.AsClMessageId.CA_RECHARGE_REWARD_RPT: ProtoBuf.ProtoWriter.WriteInt32(39, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_REVIVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(40, dest); break;
-            case Protobuf.AsClMessageId.MONSTER_JOIN_NTF: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
-            case Protobuf.AsClMessageId.MONSTER_LEAVE_NTF: ProtoBuf.ProtoWriter.WriteInt32(42, dest); break;
-            case Protobuf.AsClMessageId.SWITCH_ON_NTF: ProtoBuf.ProtoWriter.WriteInt32(43, dest); break;
-            case Protobuf.AsClMessageId.SWITCH_OFF_NTF: ProtoBuf.ProtoWriter.WriteInt32(44, dest); break;
-            case Protobuf.AsClMessageId.CHAT_REQ: ProtoBuf.ProtoWriter.WriteInt32(45, dest); break;
-            case Protobuf.AsClMessageId.CHAT_RSP: ProtoBuf.ProtoWriter.WriteInt32(46, dest); break;
-            case Protobuf.AsClMessageId.CHAT_NTF: ProtoBuf.ProtoWriter.WriteInt32(47, dest); break;
-            case Protobuf.AsClMessageId.PLAYER_ROLE_INFO_NTF: ProtoBuf.ProtoWriter.WriteInt32(48, dest); break;
-            case Protobuf.AsClMessageId.CLIENT_TEST_REQ: ProtoBuf.ProtoWriter.WriteInt32(999, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLoginRpt: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLoginNtf: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLogoutRpt: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case Protobuf.AsClMessageId.PID_CaModifyNameRpt: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case Protobuf.AsClMessageId.PID_CaModifyNameNtf: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case Protobuf.AsClMessageId.PID_CaMessageNtf: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case Protobuf.AsClMessageId.PID_CaBuyPropRpt: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReviveRpt: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReviveNtf: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case Protobuf.AsClMessageId.PID_CaBuyRoleRpt: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRoleAddNtf: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankRpt: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankNtf: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUsePropRpt: ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUsePropNtf: ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+            case Protobuf.AsClMessageId.PID_CaSignInRpt: ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
+            case Protobuf.AsClMessageId.PID_CaSignInNtf: ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUploadScoreRpt: ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUploadScoreNtf: ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: ProtoBuf.ProtoWriter.WriteInt32(26, dest); break;
+            case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: ProtoBuf.ProtoWriter.WriteInt32(27, dest); break;
+            case Protobuf.AsClMessageId.PID_CaUploadLevelRpt: ProtoBuf.ProtoWriter.WriteInt32(28, dest); break;
+            case Protobuf.AsClMessageId.PID_CaGiftsRpt: ProtoBuf.ProtoWriter.WriteInt32(29, dest); break;
+            case Protobuf.AsClMessageId.PID_CaGiftsNtf: ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
+            case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
+            case Protobuf.AsClMessageId.PID_CaIconModifyRpt: ProtoBuf.ProtoWriter.WriteInt32(32, dest); break;
+            case Protobuf.AsClMessageId.PID_CaIconModifyNtf: ProtoBuf.ProtoWriter.WriteInt32(33, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReconnectNtf: ProtoBuf.ProtoWriter.WriteInt32(34, dest); break;
+            case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: ProtoBuf.ProtoWriter.WriteInt32(35, dest); break;
+            case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: ProtoBuf.ProtoWriter.WriteInt32(36, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeRpt: ProtoBuf.ProtoWriter.WriteInt32(37, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeNtf: ProtoBuf.ProtoWriter.WriteInt32(38, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: ProtoBuf.ProtoWriter.WriteInt32(39, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: ProtoBuf.ProtoWriter.WriteInt32(40, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankRewardRpt: ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankRewardNtf: ProtoBuf.ProtoWriter.WriteInt32(42, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: ProtoBuf.ProtoWriter.WriteInt32(43, dest); break;
+            case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: ProtoBuf.ProtoWriter.WriteInt32(44, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: ProtoBuf.ProtoWriter.WriteInt32(45, dest); break;
+            case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: ProtoBuf.ProtoWriter.WriteInt32(46, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: ProtoBuf.ProtoWriter.WriteInt32(47, dest); break;
+            case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: ProtoBuf.ProtoWriter.WriteInt32(48, dest); break;
+            case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: ProtoBuf.ProtoWriter.WriteInt32(999, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, id); break;
          }
       }

@@ -24,12 +24,12 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveNtf), ((object)a).GetType());
         }
         global::Protobuf.AsClMessageId d = a.id;
-        // A notice whose id equals ClSvrSendBuffer is sent with no field 1 at all. Read assigns id
+        // A notice whose id equals PID_CaReviveNtf is sent with no field 1 at all. Read assigns id
         // only when field 1 arrives, so on the receiving side such an id becomes whatever the
         // target instance already holds. Changing this skipped value changes the bytes of every
         // notice that carries it.
-        if (d != global::Protobuf.AsClMessageId.ClSvrSendBuffer) {
-            // Field 1 is a varint. Its header byte is (1 << 3) | 0 = 0x08, so an id of CaRegameRpt
+        if (d != global::Protobuf.AsClMessageId.PID_CaReviveNtf) {
+            // Field 1 is a varint. Its header byte is (1 << 3) | 0 = 0x08, so an id of PID_CaLoginNtf
             // goes out as 08 02.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             global::Protobuf.AsClMessageId c = d;
@@ -38,146 +38,146 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             // pairs. A member added to AsClMessageId needs a case in all four places, or it cannot
             // be written or read.
             switch (c) {
-                case global::Protobuf.AsClMessageId.GameSvrConnenct:
+                case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaRegameRpt:
+                case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcGmseady:
+                case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcGameStart:
+                case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case global::Protobuf.AsClMessageId.GameEnd:
+                case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case global::Protobuf.AsClMessageId.DeskEnd:
+                case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                     ProtoWriter.WriteInt32(6, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaReviveNtf:
+                case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
                     ProtoWriter.WriteInt32(7, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaReviveRpt:
+                case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                     ProtoWriter.WriteInt32(8, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaRegameRpt:
+                case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                     ProtoWriter.WriteInt32(9, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaEnterDeskReq:
+                case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaEnterDeskReq:
+                case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                     ProtoWriter.WriteInt32(11, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcEnterDeskNtf:
+                case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
                     ProtoWriter.WriteInt32(12, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClSvrSendBuffer:
+                case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
                     ProtoWriter.WriteInt32(13, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgSvrSendBuffer:
+                case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                     ProtoWriter.WriteInt32(14, b);
                     break;
-                case global::Protobuf.AsClMessageId.GsSvrSendBuffer:
+                case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                     ProtoWriter.WriteInt32(15, b);
                     break;
                 // Codes 16 and 17 belong to no member, and Read rejects them as well.
-                case global::Protobuf.AsClMessageId.CaReconnectReq:
+                case global::Protobuf.AsClMessageId.PID_CaRankRpt:
                     ProtoWriter.WriteInt32(18, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcLogonRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRankNtf:
                     ProtoWriter.WriteInt32(19, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClLogonReq:
+                case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
                     ProtoWriter.WriteInt32(20, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaLogonReq:
+                case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
                     ProtoWriter.WriteInt32(21, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClOnLogonNtf:
+                case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
                     ProtoWriter.WriteInt32(22, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOnLogonNtf:
+                case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
                     ProtoWriter.WriteInt32(23, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgEnterDeskReq:
+                case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                     ProtoWriter.WriteInt32(24, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgCancelReady:
+                case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                     ProtoWriter.WriteInt32(25, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaCancelReady:
+                case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                     ProtoWriter.WriteInt32(26, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaCancelReady:
+                case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                     ProtoWriter.WriteInt32(27, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcCancelReadyRpt:
+                case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                     ProtoWriter.WriteInt32(28, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClGsReady:
+                case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
                     ProtoWriter.WriteInt32(29, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcReadyRpt:
+                case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
                     ProtoWriter.WriteInt32(30, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt:
+                case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                     ProtoWriter.WriteInt32(31, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgAcBaseNtf:
+                case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                     ProtoWriter.WriteInt32(32, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf:
+                case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                     ProtoWriter.WriteInt32(33, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaOutCard:
+                case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
                     ProtoWriter.WriteInt32(34, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCard:
+                case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                     ProtoWriter.WriteInt32(35, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcOutCardRpt:
+                case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                     ProtoWriter.WriteInt32(36, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCardTipsReq:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
                     ProtoWriter.WriteInt32(37, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCardTipsRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
                     ProtoWriter.WriteInt32(38, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcOutCardTipsRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                     ProtoWriter.WriteInt32(39, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClAaAcOutCardNtf:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                     ProtoWriter.WriteInt32(40, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaPass:
+                case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                     ProtoWriter.WriteInt32(41, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCardPass:
+                case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                     ProtoWriter.WriteInt32(42, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcOutCardPassRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                     ProtoWriter.WriteInt32(43, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf:
+                case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                     ProtoWriter.WriteInt32(44, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcNoticeBiguanNtf:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                     ProtoWriter.WriteInt32(45, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaSmashHazeBomb:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                     ProtoWriter.WriteInt32(46, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaSmashHazeBomb:
+                case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                     ProtoWriter.WriteInt32(47, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt:
+                case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                     ProtoWriter.WriteInt32(48, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2:
+                case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                     // This member goes out as 999, outside the 1–48 run. As a varint it takes two
                     // bytes, E7 07, where codes up to 127 take one.
                     ProtoWriter.WriteInt32(999, b);
@@ -231,145 +231,145 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                 int e = b.ReadInt32();
                 switch (e) {
                     case 1:
-                        d = global::Protobuf.AsClMessageId.GameSvrConnenct;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                         break;
                     case 2:
-                        d = global::Protobuf.AsClMessageId.CaRegameRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                         break;
                     case 3:
-                        d = global::Protobuf.AsClMessageId.AcGmseady;
+                        d = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                         break;
                     case 4:
-                        d = global::Protobuf.AsClMessageId.AcGameStart;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                         break;
                     case 5:
-                        d = global::Protobuf.AsClMessageId.GameEnd;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                         break;
                     case 6:
-                        d = global::Protobuf.AsClMessageId.DeskEnd;
+                        d = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                         break;
                     case 7:
-                        d = global::Protobuf.AsClMessageId.ClCaReviveNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                         break;
                     case 8:
-                        d = global::Protobuf.AsClMessageId.ClCaReviveRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                         break;
                     case 9:
-                        d = global::Protobuf.AsClMessageId.ClCaRegameRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                         break;
                     case 10:
-                        d = global::Protobuf.AsClMessageId.ClCaEnterDeskReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                         break;
                     case 11:
-                        d = global::Protobuf.AsClMessageId.CaEnterDeskReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                         break;
                     case 12:
-                        d = global::Protobuf.AsClMessageId.AcEnterDeskNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                         break;
                     case 13:
-                        d = global::Protobuf.AsClMessageId.ClSvrSendBuffer;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                         break;
                     case 14:
-                        d = global::Protobuf.AsClMessageId.SgSvrSendBuffer;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                         break;
                     case 15:
-                        d = global::Protobuf.AsClMessageId.GsSvrSendBuffer;
+                        d = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                         break;
                     case 18:
-                        d = global::Protobuf.AsClMessageId.CaReconnectReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                         break;
                     case 19:
-                        d = global::Protobuf.AsClMessageId.AcLogonRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                         break;
                     case 20:
-                        d = global::Protobuf.AsClMessageId.ClLogonReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                         break;
                     case 21:
-                        d = global::Protobuf.AsClMessageId.CaLogonReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                         break;
                     case 22:
-                        d = global::Protobuf.AsClMessageId.ClOnLogonNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                         break;
                     case 23:
-                        d = global::Protobuf.AsClMessageId.CaOnLogonNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                         break;
                     case 24:
-                        d = global::Protobuf.AsClMessageId.SgEnterDeskReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                         break;
                     case 25:
-                        d = global::Protobuf.AsClMessageId.SgCancelReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                         break;
                     case 26:
-                        d = global::Protobuf.AsClMessageId.ClCaCancelReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                         break;
                     case 27:
-                        d = global::Protobuf.AsClMessageId.CaCancelReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                         break;
                     case 28:
-                        d = global::Protobuf.AsClMessageId.AcCancelReadyRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                         break;
                     case 29:
-                        d = global::Protobuf.AsClMessageId.ClGsReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                         break;
                     case 30:
-                        d = global::Protobuf.AsClMessageId.AcReadyRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                         break;
                     case 31:
-                        d = global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                         break;
                     case 32:
-                        d = global::Protobuf.AsClMessageId.SgAcBaseNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                         break;
                     case 33:
-                        d = global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                         break;
                     case 34:
-                        d = global::Protobuf.AsClMessageId.ClCaOutCard;
+                        d = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                         break;
                     case 35:
-                        d = global::Protobuf.AsClMessageId.CaOutCard;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                         break;
                     case 36:
-                        d = global::Protobuf.AsClMessageId.AcOutCardRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                         break;
                     case 37:
-                        d = global::Protobuf.AsClMessageId.CaOutCardTipsReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                         break;
                     case 38:
-                        d = global::Protobuf.AsClMessageId.CaOutCardTipsRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                         break;
                     case 39:
-                        d = global::Protobuf.AsClMessageId.AcOutCardTipsRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                         break;
                     case 40:
-                        d = global::Protobuf.AsClMessageId.ClAaAcOutCardNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                         break;
                     case 41:
-                        d = global::Protobuf.AsClMessageId.ClCaPass;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                         break;
                     case 42:
-                        d = global::Protobuf.AsClMessageId.CaOutCardPass;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                         break;
                     case 43:
-                        d = global::Protobuf.AsClMessageId.AcOutCardPassRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                         break;
                     case 44:
-                        d = global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                         break;
                     case 45:
-                        d = global::Protobuf.AsClMessageId.AcNoticeBiguanNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                         break;
                     case 46:
-                        d = global::Protobuf.AsClMessageId.ClCaSmashHazeBomb;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                         break;
                     case 47:
-                        d = global::Protobuf.AsClMessageId.CaSmashHazeBomb;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                         break;
                     case 48:
-                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                         break;
                     case 999:
-                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2;
+                        d = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                         break;
                     // The whole message is rejected rather than the raw number being kept. A peer
                     // sending a code missing from this table therefore cannot be read until every
@@ -420,152 +420,152 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveRpt), ((object)a).GetType());
         }
         global::Protobuf.AsClMessageId d = a.id;
-        // The skipped id here is AcEnterDeskNtf, not the value the notice writer skips. A report
+        // The skipped id here is PID_CaReviveRpt, not the value the notice writer skips. A report
         // with this id carries no field 1, and Read then leaves id as the target instance already
         // holds it.
-        if (d != global::Protobuf.AsClMessageId.AcEnterDeskNtf) {
+        if (d != global::Protobuf.AsClMessageId.PID_CaReviveRpt) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             global::Protobuf.AsClMessageId c = d;
             switch (c) {
-                case global::Protobuf.AsClMessageId.GameSvrConnenct:
+                case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaRegameRpt:
+                case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcGmseady:
+                case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcGameStart:
+                case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case global::Protobuf.AsClMessageId.GameEnd:
+                case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case global::Protobuf.AsClMessageId.DeskEnd:
+                case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                     ProtoWriter.WriteInt32(6, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaReviveNtf:
+                case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
                     ProtoWriter.WriteInt32(7, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaReviveRpt:
+                case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                     ProtoWriter.WriteInt32(8, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaRegameRpt:
+                case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                     ProtoWriter.WriteInt32(9, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaEnterDeskReq:
+                case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaEnterDeskReq:
+                case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                     ProtoWriter.WriteInt32(11, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcEnterDeskNtf:
+                case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
                     ProtoWriter.WriteInt32(12, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClSvrSendBuffer:
+                case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
                     ProtoWriter.WriteInt32(13, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgSvrSendBuffer:
+                case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                     ProtoWriter.WriteInt32(14, b);
                     break;
-                case global::Protobuf.AsClMessageId.GsSvrSendBuffer:
+                case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                     ProtoWriter.WriteInt32(15, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaReconnectReq:
+                case global::Protobuf.AsClMessageId.PID_CaRankRpt:
                     ProtoWriter.WriteInt32(18, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcLogonRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRankNtf:
                     ProtoWriter.WriteInt32(19, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClLogonReq:
+                case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
                     ProtoWriter.WriteInt32(20, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaLogonReq:
+                case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
                     ProtoWriter.WriteInt32(21, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClOnLogonNtf:
+                case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
                     ProtoWriter.WriteInt32(22, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOnLogonNtf:
+                case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
                     ProtoWriter.WriteInt32(23, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgEnterDeskReq:
+                case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                     ProtoWriter.WriteInt32(24, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgCancelReady:
+                case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                     ProtoWriter.WriteInt32(25, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaCancelReady:
+                case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                     ProtoWriter.WriteInt32(26, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaCancelReady:
+                case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                     ProtoWriter.WriteInt32(27, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcCancelReadyRpt:
+                case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                     ProtoWriter.WriteInt32(28, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClGsReady:
+                case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
                     ProtoWriter.WriteInt32(29, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcReadyRpt:
+                case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
                     ProtoWriter.WriteInt32(30, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt:
+                case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                     ProtoWriter.WriteInt32(31, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgAcBaseNtf:
+                case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                     ProtoWriter.WriteInt32(32, b);
                     break;
-                case global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf:
+                case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                     ProtoWriter.WriteInt32(33, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaOutCard:
+                case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
                     ProtoWriter.WriteInt32(34, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCard:
+                case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                     ProtoWriter.WriteInt32(35, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcOutCardRpt:
+                case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                     ProtoWriter.WriteInt32(36, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCardTipsReq:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
                     ProtoWriter.WriteInt32(37, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCardTipsRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
                     ProtoWriter.WriteInt32(38, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcOutCardTipsRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                     ProtoWriter.WriteInt32(39, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClAaAcOutCardNtf:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                     ProtoWriter.WriteInt32(40, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaPass:
+                case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                     ProtoWriter.WriteInt32(41, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaOutCardPass:
+                case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                     ProtoWriter.WriteInt32(42, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcOutCardPassRpt:
+                case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                     ProtoWriter.WriteInt32(43, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf:
+                case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                     ProtoWriter.WriteInt32(44, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcNoticeBiguanNtf:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                     ProtoWriter.WriteInt32(45, b);
                     break;
-                case global::Protobuf.AsClMessageId.ClCaSmashHazeBomb:
+                case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                     ProtoWriter.WriteInt32(46, b);
                     break;
-                case global::Protobuf.AsClMessageId.CaSmashHazeBomb:
+                case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                     ProtoWriter.WriteInt32(47, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt:
+                case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                     ProtoWriter.WriteInt32(48, b);
                     break;
-                case global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2:
+                case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                     ProtoWriter.WriteInt32(999, b);
                     break;
                 default:
@@ -605,145 +605,145 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                 int e = b.ReadInt32();
                 switch (e) {
                     case 1:
-                        d = global::Protobuf.AsClMessageId.GameSvrConnenct;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                         break;
                     case 2:
-                        d = global::Protobuf.AsClMessageId.CaRegameRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                         break;
                     case 3:
-                        d = global::Protobuf.AsClMessageId.AcGmseady;
+                        d = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                         break;
                     case 4:
-                        d = global::Protobuf.AsClMessageId.AcGameStart;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                         break;
                     case 5:
-                        d = global::Protobuf.AsClMessageId.GameEnd;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                         break;
                     case 6:
-                        d = global::Protobuf.AsClMessageId.DeskEnd;
+                        d = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                         break;
                     case 7:
-                        d = global::Protobuf.AsClMessageId.ClCaReviveNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                         break;
                     case 8:
-                        d = global::Protobuf.AsClMessageId.ClCaReviveRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                         break;
                     case 9:
-                        d = global::Protobuf.AsClMessageId.ClCaRegameRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                         break;
                     case 10:
-                        d = global::Protobuf.AsClMessageId.ClCaEnterDeskReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                         break;
                     case 11:
-                        d = global::Protobuf.AsClMessageId.CaEnterDeskReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                         break;
                     case 12:
-                        d = global::Protobuf.AsClMessageId.AcEnterDeskNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                         break;
                     case 13:
-                        d = global::Protobuf.AsClMessageId.ClSvrSendBuffer;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                         break;
                     case 14:
-                        d = global::Protobuf.AsClMessageId.SgSvrSendBuffer;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                         break;
                     case 15:
-                        d = global::Protobuf.AsClMessageId.GsSvrSendBuffer;
+                        d = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                         break;
                     case 18:
-                        d = global::Protobuf.AsClMessageId.CaReconnectReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                         break;
                     case 19:
-                        d = global::Protobuf.AsClMessageId.AcLogonRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                         break;
                     case 20:
-                        d = global::Protobuf.AsClMessageId.ClLogonReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                         break;
                     case 21:
-                        d = global::Protobuf.AsClMessageId.CaLogonReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                         break;
                     case 22:
-                        d = global::Protobuf.AsClMessageId.ClOnLogonNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                         break;
                     case 23:
-                        d = global::Protobuf.AsClMessageId.CaOnLogonNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                         break;
                     case 24:
-                        d = global::Protobuf.AsClMessageId.SgEnterDeskReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                         break;
                     case 25:
-                        d = global::Protobuf.AsClMessageId.SgCancelReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                         break;
                     case 26:
-                        d = global::Protobuf.AsClMessageId.ClCaCancelReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                         break;
                     case 27:
-                        d = global::Protobuf.AsClMessageId.CaCancelReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                         break;
                     case 28:
-                        d = global::Protobuf.AsClMessageId.AcCancelReadyRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                         break;
                     case 29:
-                        d = global::Protobuf.AsClMessageId.ClGsReady;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                         break;
                     case 30:
-                        d = global::Protobuf.AsClMessageId.AcReadyRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                         break;
                     case 31:
-                        d = global::Protobuf.AsClMessageId.AcChoiceGoldRoomRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                         break;
                     case 32:
-                        d = global::Protobuf.AsClMessageId.SgAcBaseNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                         break;
                     case 33:
-                        d = global::Protobuf.AsClMessageId.SgClOutCardTimeStampNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                         break;
                     case 34:
-                        d = global::Protobuf.AsClMessageId.ClCaOutCard;
+                        d = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                         break;
                     case 35:
-                        d = global::Protobuf.AsClMessageId.CaOutCard;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                         break;
                     case 36:
-                        d = global::Protobuf.AsClMessageId.AcOutCardRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                         break;
                     case 37:
-                        d = global::Protobuf.AsClMessageId.CaOutCardTipsReq;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                         break;
                     case 38:
-                        d = global::Protobuf.AsClMessageId.CaOutCardTipsRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                         break;
                     case 39:
-                        d = global::Protobuf.AsClMessageId.AcOutCardTipsRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                         break;
                     case 40:
-                        d = global::Protobuf.AsClMessageId.ClAaAcOutCardNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                         break;
                     case 41:
-                        d = global::Protobuf.AsClMessageId.ClCaPass;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                         break;
                     case 42:
-                        d = global::Protobuf.AsClMessageId.CaOutCardPass;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                         break;
                     case 43:
-                        d = global::Protobuf.AsClMessageId.AcOutCardPassRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                         break;
                     case 44:
-                        d = global::Protobuf.AsClMessageId.AcNoticeOutCardPassNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                         break;
                     case 45:
-                        d = global::Protobuf.AsClMessageId.AcNoticeBiguanNtf;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                         break;
                     case 46:
-                        d = global::Protobuf.AsClMessageId.ClCaSmashHazeBomb;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                         break;
                     case 47:
-                        d = global::Protobuf.AsClMessageId.CaSmashHazeBomb;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                         break;
                     case 48:
-                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                         break;
                     case 999:
-                        d = global::Protobuf.AsClMessageId.AcSmashHazeBombRpt2;
+                        d = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                         break;
                     default:
                         b.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);

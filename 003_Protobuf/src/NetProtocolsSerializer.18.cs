@@ -13,13 +13,13 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
                 // assigns id only when field 1 is present, so on an incoming message without field
                 // 1 the id is whatever the newly created object starts with. Any change to how the
                 // object initialises id changes what such a message decodes to.
-                case global::Protobuf.AsClMessageId.CaRoleAddNtf: // 15
+                case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf: // 15
                     break;
                 default:
                     {
                         // Field 1 uses varint wire type, so the header byte is (1 << 3) | 0 =
-                        // 0x08. An id of AmSignInRsp (4) is written as the two bytes 08 04, and
-                        // CaSignInNtf (23) as 08 17.
+                        // 0x08. An id of PID_CaModifyNameRpt (4) is written as the two bytes 08 04, and
+                        // PID_CaSignInNtf (23) as 08 17.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         // This switch accepts only the listed codes. The outer case has already
                         // handled 15, so it is not repeated here. Values absent from the list
@@ -27,143 +27,143 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
                         // anything above 999.
                         switch (val)
                         {
-                            case global::Protobuf.AsClMessageId.AcClRequestError: // 1
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClRequestError, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLoginRpt: // 1
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLoginRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmAccDataInfNtf: // 2
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmAccDataInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLoginNtf: // 2
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLoginNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmSignUpRsp: // 3
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmSignUpRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLogoutRpt: // 3
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLogoutRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmSignInRsp: // 4
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmSignInRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt: // 4
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaModifyNameRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcLogoutRsp: // 5
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcLogoutRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf: // 5
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaModifyNameNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRoleAddRsp: // 6
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRoleAddRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: // 6
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRoleDataInfNtf: // 7
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRoleDataInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaMessageNtf: // 7
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaMessageNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRoleInNotExistNtf: // 8
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRoleInNotExistNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: // 8
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmCreateRoleRsp: // 9
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmCreateRoleRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: // 9
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmPropItemRsp: // 10
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmPropItemRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt: // 10
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaBuyPropRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmVerifyCodeRsp: // 11
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmVerifyCodeRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: // 11
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmSaveRsp: // 12
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmSaveRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReviveRpt: // 12
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReviveRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmModNickNameRsp: // 13
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmModNickNameRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReviveNtf: // 13
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReviveNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmModPwdRsp: // 14
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmModPwdRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt: // 14
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcClChangeToRsp: // 18
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClChangeToRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankRpt: // 18
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmOtherRoleInfRsp: // 19
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmOtherRoleInfRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankNtf: // 19
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChAddFrdSucNtf: // 20
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChAddFrdSucNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUsePropRpt: // 20
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUsePropRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcClOtherBodyChangeNtf: // 21
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClOtherBodyChangeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUsePropNtf: // 21
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUsePropNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChDelRoleNtf: // 22
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChDelRoleNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaSignInRpt: // 22
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaSignInRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaSignInNtf: // 23
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaSignInNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaSignInNtf: // 23
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaSignInNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaRoleLeaveSpaceNtf: // 24
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaRoleLeaveSpaceNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt: // 24
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaItemChangeNtf: // 25
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaItemChangeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf: // 25
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaMoneyChangeNtf: // 26
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaMoneyChangeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: // 26
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaSomeonesBankruptcyNtf: // 27
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaSomeonesBankruptcyNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: // 27
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmScreenBannedWordRsp: // 28
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmScreenBannedWordRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt: // 28
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmModSignatureRsp: // 29
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmModSignatureRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaGiftsRpt: // 29
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaGiftsRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeCellBackupInfNtf: // 30
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeCellBackupInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaGiftsNtf: // 30
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaGiftsNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeToGameBackupInfNtf: // 31
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeToGameBackupInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: // 31
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaProtoLenRuleErrNtf: // 32
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaProtoLenRuleErrNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt: // 32
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIconModifyRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaSendRateLimitNtf: // 33
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaSendRateLimitNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf: // 33
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIconModifyNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeCellInfMixNtf: // 34
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeCellInfMixNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReconnectNtf: // 34
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReconnectNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeToGatewayInfMixNtf: // 35
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeToGatewayInfMixNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: // 35
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeBackupBackToGateInfMixNtf: // 36
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeBackupBackToGateInfMixNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: // 36
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaMallNotifyLimitErrNtf: // 37
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaMallNotifyLimitErrNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeRpt: // 37
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChComputeToGateMigrateNtf: // 38
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChComputeToGateMigrateNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeNtf: // 38
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChComputeSendRateLimitNtf: // 39
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChComputeSendRateLimitNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: // 39
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcPingRsp: // 40
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcPingRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: // 40
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChComputeToGateBackBkupNotExistNtf: // 41
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChComputeToGateBackBkupNotExistNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt: // 41
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRewardRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChSendRateLimitNtf: // 42
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChSendRateLimitNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf: // 42
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRewardNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRedisExceptionErrNtf: // 43
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRedisExceptionErrNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: // 43
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaCommonWebPkgOutputInBackStageNtf: // 44
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaCommonWebPkgOutputInBackStageNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: // 44
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcDistriOrBroadcastPkgId: // 45
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcDistriOrBroadcastPkgId, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: // 45
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaPublishMsgToComputeNodeNtf: // 46
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaPublishMsgToComputeNodeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: // 46
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaPublishMsgToAllServerNtf: // 47
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaPublishMsgToAllServerNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: // 47
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcClTokenAndExpireTimeNtf: // 48
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClTokenAndExpireTimeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: // 48
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AsClMessageId_UserDefineStart: // 999
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AsClMessageId_UserDefineStart, dest);
+                            case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: // 999
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL, dest);
                                 break;
                             // Any id value outside the known codes stops the write with an enum
                             // exception instead of putting an arbitrary number on the wire. The
@@ -220,148 +220,148 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
                     int wireValue = source.ReadInt32();
                     switch (wireValue)
                     {
-                        case (int)global::Protobuf.AsClMessageId.AcClRequestError: // 1
-                            val = global::Protobuf.AsClMessageId.AcClRequestError;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaLoginRpt: // 1
+                            val = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmAccDataInfNtf: // 2
-                            val = global::Protobuf.AsClMessageId.AmAccDataInfNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaLoginNtf: // 2
+                            val = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmSignUpRsp: // 3
-                            val = global::Protobuf.AsClMessageId.AmSignUpRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaLogoutRpt: // 3
+                            val = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmSignInRsp: // 4
-                            val = global::Protobuf.AsClMessageId.AmSignInRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaModifyNameRpt: // 4
+                            val = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AcLogoutRsp: // 5
-                            val = global::Protobuf.AsClMessageId.AcLogoutRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaModifyNameNtf: // 5
+                            val = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmRoleAddRsp: // 6
-                            val = global::Protobuf.AsClMessageId.AmRoleAddRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: // 6
+                            val = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmRoleDataInfNtf: // 7
-                            val = global::Protobuf.AsClMessageId.AmRoleDataInfNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaMessageNtf: // 7
+                            val = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmRoleInNotExistNtf: // 8
-                            val = global::Protobuf.AsClMessageId.AmRoleInNotExistNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: // 8
+                            val = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmCreateRoleRsp: // 9
-                            val = global::Protobuf.AsClMessageId.AmCreateRoleRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: // 9
+                            val = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmPropItemRsp: // 10
-                            val = global::Protobuf.AsClMessageId.AmPropItemRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaBuyPropRpt: // 10
+                            val = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmVerifyCodeRsp: // 11
-                            val = global::Protobuf.AsClMessageId.AmVerifyCodeRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: // 11
+                            val = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmSaveRsp: // 12
-                            val = global::Protobuf.AsClMessageId.AmSaveRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaReviveRpt: // 12
+                            val = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmModNickNameRsp: // 13
-                            val = global::Protobuf.AsClMessageId.AmModNickNameRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaReviveNtf: // 13
+                            val = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmModPwdRsp: // 14
-                            val = global::Protobuf.AsClMessageId.AmModPwdRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt: // 14
+                            val = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                             break;
                         // Unlike the writer's table, the reader accepts 15 explicitly. A sender
                         // that writes the default code anyway is still read correctly.
-                        case (int)global::Protobuf.AsClMessageId.CaRoleAddNtf: // 15
-                            val = global::Protobuf.AsClMessageId.CaRoleAddNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRoleAddNtf: // 15
+                            val = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AcClChangeToRsp: // 18
-                            val = global::Protobuf.AsClMessageId.AcClChangeToRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRankRpt: // 18
+                            val = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmOtherRoleInfRsp: // 19
-                            val = global::Protobuf.AsClMessageId.AmOtherRoleInfRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRankNtf: // 19
+                            val = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.ChAddFrdSucNtf: // 20
-                            val = global::Protobuf.AsClMessageId.ChAddFrdSucNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaUsePropRpt: // 20
+                            val = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AcClOtherBodyChangeNtf: // 21
-                            val = global::Protobuf.AsClMessageId.AcClOtherBodyChangeNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaUsePropNtf: // 21
+                            val = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.ChDelRoleNtf: // 22
-                            val = global::Protobuf.AsClMessageId.ChDelRoleNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaSignInRpt: // 22
+                            val = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaSignInNtf: // 23
-                            val = global::Protobuf.AsClMessageId.CaSignInNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaSignInNtf: // 23
+                            val = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaRoleLeaveSpaceNtf: // 24
-                            val = global::Protobuf.AsClMessageId.CaRoleLeaveSpaceNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt: // 24
+                            val = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaItemChangeNtf: // 25
-                            val = global::Protobuf.AsClMessageId.CaItemChangeNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf: // 25
+                            val = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaMoneyChangeNtf: // 26
-                            val = global::Protobuf.AsClMessageId.CaMoneyChangeNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: // 26
+                            val = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaSomeonesBankruptcyNtf: // 27
-                            val = global::Protobuf.AsClMessageId.CaSomeonesBankruptcyNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: // 27
+                            val = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmScreenBannedWordRsp: // 28
-                            val = global::Protobuf.AsClMessageId.AmScreenBannedWordRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt: // 28
+                            val = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmModSignatureRsp: // 29
-                            val = global::Protobuf.AsClMessageId.AmModSignatureRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaGiftsRpt: // 29
+                            val = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaComputeCellBackupInfNtf: // 30
-                            val = global::Protobuf.AsClMessageId.CaComputeCellBackupInfNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaGiftsNtf: // 30
+                            val = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaComputeToGameBackupInfNtf: // 31
-                            val = global::Protobuf.AsClMessageId.CaComputeToGameBackupInfNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: // 31
+                            val = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaProtoLenRuleErrNtf: // 32
-                            val = global::Protobuf.AsClMessageId.CaProtoLenRuleErrNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaIconModifyRpt: // 32
+                            val = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaSendRateLimitNtf: // 33
-                            val = global::Protobuf.AsClMessageId.CaSendRateLimitNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaIconModifyNtf: // 33
+                            val = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaComputeCellInfMixNtf: // 34
-                            val = global::Protobuf.AsClMessageId.CaComputeCellInfMixNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaReconnectNtf: // 34
+                            val = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaComputeToGatewayInfMixNtf: // 35
-                            val = global::Protobuf.AsClMessageId.CaComputeToGatewayInfMixNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: // 35
+                            val = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaComputeBackupBackToGateInfMixNtf: // 36
-                            val = global::Protobuf.AsClMessageId.CaComputeBackupBackToGateInfMixNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: // 36
+                            val = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaMallNotifyLimitErrNtf: // 37
-                            val = global::Protobuf.AsClMessageId.CaMallNotifyLimitErrNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRechargeRpt: // 37
+                            val = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.ChComputeToGateMigrateNtf: // 38
-                            val = global::Protobuf.AsClMessageId.ChComputeToGateMigrateNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRechargeNtf: // 38
+                            val = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.ChComputeSendRateLimitNtf: // 39
-                            val = global::Protobuf.AsClMessageId.ChComputeSendRateLimitNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: // 39
+                            val = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AcPingRsp: // 40
-                            val = global::Protobuf.AsClMessageId.AcPingRsp;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: // 40
+                            val = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.ChComputeToGateBackBkupNotExistNtf: // 41
-                            val = global::Protobuf.AsClMessageId.ChComputeToGateBackBkupNotExistNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRankRewardRpt: // 41
+                            val = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.ChSendRateLimitNtf: // 42
-                            val = global::Protobuf.AsClMessageId.ChSendRateLimitNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRankRewardNtf: // 42
+                            val = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AmRedisExceptionErrNtf: // 43
-                            val = global::Protobuf.AsClMessageId.AmRedisExceptionErrNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: // 43
+                            val = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaCommonWebPkgOutputInBackStageNtf: // 44
-                            val = global::Protobuf.AsClMessageId.CaCommonWebPkgOutputInBackStageNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: // 44
+                            val = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AcDistriOrBroadcastPkgId: // 45
-                            val = global::Protobuf.AsClMessageId.AcDistriOrBroadcastPkgId;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: // 45
+                            val = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaPublishMsgToComputeNodeNtf: // 46
-                            val = global::Protobuf.AsClMessageId.CaPublishMsgToComputeNodeNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: // 46
+                            val = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.CaPublishMsgToAllServerNtf: // 47
-                            val = global::Protobuf.AsClMessageId.CaPublishMsgToAllServerNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: // 47
+                            val = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AcClTokenAndExpireTimeNtf: // 48
-                            val = global::Protobuf.AsClMessageId.AcClTokenAndExpireTimeNtf;
+                        case (int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: // 48
+                            val = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                             break;
-                        case (int)global::Protobuf.AsClMessageId.AsClMessageId_UserDefineStart: // 999
-                            val = global::Protobuf.AsClMessageId.AsClMessageId_UserDefineStart;
+                        case (int)global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: // 999
+                            val = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                             break;
                         // A code the client does not know, such as 16, 17 or 50, throws here and
                         // aborts the whole message rather than being stored as an unnamed enum
@@ -412,155 +412,155 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
                 // The message's own code (23) counts as the default and is not written. As with
                 // the role-add notification, a reader sees no field 1 and depends on the object's
                 // initial id.
-                case global::Protobuf.AsClMessageId.CaSignInNtf: // 23
+                case global::Protobuf.AsClMessageId.PID_CaSignInNtf: // 23
                     break;
                 default:
                     {
                         // This is the same header byte 0x08 as in the other message. For example,
-                        // an id of CaRoleAddNtf (15) becomes 08 0F.
+                        // an id of PID_CaRoleAddNtf (15) becomes 08 0F.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                         switch (val)
                         {
-                            case global::Protobuf.AsClMessageId.AcClRequestError: // 1
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClRequestError, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLoginRpt: // 1
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLoginRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmAccDataInfNtf: // 2
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmAccDataInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLoginNtf: // 2
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLoginNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmSignUpRsp: // 3
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmSignUpRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLogoutRpt: // 3
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLogoutRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmSignInRsp: // 4
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmSignInRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt: // 4
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaModifyNameRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcLogoutRsp: // 5
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcLogoutRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf: // 5
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaModifyNameNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRoleAddRsp: // 6
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRoleAddRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: // 6
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRoleDataInfNtf: // 7
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRoleDataInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaMessageNtf: // 7
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaMessageNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRoleInNotExistNtf: // 8
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRoleInNotExistNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: // 8
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmCreateRoleRsp: // 9
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmCreateRoleRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: // 9
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmPropItemRsp: // 10
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmPropItemRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt: // 10
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaBuyPropRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmVerifyCodeRsp: // 11
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmVerifyCodeRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: // 11
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmSaveRsp: // 12
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmSaveRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReviveRpt: // 12
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReviveRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmModNickNameRsp: // 13
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmModNickNameRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReviveNtf: // 13
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReviveNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmModPwdRsp: // 14
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmModPwdRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt: // 14
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaRoleAddNtf: // 15
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaRoleAddNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf: // 15
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRoleAddNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcClChangeToRsp: // 18
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClChangeToRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankRpt: // 18
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmOtherRoleInfRsp: // 19
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmOtherRoleInfRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankNtf: // 19
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChAddFrdSucNtf: // 20
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChAddFrdSucNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUsePropRpt: // 20
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUsePropRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcClOtherBodyChangeNtf: // 21
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClOtherBodyChangeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUsePropNtf: // 21
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUsePropNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChDelRoleNtf: // 22
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChDelRoleNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaSignInRpt: // 22
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaSignInRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaSignInNtf: // 23
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaSignInNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaSignInNtf: // 23
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaSignInNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaRoleLeaveSpaceNtf: // 24
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaRoleLeaveSpaceNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt: // 24
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaItemChangeNtf: // 25
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaItemChangeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf: // 25
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaMoneyChangeNtf: // 26
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaMoneyChangeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: // 26
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaSomeonesBankruptcyNtf: // 27
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaSomeonesBankruptcyNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: // 27
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmScreenBannedWordRsp: // 28
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmScreenBannedWordRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt: // 28
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmModSignatureRsp: // 29
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmModSignatureRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaGiftsRpt: // 29
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaGiftsRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeCellBackupInfNtf: // 30
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeCellBackupInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaGiftsNtf: // 30
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaGiftsNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeToGameBackupInfNtf: // 31
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeToGameBackupInfNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: // 31
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaProtoLenRuleErrNtf: // 32
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaProtoLenRuleErrNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt: // 32
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIconModifyRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaSendRateLimitNtf: // 33
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaSendRateLimitNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf: // 33
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIconModifyNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeCellInfMixNtf: // 34
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeCellInfMixNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReconnectNtf: // 34
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReconnectNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeToGatewayInfMixNtf: // 35
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeToGatewayInfMixNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: // 35
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaComputeBackupBackToGateInfMixNtf: // 36
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaComputeBackupBackToGateInfMixNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: // 36
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaMallNotifyLimitErrNtf: // 37
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaMallNotifyLimitErrNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeRpt: // 37
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChComputeToGateMigrateNtf: // 38
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChComputeToGateMigrateNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeNtf: // 38
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChComputeSendRateLimitNtf: // 39
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChComputeSendRateLimitNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: // 39
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcPingRsp: // 40
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcPingRsp, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: // 40
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChComputeToGateBackBkupNotExistNtf: // 41
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChComputeToGateBackBkupNotExistNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt: // 41
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRewardRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.ChSendRateLimitNtf: // 42
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.ChSendRateLimitNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf: // 42
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRewardNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AmRedisExceptionErrNtf: // 43
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AmRedisExceptionErrNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: // 43
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaCommonWebPkgOutputInBackStageNtf: // 44
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaCommonWebPkgOutputInBackStageNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: // 44
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcDistriOrBroadcastPkgId: // 45
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcDistriOrBroadcastPkgId, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: // 45
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaPublishMsgToComputeNodeNtf: // 46
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaPublishMsgToComputeNodeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: // 46
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.CaPublishMsgToAllServerNtf: // 47
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.CaPublishMsgToAllServerNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: // 47
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AcClTokenAndExpireTimeNtf: // 48
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AcClTokenAndExpireTimeNtf, dest);
+                            case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: // 48
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf, dest);
                                 break;
-                            case global::Protobuf.AsClMessageId.AsClMessageId_UserDefineStart: // 999
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.AsClMessageId_UserDefineStart, dest);
+                            case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: // 999
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL, dest);
                                 break;
                             // Codes outside the table, such as 16, 17 or any value from 49 to 998,
                             // throw instead of being written.

@@ -13,9 +13,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(CaBuyRoleRpt), ((object)obj).GetType());
 		}
 		AsClMessageId id = obj.id;
-		// The id field is skipped when it equals kCaMsgBuyRoleReq, the value the reader treats as
+		// The id field is skipped when it equals PID_CaBuyRoleRpt, the value the reader treats as
 		// the message's default; any other id is written even if zero.
-		if (id != AsClMessageId.kCaMsgBuyRoleReq)
+		if (id != AsClMessageId.PID_CaBuyRoleRpt)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// An id outside the declared enum values throws rather than being sent as a raw
@@ -132,8 +132,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(CaCoinUpdateNtf), ((object)obj).GetType());
 		}
 		AsClMessageId id = obj.id;
-		// As above, kCaMsgCoinUpdateNtf is the value left off the wire.
-		if (id != AsClMessageId.kCaMsgCoinUpdateNtf)
+		// As above, PID_CaCoinUpdateNtf is the value left off the wire.
+		if (id != AsClMessageId.PID_CaCoinUpdateNtf)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (Enum.IsDefined(typeof(AsClMessageId), id))

@@ -40,91 +40,91 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
 
                 case 1:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTIFY;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                         break;
                     }
 
                 case 2:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_AUTO_CONNECT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                         break;
                     }
 
                 case 3:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_MASTER_CONNECT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                         break;
                     }
 
                 case 4:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTICE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                         break;
                     }
 
                 case 5:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GAME_LOBBY_CHAT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                         break;
                     }
 
                 case 6:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SCENE_GAME_ROOM_CHAT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                         break;
                     }
 
                 case 7:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_LIST_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                         break;
                     }
 
                 case 8:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                         break;
                     }
 
                 case 9:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_TOP_SCROLL_NOTICE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                         break;
                     }
 
                 case 10:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_INTERVAL_TIP_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                         break;
                     }
 
                 case 11:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTIFY_RESET_TOKEN_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                         break;
                     }
 
                 case 12:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SQUAD_MSG_PUSH;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                         break;
                     }
 
                 case 13:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_USER_KICK_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                         break;
                     }
 
                 case 14:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SHOP_ITEM_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                         break;
                     }
 
                 case 15:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_COMBINE_PLUGIN_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                         break;
                     }
 
@@ -132,194 +132,194 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                 // default throw.
                 case 18:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_BILI_LOGIN_STATE_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                         break;
                     }
 
                 case 19:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_START_MARATHON_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                         break;
                     }
 
                 case 20:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_REVERT_DAMAGE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                         break;
                     }
 
                 case 21:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_CLASS_UPGRADE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                         break;
                     }
 
                 case 22:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_RESTART_SERVER_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                         break;
                     }
 
                 case 23:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_REGISTER_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                         break;
                     }
 
                 case 24:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                         break;
                     }
 
                 case 25:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                         break;
                     }
 
                 case 26:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_SIGN_UP_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                         break;
                     }
 
                 case 27:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_KILL_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                         break;
                     }
 
                 case 28:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_MEMBER_OUT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                         break;
                     }
 
                 case 29:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                         break;
                     }
 
                 case 30:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_BID_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                         break;
                     }
 
                 case 31:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SUCCESSFUL_BID_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                         break;
                     }
 
                 case 32:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_STATUE_CHANGE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                         break;
                     }
 
                 case 33:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_TIPS_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                         break;
                     }
 
                 case 34:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_MATCH_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                         break;
                     }
 
                 case 35:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SHOW_WEEKLY_CLASS_ADV_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                         break;
                     }
 
                 case 36:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_CONTRIBUTION_CHANGE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                         break;
                     }
 
                 case 37:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NTF_3V3;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                         break;
                     }
 
                 case 38:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_HERO_GOD_INFO_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                         break;
                     }
 
                 case 39:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_FIGHT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                         break;
                     }
 
                 case 40:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_OUTER_LOAD_RESOURCE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                         break;
                     }
 
                 case 41:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_ARENA_OVER_REPAIR_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                         break;
                     }
 
                 case 42:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_CURRENT_ARMIES_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                         break;
                     }
 
                 case 43:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WEAKNET_OPT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                         break;
                     }
 
                 case 44:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_PLATFORM_MSG_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                         break;
                     }
 
                 case 45:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_REASSIGN_LINE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                         break;
                     }
 
                 case 46:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_END_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                         break;
                     }
 
                 case 47:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_NPCBATTLE_PROC_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                         break;
                     }
 
                 case 48:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_OCC_SCORE_PROC_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                         break;
                     }
 
                 // 999 is the only id outside the contiguous 1..48 range.
                 case 999:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_TEST_MSG;
+                        d = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                         break;
                     }
                 }
@@ -358,7 +358,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadScoreRpt), a.GetType());
         }
         global::Protobuf.AsClMessageId id = a.id;
-        if (id != global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF)
+        if (id != global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt)
         {
             // The header is written before the switch. If the value has no case,
             // ThrowEnumException fires after the header has already been emitted, so the writer's
@@ -374,285 +374,285 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 }
 
-            // Each case writes the same number the matching Read case accepts, e.g. AS_CL_TEST_MSG
-            // becomes 999 and AS_CL_BILI_LOGIN_STATE_RELOAD_NTF becomes 18.
-            case global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTIFY:
+            // Each case writes the same number the matching Read case accepts, e.g. PID_MAX_MESSAGE_ID_AS_CL
+            // becomes 999 and PID_CaRankRpt becomes 18.
+            case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_AUTO_CONNECT_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_MASTER_CONNECT_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTICE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GAME_LOBBY_CHAT_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_SCENE_GAME_ROOM_CHAT_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_NOTICE_LIST_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(7, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_NOTICE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(8, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_TOP_SCROLL_NOTICE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(9, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_INTERVAL_TIP_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(10, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_NOTIFY_RESET_TOKEN_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(11, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_SQUAD_MSG_PUSH:
+            case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(12, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_USER_KICK_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(13, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_SHOP_ITEM_RELOAD_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(14, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_COMBINE_PLUGIN_RELOAD_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(15, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_BILI_LOGIN_STATE_RELOAD_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRankRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(18, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_START_MARATHON_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRankNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(19, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_REVERT_DAMAGE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(20, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_CLASS_UPGRADE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(21, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_NOTICE_RESTART_SERVER_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(22, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_REGISTER_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(23, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(24, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(25, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_SIGN_UP_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(26, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_KILL_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(27, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_MEMBER_OUT_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(28, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(29, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_BID_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(30, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SUCCESSFUL_BID_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(31, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_STATUE_CHANGE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(32, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_TIPS_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(33, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_MATCH_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(34, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_SHOW_WEEKLY_CLASS_ADV_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(35, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_CONTRIBUTION_CHANGE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(36, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_NTF_3V3:
+            case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(37, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_HERO_GOD_INFO_RELOAD_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(38, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_COOLPVP_FIGHT_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(39, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_COOLPVP_OUTER_LOAD_RESOURCE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(40, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_ARENA_OVER_REPAIR_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(41, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_CURRENT_ARMIES_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(42, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_WEAKNET_OPT_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(43, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_PLATFORM_MSG_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(44, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_REASSIGN_LINE_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(45, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_END_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(46, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_NPCBATTLE_PROC_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(47, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_OCC_SCORE_PROC_NTF:
+            case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(48, b);
                     break;
                 }
 
-            case global::Protobuf.AsClMessageId.AS_CL_TEST_MSG:
+            case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(999, b);
                     break;
@@ -718,283 +718,283 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
 
                 case 1:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTIFY;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                         break;
                     }
 
                 case 2:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_AUTO_CONNECT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                         break;
                     }
 
                 case 3:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_MASTER_CONNECT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                         break;
                     }
 
                 case 4:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SERVER_NOTICE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                         break;
                     }
 
                 case 5:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GAME_LOBBY_CHAT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                         break;
                     }
 
                 case 6:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SCENE_GAME_ROOM_CHAT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                         break;
                     }
 
                 case 7:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_LIST_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                         break;
                     }
 
                 case 8:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                         break;
                     }
 
                 case 9:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_TOP_SCROLL_NOTICE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                         break;
                     }
 
                 case 10:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_INTERVAL_TIP_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                         break;
                     }
 
                 case 11:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTIFY_RESET_TOKEN_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                         break;
                     }
 
                 case 12:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SQUAD_MSG_PUSH;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                         break;
                     }
 
                 case 13:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_USER_KICK_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                         break;
                     }
 
                 case 14:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SHOP_ITEM_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                         break;
                     }
 
                 case 15:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_COMBINE_PLUGIN_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                         break;
                     }
 
                 case 18:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_BILI_LOGIN_STATE_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                         break;
                     }
 
                 case 19:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_START_MARATHON_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                         break;
                     }
 
                 case 20:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_REVERT_DAMAGE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                         break;
                     }
 
                 case 21:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_CLASS_UPGRADE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                         break;
                     }
 
                 case 22:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NOTICE_RESTART_SERVER_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                         break;
                     }
 
                 case 23:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_REGISTER_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                         break;
                     }
 
                 case 24:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_SIGN_UP_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                         break;
                     }
 
                 case 25:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_START_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                         break;
                     }
 
                 case 26:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_SIGN_UP_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                         break;
                     }
 
                 case 27:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_KILL_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                         break;
                     }
 
                 case 28:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_MEMBER_OUT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                         break;
                     }
 
                 case 29:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_END_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                         break;
                     }
 
                 case 30:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_BID_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                         break;
                     }
 
                 case 31:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SUCCESSFUL_BID_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                         break;
                     }
 
                 case 32:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_STATUE_CHANGE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                         break;
                     }
 
                 case 33:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_TIPS_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                         break;
                     }
 
                 case 34:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_GUERRILLA_SHOW_MATCH_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                         break;
                     }
 
                 case 35:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_SHOW_WEEKLY_CLASS_ADV_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                         break;
                     }
 
                 case 36:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_CONTRIBUTION_CHANGE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                         break;
                     }
 
                 case 37:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_NTF_3V3;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                         break;
                     }
 
                 case 38:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_HERO_GOD_INFO_RELOAD_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                         break;
                     }
 
                 case 39:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_FIGHT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                         break;
                     }
 
                 case 40:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_COOLPVP_OUTER_LOAD_RESOURCE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                         break;
                     }
 
                 case 41:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_ARENA_OVER_REPAIR_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                         break;
                     }
 
                 case 42:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_CURRENT_ARMIES_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                         break;
                     }
 
                 case 43:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WEAKNET_OPT_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                         break;
                     }
 
                 case 44:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_PLATFORM_MSG_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                         break;
                     }
 
                 case 45:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_REASSIGN_LINE_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                         break;
                     }
 
                 case 46:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_END_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                         break;
                     }
 
                 case 47:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_NPCBATTLE_PROC_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                         break;
                     }
 
                 case 48:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_WAR_SEASON_STAGE_JINJI_OCC_SCORE_PROC_NTF;
+                        d = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                         break;
                     }
 
                 case 999:
                     {
-                        d = global::Protobuf.AsClMessageId.AS_CL_TEST_MSG;
+                        d = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                         break;
                     }
                 }

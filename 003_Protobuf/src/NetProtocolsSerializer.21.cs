@@ -17,10 +17,10 @@ public sealed partial class NetProtocolsSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(Protobuf.CaUsePropNtf), a.GetType());
         }
         Protobuf.AsClMessageId d = a.id;
-        // AsClMsgSkillCastFail is treated as this message's default id and is never written. A
+        // PID_CaUsePropNtf is treated as this message's default id and is never written. A
         // reader therefore has to apply the same default when field 1 is absent, or the id comes
         // back as a different value.
-        if (d != Protobuf.AsClMessageId.AsClMsgSkillCastFail)
+        if (d != Protobuf.AsClMessageId.PID_CaUsePropNtf)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             Protobuf.AsClMessageId c = d;
@@ -28,55 +28,55 @@ public sealed partial class NetProtocolsSerializer : TypeModel
             // instead of producing a number the reading side would reject.
             switch (c)
             {
-                case Protobuf.AsClMessageId.AsClSendSkillRequest:
-                case Protobuf.AsClMessageId.AsClSkillCommonResult:
-                case Protobuf.AsClMessageId.AsClSkillActionNtf:
-                case Protobuf.AsClMessageId.AsClMsgActorSkillAction:
-                case Protobuf.AsClMessageId.AsClMsgSkillChannelReq:
-                case Protobuf.AsClMessageId.AsClMsgSkillChannelDirectTargetReq:
-                case Protobuf.AsClMessageId.AsClMsgSkillCooldownNtf:
-                case Protobuf.AsClMessageId.AsClMsgRemoveSkillBuffReq:
-                case Protobuf.AsClMessageId.AsClMsgSkillCooldownInfo:
-                case Protobuf.AsClMessageId.AsClMsgDestructBuffReq:
-                case Protobuf.AsClMessageId.AsClMsgLearnSkill:
-                case Protobuf.AsClMessageId.AsClMsgUnlearnSkill:
-                case Protobuf.AsClMessageId.AsClMsgSkillOfAll:
-                case Protobuf.AsClMessageId.AsClMsgLearnSkillFromOwner:
-                case Protobuf.AsClMessageId.AsClMsgLearnSkillRst:
-                case Protobuf.AsClMessageId.AsClMagActorBuffChageFromArmor:
-                case Protobuf.AsClMessageId.AsClReqNPCUseSkill:
-                case Protobuf.AsClMessageId.AsClMsgUseSP:
-                case Protobuf.AsClMessageId.AsClMsgSkillCastFail:
-                case Protobuf.AsClMessageId.AsClMsgEnergyStoreChanged:
-                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntNtf:
-                case Protobuf.AsClMessageId.AsClMsgStoreEnergyRst:
-                case Protobuf.AsClMessageId.AsClMsgStoreEnergy:
-                case Protobuf.AsClMessageId.AsClMsgPrivateCorpsInfoReq:
-                case Protobuf.AsClMessageId.AsClMsgStoreEnergySyn:
-                case Protobuf.AsClMessageId.AsClMsgSetStoreEnergySwitch:
-                case Protobuf.AsClMessageId.AsClMsgReduceEnergyTimesCondition:
-                case Protobuf.AsClMessageId.AsClMsgUpgradeStoreEnergyReq:
-                case Protobuf.AsClMessageId.AsClMsgMetaPerMinRefresh:
-                case Protobuf.AsClMessageId.AsClMsgMetaLostNtf:
-                case Protobuf.AsClMessageId.AsClMsgMetaQuery:
-                case Protobuf.AsClMessageId.AsClMsgTSEvent:
-                case Protobuf.AsClMessageId.AsClMsgSkillDesc:
-                case Protobuf.AsClMessageId.AsClMsgbloodcastEvent:
-                case Protobuf.AsClMessageId.AsClMsgPreSkillUseUpdateNtf:
-                case Protobuf.AsClMessageId.AsClMsgBloodRecordReq:
-                case Protobuf.AsClMessageId.AsClMsgChangeSkinCode:
-                case Protobuf.AsClMessageId.AsClMsgTasteResultReq:
-                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntInfoNtf:
-                case Protobuf.AsClMessageId.AsClMsgSkinInfo:
-                case Protobuf.AsClMessageId.AsClMsgForcePveStatusNtf:
-                case Protobuf.AsClMessageId.AsClMsgSkillInit:
-                case Protobuf.AsClMessageId.AsClRefreshActorTitle:
-                case Protobuf.AsClMessageId.AsClMsgUseItem:
-                case Protobuf.AsClMessageId.AsClMsgUseItemRst:
-                case Protobuf.AsClMessageId.AsClMsgForcePvpNtf:
-                case Protobuf.AsClMessageId.AsClMsgGmCommand:
+                case Protobuf.AsClMessageId.PID_CaLoginRpt:
+                case Protobuf.AsClMessageId.PID_CaLoginNtf:
+                case Protobuf.AsClMessageId.PID_CaLogoutRpt:
+                case Protobuf.AsClMessageId.PID_CaModifyNameRpt:
+                case Protobuf.AsClMessageId.PID_CaModifyNameNtf:
+                case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
+                case Protobuf.AsClMessageId.PID_CaMessageNtf:
+                case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
+                case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
+                case Protobuf.AsClMessageId.PID_CaBuyPropRpt:
+                case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
+                case Protobuf.AsClMessageId.PID_CaReviveRpt:
+                case Protobuf.AsClMessageId.PID_CaReviveNtf:
+                case Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
+                case Protobuf.AsClMessageId.PID_CaRoleAddNtf:
+                case Protobuf.AsClMessageId.PID_CaRankRpt:
+                case Protobuf.AsClMessageId.PID_CaRankNtf:
+                case Protobuf.AsClMessageId.PID_CaUsePropRpt:
+                case Protobuf.AsClMessageId.PID_CaUsePropNtf:
+                case Protobuf.AsClMessageId.PID_CaSignInRpt:
+                case Protobuf.AsClMessageId.PID_CaSignInNtf:
+                case Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
+                case Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
+                case Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
+                case Protobuf.AsClMessageId.PID_CaGiftsRpt:
+                case Protobuf.AsClMessageId.PID_CaGiftsNtf:
+                case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
+                case Protobuf.AsClMessageId.PID_CaIconModifyRpt:
+                case Protobuf.AsClMessageId.PID_CaIconModifyNtf:
+                case Protobuf.AsClMessageId.PID_CaReconnectNtf:
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
+                case Protobuf.AsClMessageId.PID_CaRechargeRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeNtf:
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
+                case Protobuf.AsClMessageId.PID_CaRankRewardRpt:
+                case Protobuf.AsClMessageId.PID_CaRankRewardNtf:
+                case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
+                case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
+                case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                     // The id goes on the wire as its plain integer, so members keep the numbers
-                    // that Read maps back, for example AsClMsgGmCommand as 999.
+                    // that Read maps back, for example PID_MAX_MESSAGE_ID_AS_CL as 999.
                     ProtoWriter.WriteInt32((int)c, b);
                     break;
                 default:
@@ -127,53 +127,53 @@ public sealed partial class NetProtocolsSerializer : TypeModel
                     // undefined enum value.
                     switch (num3)
                     {
-                        case 1: d = Protobuf.AsClMessageId.AsClSendSkillRequest; break;
-                        case 2: d = Protobuf.AsClMessageId.AsClSkillCommonResult; break;
-                        case 3: d = Protobuf.AsClMessageId.AsClSkillActionNtf; break;
-                        case 4: d = Protobuf.AsClMessageId.AsClMsgActorSkillAction; break;
-                        case 5: d = Protobuf.AsClMessageId.AsClMsgSkillChannelReq; break;
-                        case 6: d = Protobuf.AsClMessageId.AsClMsgSkillChannelDirectTargetReq; break;
-                        case 7: d = Protobuf.AsClMessageId.AsClMsgSkillCooldownNtf; break;
-                        case 8: d = Protobuf.AsClMessageId.AsClMsgRemoveSkillBuffReq; break;
-                        case 9: d = Protobuf.AsClMessageId.AsClMsgSkillCooldownInfo; break;
-                        case 10: d = Protobuf.AsClMessageId.AsClMsgDestructBuffReq; break;
-                        case 11: d = Protobuf.AsClMessageId.AsClMsgLearnSkill; break;
-                        case 12: d = Protobuf.AsClMessageId.AsClMsgUnlearnSkill; break;
-                        case 13: d = Protobuf.AsClMessageId.AsClMsgSkillOfAll; break;
-                        case 14: d = Protobuf.AsClMessageId.AsClMsgLearnSkillFromOwner; break;
-                        case 15: d = Protobuf.AsClMessageId.AsClMsgLearnSkillRst; break;
-                        case 18: d = Protobuf.AsClMessageId.AsClMagActorBuffChageFromArmor; break;
-                        case 19: d = Protobuf.AsClMessageId.AsClReqNPCUseSkill; break;
-                        case 20: d = Protobuf.AsClMessageId.AsClMsgUseSP; break;
-                        case 21: d = Protobuf.AsClMessageId.AsClMsgSkillCastFail; break;
-                        case 22: d = Protobuf.AsClMessageId.AsClMsgEnergyStoreChanged; break;
-                        case 23: d = Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntNtf; break;
-                        case 24: d = Protobuf.AsClMessageId.AsClMsgStoreEnergyRst; break;
-                        case 25: d = Protobuf.AsClMessageId.AsClMsgStoreEnergy; break;
-                        case 26: d = Protobuf.AsClMessageId.AsClMsgPrivateCorpsInfoReq; break;
-                        case 27: d = Protobuf.AsClMessageId.AsClMsgStoreEnergySyn; break;
-                        case 28: d = Protobuf.AsClMessageId.AsClMsgSetStoreEnergySwitch; break;
-                        case 29: d = Protobuf.AsClMessageId.AsClMsgReduceEnergyTimesCondition; break;
-                        case 30: d = Protobuf.AsClMessageId.AsClMsgUpgradeStoreEnergyReq; break;
-                        case 31: d = Protobuf.AsClMessageId.AsClMsgMetaPerMinRefresh; break;
-                        case 32: d = Protobuf.AsClMessageId.AsClMsgMetaLostNtf; break;
-                        case 33: d = Protobuf.AsClMessageId.AsClMsgMetaQuery; break;
-                        case 34: d = Protobuf.AsClMessageId.AsClMsgTSEvent; break;
-                        case 35: d = Protobuf.AsClMessageId.AsClMsgSkillDesc; break;
-                        case 36: d = Protobuf.AsClMessageId.AsClMsgbloodcastEvent; break;
-                        case 37: d = Protobuf.AsClMessageId.AsClMsgPreSkillUseUpdateNtf; break;
-                        case 38: d = Protobuf.AsClMessageId.AsClMsgBloodRecordReq; break;
-                        case 39: d = Protobuf.AsClMessageId.AsClMsgChangeSkinCode; break;
-                        case 40: d = Protobuf.AsClMessageId.AsClMsgTasteResultReq; break;
-                        case 41: d = Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntInfoNtf; break;
-                        case 42: d = Protobuf.AsClMessageId.AsClMsgSkinInfo; break;
-                        case 43: d = Protobuf.AsClMessageId.AsClMsgForcePveStatusNtf; break;
-                        case 44: d = Protobuf.AsClMessageId.AsClMsgSkillInit; break;
-                        case 45: d = Protobuf.AsClMessageId.AsClRefreshActorTitle; break;
-                        case 46: d = Protobuf.AsClMessageId.AsClMsgUseItem; break;
-                        case 47: d = Protobuf.AsClMessageId.AsClMsgUseItemRst; break;
-                        case 48: d = Protobuf.AsClMessageId.AsClMsgForcePvpNtf; break;
-                        case 999: d = Protobuf.AsClMessageId.AsClMsgGmCommand; break;
+                        case 1: d = Protobuf.AsClMessageId.PID_CaLoginRpt; break;
+                        case 2: d = Protobuf.AsClMessageId.PID_CaLoginNtf; break;
+                        case 3: d = Protobuf.AsClMessageId.PID_CaLogoutRpt; break;
+                        case 4: d = Protobuf.AsClMessageId.PID_CaModifyNameRpt; break;
+                        case 5: d = Protobuf.AsClMessageId.PID_CaModifyNameNtf; break;
+                        case 6: d = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf; break;
+                        case 7: d = Protobuf.AsClMessageId.PID_CaMessageNtf; break;
+                        case 8: d = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf; break;
+                        case 9: d = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf; break;
+                        case 10: d = Protobuf.AsClMessageId.PID_CaBuyPropRpt; break;
+                        case 11: d = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf; break;
+                        case 12: d = Protobuf.AsClMessageId.PID_CaReviveRpt; break;
+                        case 13: d = Protobuf.AsClMessageId.PID_CaReviveNtf; break;
+                        case 14: d = Protobuf.AsClMessageId.PID_CaBuyRoleRpt; break;
+                        case 15: d = Protobuf.AsClMessageId.PID_CaRoleAddNtf; break;
+                        case 18: d = Protobuf.AsClMessageId.PID_CaRankRpt; break;
+                        case 19: d = Protobuf.AsClMessageId.PID_CaRankNtf; break;
+                        case 20: d = Protobuf.AsClMessageId.PID_CaUsePropRpt; break;
+                        case 21: d = Protobuf.AsClMessageId.PID_CaUsePropNtf; break;
+                        case 22: d = Protobuf.AsClMessageId.PID_CaSignInRpt; break;
+                        case 23: d = Protobuf.AsClMessageId.PID_CaSignInNtf; break;
+                        case 24: d = Protobuf.AsClMessageId.PID_CaUploadScoreRpt; break;
+                        case 25: d = Protobuf.AsClMessageId.PID_CaUploadScoreNtf; break;
+                        case 26: d = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt; break;
+                        case 27: d = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf; break;
+                        case 28: d = Protobuf.AsClMessageId.PID_CaUploadLevelRpt; break;
+                        case 29: d = Protobuf.AsClMessageId.PID_CaGiftsRpt; break;
+                        case 30: d = Protobuf.AsClMessageId.PID_CaGiftsNtf; break;
+                        case 31: d = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf; break;
+                        case 32: d = Protobuf.AsClMessageId.PID_CaIconModifyRpt; break;
+                        case 33: d = Protobuf.AsClMessageId.PID_CaIconModifyNtf; break;
+                        case 34: d = Protobuf.AsClMessageId.PID_CaReconnectNtf; break;
+                        case 35: d = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt; break;
+                        case 36: d = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf; break;
+                        case 37: d = Protobuf.AsClMessageId.PID_CaRechargeRpt; break;
+                        case 38: d = Protobuf.AsClMessageId.PID_CaRechargeNtf; break;
+                        case 39: d = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt; break;
+                        case 40: d = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf; break;
+                        case 41: d = Protobuf.AsClMessageId.PID_CaRankRewardRpt; break;
+                        case 42: d = Protobuf.AsClMessageId.PID_CaRankRewardNtf; break;
+                        case 43: d = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf; break;
+                        case 44: d = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt; break;
+                        case 45: d = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt; break;
+                        case 46: d = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf; break;
+                        case 47: d = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt; break;
+                        case 48: d = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf; break;
+                        case 999: d = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL; break;
                         default:
                             b.ThrowEnumException(typeof(Protobuf.AsClMessageId), num3);
                             break;
@@ -226,9 +226,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(Protobuf.CaUsePropRpt), a.GetType());
         }
         Protobuf.AsClMessageId d = a.id;
-        // For this message the omitted default id is AsClMsgUseSP, not AsClMsgSkillCastFail as in
-        // the notify. Sending AsClMsgUseSP produces no field 1 at all.
-        if (d != Protobuf.AsClMessageId.AsClMsgUseSP)
+        // For this message the omitted default id is PID_CaUsePropRpt, not PID_CaUsePropNtf as in
+        // the notify. Sending PID_CaUsePropRpt produces no field 1 at all.
+        if (d != Protobuf.AsClMessageId.PID_CaUsePropRpt)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             Protobuf.AsClMessageId c = d;
@@ -236,53 +236,53 @@ public sealed partial class NetProtocolsSerializer : TypeModel
             // writer.
             switch (c)
             {
-                case Protobuf.AsClMessageId.AsClSendSkillRequest:
-                case Protobuf.AsClMessageId.AsClSkillCommonResult:
-                case Protobuf.AsClMessageId.AsClSkillActionNtf:
-                case Protobuf.AsClMessageId.AsClMsgActorSkillAction:
-                case Protobuf.AsClMessageId.AsClMsgSkillChannelReq:
-                case Protobuf.AsClMessageId.AsClMsgSkillChannelDirectTargetReq:
-                case Protobuf.AsClMessageId.AsClMsgSkillCooldownNtf:
-                case Protobuf.AsClMessageId.AsClMsgRemoveSkillBuffReq:
-                case Protobuf.AsClMessageId.AsClMsgSkillCooldownInfo:
-                case Protobuf.AsClMessageId.AsClMsgDestructBuffReq:
-                case Protobuf.AsClMessageId.AsClMsgLearnSkill:
-                case Protobuf.AsClMessageId.AsClMsgUnlearnSkill:
-                case Protobuf.AsClMessageId.AsClMsgSkillOfAll:
-                case Protobuf.AsClMessageId.AsClMsgLearnSkillFromOwner:
-                case Protobuf.AsClMessageId.AsClMsgLearnSkillRst:
-                case Protobuf.AsClMessageId.AsClMagActorBuffChageFromArmor:
-                case Protobuf.AsClMessageId.AsClReqNPCUseSkill:
-                case Protobuf.AsClMessageId.AsClMsgUseSP:
-                case Protobuf.AsClMessageId.AsClMsgSkillCastFail:
-                case Protobuf.AsClMessageId.AsClMsgEnergyStoreChanged:
-                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntNtf:
-                case Protobuf.AsClMessageId.AsClMsgStoreEnergyRst:
-                case Protobuf.AsClMessageId.AsClMsgStoreEnergy:
-                case Protobuf.AsClMessageId.AsClMsgPrivateCorpsInfoReq:
-                case Protobuf.AsClMessageId.AsClMsgStoreEnergySyn:
-                case Protobuf.AsClMessageId.AsClMsgSetStoreEnergySwitch:
-                case Protobuf.AsClMessageId.AsClMsgReduceEnergyTimesCondition:
-                case Protobuf.AsClMessageId.AsClMsgUpgradeStoreEnergyReq:
-                case Protobuf.AsClMessageId.AsClMsgMetaPerMinRefresh:
-                case Protobuf.AsClMessageId.AsClMsgMetaLostNtf:
-                case Protobuf.AsClMessageId.AsClMsgMetaQuery:
-                case Protobuf.AsClMessageId.AsClMsgTSEvent:
-                case Protobuf.AsClMessageId.AsClMsgSkillDesc:
-                case Protobuf.AsClMessageId.AsClMsgbloodcastEvent:
-                case Protobuf.AsClMessageId.AsClMsgPreSkillUseUpdateNtf:
-                case Protobuf.AsClMessageId.AsClMsgBloodRecordReq:
-                case Protobuf.AsClMessageId.AsClMsgChangeSkinCode:
-                case Protobuf.AsClMessageId.AsClMsgTasteResultReq:
-                case Protobuf.AsClMessageId.AsClMsgUpdateBuffRestConnntInfoNtf:
-                case Protobuf.AsClMessageId.AsClMsgSkinInfo:
-                case Protobuf.AsClMessageId.AsClMsgForcePveStatusNtf:
-                case Protobuf.AsClMessageId.AsClMsgSkillInit:
-                case Protobuf.AsClMessageId.AsClRefreshActorTitle:
-                case Protobuf.AsClMessageId.AsClMsgUseItem:
-                case Protobuf.AsClMessageId.AsClMsgUseItemRst:
-                case Protobuf.AsClMessageId.AsClMsgForcePvpNtf:
-                case Protobuf.AsClMessageId.AsClMsgGmCommand:
+                case Protobuf.AsClMessageId.PID_CaLoginRpt:
+                case Protobuf.AsClMessageId.PID_CaLoginNtf:
+                case Protobuf.AsClMessageId.PID_CaLogoutRpt:
+                case Protobuf.AsClMessageId.PID_CaModifyNameRpt:
+                case Protobuf.AsClMessageId.PID_CaModifyNameNtf:
+                case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
+                case Protobuf.AsClMessageId.PID_CaMessageNtf:
+                case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
+                case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
+                case Protobuf.AsClMessageId.PID_CaBuyPropRpt:
+                case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
+                case Protobuf.AsClMessageId.PID_CaReviveRpt:
+                case Protobuf.AsClMessageId.PID_CaReviveNtf:
+                case Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
+                case Protobuf.AsClMessageId.PID_CaRoleAddNtf:
+                case Protobuf.AsClMessageId.PID_CaRankRpt:
+                case Protobuf.AsClMessageId.PID_CaRankNtf:
+                case Protobuf.AsClMessageId.PID_CaUsePropRpt:
+                case Protobuf.AsClMessageId.PID_CaUsePropNtf:
+                case Protobuf.AsClMessageId.PID_CaSignInRpt:
+                case Protobuf.AsClMessageId.PID_CaSignInNtf:
+                case Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
+                case Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
+                case Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
+                case Protobuf.AsClMessageId.PID_CaGiftsRpt:
+                case Protobuf.AsClMessageId.PID_CaGiftsNtf:
+                case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
+                case Protobuf.AsClMessageId.PID_CaIconModifyRpt:
+                case Protobuf.AsClMessageId.PID_CaIconModifyNtf:
+                case Protobuf.AsClMessageId.PID_CaReconnectNtf:
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
+                case Protobuf.AsClMessageId.PID_CaRechargeRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeNtf:
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
+                case Protobuf.AsClMessageId.PID_CaRankRewardRpt:
+                case Protobuf.AsClMessageId.PID_CaRankRewardNtf:
+                case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
+                case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
+                case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                     ProtoWriter.WriteInt32((int)c, b);
                     break;
                 default:

@@ -45,146 +45,146 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				switch (enumValue)
 				{
 				case 1:
-					val = Protobuf.AsClMessageId.AsClLoginRpt;
+					val = Protobuf.AsClMessageId.PID_CaLoginRpt;
 					break;
 				case 2:
-					val = Protobuf.AsClMessageId.AsClRankRpt;
+					val = Protobuf.AsClMessageId.PID_CaLoginNtf;
 					break;
 				case 3:
-					val = Protobuf.AsClMessageId.AsClRankRewardRpt;
+					val = Protobuf.AsClMessageId.PID_CaLogoutRpt;
 					break;
 				case 4:
-					val = Protobuf.AsClMessageId.AsClReviveRpt;
+					val = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
 					break;
 				case 5:
-					val = Protobuf.AsClMessageId.AsClBuyRoleRpt;
+					val = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
 					break;
 				case 6:
-					val = Protobuf.AsClMessageId.AsClBuyPropRpt;
+					val = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
 					break;
 				case 7:
-					val = Protobuf.AsClMessageId.AsClModifyNameRpt;
+					val = Protobuf.AsClMessageId.PID_CaMessageNtf;
 					break;
 				case 8:
-					val = Protobuf.AsClMessageId.AsClUploadScoreRpt;
+					val = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
 					break;
 				case 9:
-					val = Protobuf.AsClMessageId.AsClDiamondToCoinRpt;
+					val = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
 					break;
 				case 10:
 					val = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
 					break;
 				case 11:
-					val = Protobuf.AsClMessageId.AsClLotteryDrawsRpt;
+					val = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
 					break;
 				case 12:
-					val = Protobuf.AsClMessageId.AsClSignInRpt;
+					val = Protobuf.AsClMessageId.PID_CaReviveRpt;
 					break;
 				case 13:
-					val = Protobuf.AsClMessageId.AsClGiftsRpt;
+					val = Protobuf.AsClMessageId.PID_CaReviveNtf;
 					break;
 				case 14:
-					val = Protobuf.AsClMessageId.AsClReTaskRewardRpt;
+					val = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
 					break;
 				case 15:
-					val = Protobuf.AsClMessageId.AsClRechargeRpt;
+					val = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
 					break;
 				case 18:
-					val = Protobuf.AsClMessageId.AsClRechargeCheckRpt;
+					val = Protobuf.AsClMessageId.PID_CaRankRpt;
 					break;
 				case 19:
-					val = Protobuf.AsClMessageId.AsClRechargeRewardRpt;
+					val = Protobuf.AsClMessageId.PID_CaRankNtf;
 					break;
 				case 20:
-					val = Protobuf.AsClMessageId.AsClRoleAddNtf;
+					val = Protobuf.AsClMessageId.PID_CaUsePropRpt;
 					break;
 				case 21:
-					val = Protobuf.AsClMessageId.AsClReconnectNtf;
+					val = Protobuf.AsClMessageId.PID_CaUsePropNtf;
 					break;
 				case 22:
-					val = Protobuf.AsClMessageId.AsClUploadScoreNtf;
+					val = Protobuf.AsClMessageId.PID_CaSignInRpt;
 					break;
 				case 23:
-					val = Protobuf.AsClMessageId.AsClModifyNameNtf;
+					val = Protobuf.AsClMessageId.PID_CaSignInNtf;
 					break;
 				case 24:
-					val = Protobuf.AsClMessageId.AsClMessageNtf;
+					val = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
 					break;
 				case 25:
-					val = Protobuf.AsClMessageId.AsClRankNtf;
+					val = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
 					break;
 				case 26:
-					val = Protobuf.AsClMessageId.AsClRankRewardNtf;
+					val = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
 					break;
 				case 27:
-					val = Protobuf.AsClMessageId.AsClReviveNtf;
+					val = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
 					break;
 				case 28:
-					val = Protobuf.AsClMessageId.AsClPlayerInfoNtf;
+					val = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
 					break;
 				case 29:
-					val = Protobuf.AsClMessageId.AsClDiamondUpdateNtf;
+					val = Protobuf.AsClMessageId.PID_CaGiftsRpt;
 					break;
 				case 30:
-					val = Protobuf.AsClMessageId.AsClCoinUpdateNtf;
+					val = Protobuf.AsClMessageId.PID_CaGiftsNtf;
 					break;
 				case 31:
-					val = Protobuf.AsClMessageId.AsClGiftsNtf;
+					val = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
 					break;
 				case 32:
-					val = Protobuf.AsClMessageId.AsClReTaskRewardNtf;
+					val = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
 					break;
 				case 33:
-					val = Protobuf.AsClMessageId.AsClRechargeNtf;
+					val = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
 					break;
 				case 34:
-					val = Protobuf.AsClMessageId.AsClDiamondToCoinNtf;
+					val = Protobuf.AsClMessageId.PID_CaReconnectNtf;
 					break;
 				case 35:
-					val = Protobuf.AsClMessageId.AsClLotteryDrawsNtf;
+					val = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
 					break;
 				case 36:
-					val = Protobuf.AsClMessageId.AsClSignInNtf;
+					val = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
 					break;
 				case 37:
-					val = Protobuf.AsClMessageId.AsClRankUpdateTimeNtf;
+					val = Protobuf.AsClMessageId.PID_CaRechargeRpt;
 					break;
 				case 38:
-					val = Protobuf.AsClMessageId.AsClIconModifyRpt;
+					val = Protobuf.AsClMessageId.PID_CaRechargeNtf;
 					break;
 				case 39:
-					val = Protobuf.AsClMessageId.AsClIconModifyNtf;
+					val = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
 					break;
 				case 40:
-					val = Protobuf.AsClMessageId.AsClUsePropNtf;
+					val = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
 					break;
 				case 41:
-					val = Protobuf.AsClMessageId.AsClPorpCountModifyNtf;
+					val = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
 					break;
 				case 42:
-					val = Protobuf.AsClMessageId.AsClPorpCountUpdateNtf;
+					val = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
 					break;
 				case 43:
-					val = Protobuf.AsClMessageId.AsClLoginNtf;
+					val = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
 					break;
 				case 44:
-					val = Protobuf.AsClMessageId.AsClSignInData;
+					val = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
 					break;
 				case 45:
-					val = Protobuf.AsClMessageId.AsClRechargeReward;
+					val = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
 					break;
 				case 46:
-					val = Protobuf.AsClMessageId.AsClGifts;
+					val = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
 					break;
 				case 47:
-					val = Protobuf.AsClMessageId.AsClReTaskReward;
+					val = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
 					break;
 				case 48:
-					val = Protobuf.AsClMessageId.AsClRechargeContext;
+					val = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
 					break;
 				// 999 is the one value outside the 1..48 run.
 				case 999:
-					val = Protobuf.AsClMessageId.AsClUnknown;
+					val = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
 					break;
 				// Wire values with no case throw: 0, 16, 17, anything from 49 to 998, and anything
 				// above 999. The throw happens before obj.id is assigned.

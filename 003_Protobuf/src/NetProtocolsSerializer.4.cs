@@ -43,239 +43,239 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                 {
                     case 1:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_TEST;
+                            d = Protobuf.AsClMessageId.PID_CaLoginRpt;
                             break;
                         }
                     case 2:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INIT;
+                            d = Protobuf.AsClMessageId.PID_CaLoginNtf;
                             break;
                         }
                     case 3:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaLogoutRpt;
                             break;
                         }
                     case 4:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO_RPT;
+                            d = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                             break;
                         }
                     case 5:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_MOTION_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                             break;
                         }
                     case 6:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_HERO_MOTION_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                             break;
                         }
                     case 7:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_SET_SKINS;
+                            d = Protobuf.AsClMessageId.PID_CaMessageNtf;
                             break;
                         }
                     case 8:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_GET_HERO_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                             break;
                         }
                     case 9:
                         {
-                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                             break;
                         }
                     case 10:
                         {
-                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_TO_COIN_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                             break;
                         }
                     case 11:
                         {
-                            d = Protobuf.AsClMessageId.ID_AC_DIAMOND_TO_COIN_RPT;
+                            d = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                             break;
                         }
                     case 12:
                         {
-                            d = Protobuf.AsClMessageId.ID_CA_CURRENT_HERO_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaReviveRpt;
                             break;
                         }
                     case 13:
                         {
-                            d = Protobuf.AsClMessageId.ID_CM_USE_NEW_SKIN_REPORT;
+                            d = Protobuf.AsClMessageId.PID_CaReviveNtf;
                             break;
                         }
                     case 14:
                         {
-                            d = Protobuf.AsClMessageId.ID_CM_USE_SKIN_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                             break;
                         }
                     case 15:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_USE_SKIN_RPT;
+                            d = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                             break;
                         }
                     case 18:
                         {
-                            d = Protobuf.AsClMessageId.ID_AS_REWARD_COIN_ST;
+                            d = Protobuf.AsClMessageId.PID_CaRankRpt;
                             break;
                         }
                     case 19:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_TEST_AS_INFO_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRankNtf;
                             break;
                         }
                     case 20:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_SINGLE_REWARD_COIN_ST;
+                            d = Protobuf.AsClMessageId.PID_CaUsePropRpt;
                             break;
                         }
                     case 21:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_REQ_COIN;
+                            d = Protobuf.AsClMessageId.PID_CaUsePropNtf;
                             break;
                         }
                     case 22:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_REQ_DIAMOND;
+                            d = Protobuf.AsClMessageId.PID_CaSignInRpt;
                             break;
                         }
                     case 23:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_API_PAYMENT_INFORM;
+                            d = Protobuf.AsClMessageId.PID_CaSignInNtf;
                             break;
                         }
                     case 24:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_INFORM_QQ_DIAMOND;
+                            d = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                             break;
                         }
                     case 25:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_INFORM_CONSUME_RMB;
+                            d = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                             break;
                         }
                     case 26:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                             break;
                         }
                     case 27:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                             break;
                         }
                     case 28:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REWARD_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                             break;
                         }
                     case 29:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_REWARD_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaGiftsRpt;
                             break;
                         }
                     case 30:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_OVER_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaGiftsNtf;
                             break;
                         }
                     case 31:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_GIVE_ENERGY_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                             break;
                         }
                     case 32:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_GIVE_ENERGY_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                             break;
                         }
                     case 33:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_SHARE_RIDE_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                             break;
                         }
                     case 34:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaReconnectNtf;
                             break;
                         }
                     case 35:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                             break;
                         }
                     case 36:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_VISITOR_GET_BACK_PSD_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                             break;
                         }
                     case 37:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_VISITOR_GET_BACK_PSD_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeRpt;
                             break;
                         }
                     case 38:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_SEND_MAIL_TIME_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeNtf;
                             break;
                         }
                     case 39:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_SEND_MAIL_TIME_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                             break;
                         }
                     case 40:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                             break;
                         }
                     case 41:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                             break;
                         }
                     case 42:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                             break;
                         }
                     case 43:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REWARD_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                             break;
                         }
                     case 44:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_REWARD_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                             break;
                         }
                     case 45:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_OVER_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                             break;
                         }
                     case 46:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_FUND_REWARD_COIN_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                             break;
                         }
                     case 47:
                         {
-                            d = Protobuf.AsClMessageId.ID_AM_FUND_REWARD_COIN_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                             break;
                         }
                     case 48:
                         {
-                            d = Protobuf.AsClMessageId.ID_AM_REWARD_COIN_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                             break;
                         }
                     // 999 is the only gap-jumping number. It must stay in step with the
-                    // `ID_MSG_END` case in Write.
+                    // `PID_MAX_MESSAGE_ID_AS_CL` case in Write.
                     case 999:
                         {
-                            d = Protobuf.AsClMessageId.ID_MSG_END;
+                            d = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                             break;
                         }
                     default:
@@ -353,254 +353,254 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(Protobuf.CaDiamondUpdateNtf))
             TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaDiamondUpdateNtf),a.GetType());
         Protobuf.AsClMessageId d = a.id;
-        // `ID_CA_DIAMOND_UPDATE_NTF` is treated as the default and is never written. On reading,
+        // `PID_CaDiamondUpdateNtf` is treated as the default and is never written. On reading,
         // the id therefore comes from whatever the new instance already holds. Round-tripping that
         // kind relies on the constructor giving it that value.
-        if (d != Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF)
+        if (d != Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf)
         {
             // The header goes out before the value is checked. If the kind is unknown, the
             // exception below leaves a header with no value in the output, so that writer's output
             // must be discarded.
             ProtoWriter.WriteFieldHeader(1,WireType.Variant,b);
             // Each case must emit the same number that Read maps back to the member. For example,
-            // `ID_AC_DIAMOND_TO_COIN_RPT` is written as 11 and read back from 11.
+            // `PID_CaPorpCountModifyNtf` is written as 11 and read back from 11.
             switch (d)
             {
-                case Protobuf.AsClMessageId.ID_SC_MSG_TEST:
+                case Protobuf.AsClMessageId.PID_CaLoginRpt:
                     {
                         ProtoWriter.WriteInt32(1,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_INIT:
+                case Protobuf.AsClMessageId.PID_CaLoginNtf:
                     {
                         ProtoWriter.WriteInt32(2,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO:
+                case Protobuf.AsClMessageId.PID_CaLogoutRpt:
                     {
                         ProtoWriter.WriteInt32(3,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO_RPT:
+                case Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                     {
                         ProtoWriter.WriteInt32(4,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_MOTION_INFO:
+                case Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                     {
                         ProtoWriter.WriteInt32(5,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_HERO_MOTION_INFO:
+                case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                     {
                         ProtoWriter.WriteInt32(6,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_HERO_SET_SKINS:
+                case Protobuf.AsClMessageId.PID_CaMessageNtf:
                     {
                         ProtoWriter.WriteInt32(7,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_GET_HERO_INFO:
+                case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                     {
                         ProtoWriter.WriteInt32(8,b);
                         break;
                     }
                 // This case is unreachable because of the check above. It is kept so the table
                 // stays complete.
-                case Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF:
+                case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                     {
                         ProtoWriter.WriteInt32(9,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CA_DIAMOND_TO_COIN_REQ:
+                case Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                     {
                         ProtoWriter.WriteInt32(10,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_AC_DIAMOND_TO_COIN_RPT:
+                case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                     {
                         ProtoWriter.WriteInt32(11,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CA_CURRENT_HERO_NTF:
+                case Protobuf.AsClMessageId.PID_CaReviveRpt:
                     {
                         ProtoWriter.WriteInt32(12,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CM_USE_NEW_SKIN_REPORT:
+                case Protobuf.AsClMessageId.PID_CaReviveNtf:
                     {
                         ProtoWriter.WriteInt32(13,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CM_USE_SKIN_REQ:
+                case Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                     {
                         ProtoWriter.WriteInt32(14,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MC_USE_SKIN_RPT:
+                case Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                     {
                         ProtoWriter.WriteInt32(15,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_AS_REWARD_COIN_ST:
+                case Protobuf.AsClMessageId.PID_CaRankRpt:
                     {
                         ProtoWriter.WriteInt32(18,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MA_TEST_AS_INFO_REQ:
+                case Protobuf.AsClMessageId.PID_CaRankNtf:
                     {
                         ProtoWriter.WriteInt32(19,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MA_SINGLE_REWARD_COIN_ST:
+                case Protobuf.AsClMessageId.PID_CaUsePropRpt:
                     {
                         ProtoWriter.WriteInt32(20,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MA_REQ_COIN:
+                case Protobuf.AsClMessageId.PID_CaUsePropNtf:
                     {
                         ProtoWriter.WriteInt32(21,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MA_REQ_DIAMOND:
+                case Protobuf.AsClMessageId.PID_CaSignInRpt:
                     {
                         ProtoWriter.WriteInt32(22,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MC_API_PAYMENT_INFORM:
+                case Protobuf.AsClMessageId.PID_CaSignInNtf:
                     {
                         ProtoWriter.WriteInt32(23,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MC_INFORM_QQ_DIAMOND:
+                case Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                     {
                         ProtoWriter.WriteInt32(24,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MC_INFORM_CONSUME_RMB:
+                case Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                     {
                         ProtoWriter.WriteInt32(25,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REQ:
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                     {
                         ProtoWriter.WriteInt32(26,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_NTF:
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                     {
                         ProtoWriter.WriteInt32(27,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REWARD_REQ:
+                case Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                     {
                         ProtoWriter.WriteInt32(28,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_REWARD_RSP:
+                case Protobuf.AsClMessageId.PID_CaGiftsRpt:
                     {
                         ProtoWriter.WriteInt32(29,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_OVER_NTF:
+                case Protobuf.AsClMessageId.PID_CaGiftsNtf:
                     {
                         ProtoWriter.WriteInt32(30,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_GIVE_ENERGY_REQ:
+                case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                     {
                         ProtoWriter.WriteInt32(31,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_GIVE_ENERGY_NTF:
+                case Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                     {
                         ProtoWriter.WriteInt32(32,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_SHARE_RIDE_REQ:
+                case Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                     {
                         ProtoWriter.WriteInt32(33,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_RSP:
+                case Protobuf.AsClMessageId.PID_CaReconnectNtf:
                     {
                         ProtoWriter.WriteInt32(34,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_NTF:
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                     {
                         ProtoWriter.WriteInt32(35,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_MSG_VISITOR_GET_BACK_PSD_REQ:
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                     {
                         ProtoWriter.WriteInt32(36,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_MSG_VISITOR_GET_BACK_PSD_RSP:
+                case Protobuf.AsClMessageId.PID_CaRechargeRpt:
                     {
                         ProtoWriter.WriteInt32(37,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_SEND_MAIL_TIME_REQ:
+                case Protobuf.AsClMessageId.PID_CaRechargeNtf:
                     {
                         ProtoWriter.WriteInt32(38,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_SEND_MAIL_TIME_RSP:
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                     {
                         ProtoWriter.WriteInt32(39,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REQ:
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                     {
                         ProtoWriter.WriteInt32(40,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_RSP:
+                case Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                     {
                         ProtoWriter.WriteInt32(41,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_NTF:
+                case Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                     {
                         ProtoWriter.WriteInt32(42,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REWARD_REQ:
+                case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                     {
                         ProtoWriter.WriteInt32(43,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_REWARD_RSP:
+                case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                     {
                         ProtoWriter.WriteInt32(44,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_OVER_NTF:
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                     {
                         ProtoWriter.WriteInt32(45,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_MA_FUND_REWARD_COIN_REQ:
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                     {
                         ProtoWriter.WriteInt32(46,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_AM_FUND_REWARD_COIN_RSP:
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                     {
                         ProtoWriter.WriteInt32(47,b);
                         break;
                     }
-                case Protobuf.AsClMessageId.ID_AM_REWARD_COIN_NTF:
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                     {
                         ProtoWriter.WriteInt32(48,b);
                         break;
                     }
-                // `ID_MSG_END` is written as 999. This must match the 999 case in both Read
+                // `PID_MAX_MESSAGE_ID_AS_CL` is written as 999. This must match the 999 case in both Read
                 // methods.
-                case Protobuf.AsClMessageId.ID_MSG_END:
+                case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                     {
                         ProtoWriter.WriteInt32(999,b);
                         break;
@@ -632,7 +632,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
     private static Protobuf.CaDiamondUpdateNtf Read(Protobuf.CaDiamondUpdateNtf a,ProtoReader b)
     {
         // A missing field 1 never assigns this value. The instance then keeps its constructor
-        // default, which Write relies on to skip `ID_CA_DIAMOND_UPDATE_NTF`.
+        // default, which Write relies on to skip `PID_CaDiamondUpdateNtf`.
         Protobuf.AsClMessageId d = default(Protobuf.AsClMessageId);
         int c;
         while ((c = b.ReadFieldHeader()) > 0)
@@ -656,237 +656,237 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                 {
                     case 1:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_TEST;
+                            d = Protobuf.AsClMessageId.PID_CaLoginRpt;
                             break;
                         }
                     case 2:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INIT;
+                            d = Protobuf.AsClMessageId.PID_CaLoginNtf;
                             break;
                         }
                     case 3:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaLogoutRpt;
                             break;
                         }
                     case 4:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_INFO_RPT;
+                            d = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                             break;
                         }
                     case 5:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_MOTION_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                             break;
                         }
                     case 6:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_HERO_MOTION_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                             break;
                         }
                     case 7:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_HERO_SET_SKINS;
+                            d = Protobuf.AsClMessageId.PID_CaMessageNtf;
                             break;
                         }
                     case 8:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_GET_HERO_INFO;
+                            d = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                             break;
                         }
                     case 9:
                         {
-                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_UPDATE_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                             break;
                         }
                     case 10:
                         {
-                            d = Protobuf.AsClMessageId.ID_CA_DIAMOND_TO_COIN_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                             break;
                         }
                     case 11:
                         {
-                            d = Protobuf.AsClMessageId.ID_AC_DIAMOND_TO_COIN_RPT;
+                            d = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                             break;
                         }
                     case 12:
                         {
-                            d = Protobuf.AsClMessageId.ID_CA_CURRENT_HERO_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaReviveRpt;
                             break;
                         }
                     case 13:
                         {
-                            d = Protobuf.AsClMessageId.ID_CM_USE_NEW_SKIN_REPORT;
+                            d = Protobuf.AsClMessageId.PID_CaReviveNtf;
                             break;
                         }
                     case 14:
                         {
-                            d = Protobuf.AsClMessageId.ID_CM_USE_SKIN_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                             break;
                         }
                     case 15:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_USE_SKIN_RPT;
+                            d = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                             break;
                         }
                     case 18:
                         {
-                            d = Protobuf.AsClMessageId.ID_AS_REWARD_COIN_ST;
+                            d = Protobuf.AsClMessageId.PID_CaRankRpt;
                             break;
                         }
                     case 19:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_TEST_AS_INFO_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRankNtf;
                             break;
                         }
                     case 20:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_SINGLE_REWARD_COIN_ST;
+                            d = Protobuf.AsClMessageId.PID_CaUsePropRpt;
                             break;
                         }
                     case 21:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_REQ_COIN;
+                            d = Protobuf.AsClMessageId.PID_CaUsePropNtf;
                             break;
                         }
                     case 22:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_REQ_DIAMOND;
+                            d = Protobuf.AsClMessageId.PID_CaSignInRpt;
                             break;
                         }
                     case 23:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_API_PAYMENT_INFORM;
+                            d = Protobuf.AsClMessageId.PID_CaSignInNtf;
                             break;
                         }
                     case 24:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_INFORM_QQ_DIAMOND;
+                            d = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                             break;
                         }
                     case 25:
                         {
-                            d = Protobuf.AsClMessageId.ID_MC_INFORM_CONSUME_RMB;
+                            d = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                             break;
                         }
                     case 26:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                             break;
                         }
                     case 27:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                             break;
                         }
                     case 28:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_SEND_TASK_REWARD_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                             break;
                         }
                     case 29:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_REWARD_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaGiftsRpt;
                             break;
                         }
                     case 30:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SEND_TASK_OVER_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaGiftsNtf;
                             break;
                         }
                     case 31:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_GIVE_ENERGY_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                             break;
                         }
                     case 32:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_GIVE_ENERGY_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                             break;
                         }
                     case 33:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_SHARE_RIDE_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                             break;
                         }
                     case 34:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaReconnectNtf;
                             break;
                         }
                     case 35:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_SHARE_RIDE_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                             break;
                         }
                     case 36:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_MSG_VISITOR_GET_BACK_PSD_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                             break;
                         }
                     case 37:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_MSG_VISITOR_GET_BACK_PSD_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeRpt;
                             break;
                         }
                     case 38:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_SEND_MAIL_TIME_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeNtf;
                             break;
                         }
                     case 39:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_SEND_MAIL_TIME_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                             break;
                         }
                     case 40:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                             break;
                         }
                     case 41:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                             break;
                         }
                     case 42:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                             break;
                         }
                     case 43:
                         {
-                            d = Protobuf.AsClMessageId.ID_CS_FRIEND_BUY_SHOP_REWARD_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                             break;
                         }
                     case 44:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_REWARD_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                             break;
                         }
                     case 45:
                         {
-                            d = Protobuf.AsClMessageId.ID_SC_FRIEND_BUY_SHOP_OVER_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                             break;
                         }
                     case 46:
                         {
-                            d = Protobuf.AsClMessageId.ID_MA_FUND_REWARD_COIN_REQ;
+                            d = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                             break;
                         }
                     case 47:
                         {
-                            d = Protobuf.AsClMessageId.ID_AM_FUND_REWARD_COIN_RSP;
+                            d = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                             break;
                         }
                     case 48:
                         {
-                            d = Protobuf.AsClMessageId.ID_AM_REWARD_COIN_NTF;
+                            d = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                             break;
                         }
                     case 999:
                         {
-                            d = Protobuf.AsClMessageId.ID_MSG_END;
+                            d = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                             break;
                         }
                     default:

@@ -13,13 +13,13 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         if(!object.ReferenceEquals(((object)(obj)).GetType(), typeof(Protobuf.CaIconModifyRpt))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaIconModifyRpt), ((object)(obj)).GetType());
         }
-        // id is left out when it equals AsClRoomOperatorRpt. The reader only assigns id when field
-        // 1 is present, so the receiving object must already hold AsClRoomOperatorRpt for the
+        // id is left out when it equals PID_CaIconModifyRpt. The reader only assigns id when field
+        // 1 is present, so the receiving object must already hold PID_CaIconModifyRpt for the
         // value to survive a round trip.
         Protobuf.AsClMessageId id__0 = obj.id;
         // This test compares enum members, not wire numbers. Changing the default member here
         // without changing it on the reading side changes what an absent field 1 means.
-        if (id__0 != Protobuf.AsClMessageId.AsClRoomOperatorRpt) {
+        if (id__0 != Protobuf.AsClMessageId.PID_CaIconModifyRpt) {
             // Field 1 uses varint wire type. For field 1 the header is the single byte (1 << 3) |
             // 0 = 8.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -28,193 +28,193 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             // reverse. A change on one side must be made on the other too, or ids decode as a
             // different message. Wire numbers 16 and 17 are never produced.
             switch (value) {
-                case Protobuf.AsClMessageId.AsClVerifyAccountReq: {
+                case Protobuf.AsClMessageId.PID_CaLoginRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClVerifyAccountRpt: {
+                case Protobuf.AsClMessageId.PID_CaLoginNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLoginGameReq: {
+                case Protobuf.AsClMessageId.PID_CaLogoutRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLoginGameRpt: {
+                case Protobuf.AsClMessageId.PID_CaModifyNameRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateUnitReq: {
+                case Protobuf.AsClMessageId.PID_CaModifyNameNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateUnitRpt: {
+                case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClEnterWorldReq: {
+                case Protobuf.AsClMessageId.PID_CaMessageNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClEnterWorldRpt: {
+                case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClEnterWorldEnd: {
+                case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClTickReq: {
+                case Protobuf.AsClMessageId.PID_CaBuyPropRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClTickRpt: {
+                case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClGreetReq: {
+                case Protobuf.AsClMessageId.PID_CaReviveRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClGreetRpt: {
+                case Protobuf.AsClMessageId.PID_CaReviveNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutGameReq: {
+                case Protobuf.AsClMessageId.PID_CaBuyRoleRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutGameRpt: {
+                case Protobuf.AsClMessageId.PID_CaRoleAddNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutGameEnd: {
-                        // The numbering skips 16 and 17. AsClLogoutGameEnd goes on the wire as 18,
+                case Protobuf.AsClMessageId.PID_CaRankRpt: {
+                        // The numbering skips 16 and 17. PID_CaRankRpt goes on the wire as 18,
                         // whatever its numeric value in the enum.
                         ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClHeartbeatMonitorReq: {
+                case Protobuf.AsClMessageId.PID_CaRankNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClHeartbeatMonitorRpt: {
+                case Protobuf.AsClMessageId.PID_CaUsePropRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCloseConnectionReq: {
+                case Protobuf.AsClMessageId.PID_CaUsePropNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCloseConnectionRpt: {
+                case Protobuf.AsClMessageId.PID_CaSignInRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClChatReq: {
+                case Protobuf.AsClMessageId.PID_CaSignInNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClChatRpt: {
+                case Protobuf.AsClMessageId.PID_CaUploadScoreRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutRpt: {
+                case Protobuf.AsClMessageId.PID_CaUploadScoreNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClGSLogoutRpt: {
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaUploadLevelRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClDestoryRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaGiftsRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClDestoryRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaGiftsNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomOperatorReq: {
+                case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomOperatorRpt: {
+                case Protobuf.AsClMessageId.PID_CaIconModifyRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomEventRpt: {
+                case Protobuf.AsClMessageId.PID_CaIconModifyNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomChatReq: {
+                case Protobuf.AsClMessageId.PID_CaReconnectNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomChatRpt: {
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomListReq: {
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomListRpt: {
+                case Protobuf.AsClMessageId.PID_CaRechargeRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomMemberListReq: {
+                case Protobuf.AsClMessageId.PID_CaRechargeNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomMemberListRpt: {
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClJoinRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClJoinRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaRankRewardRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLeaveRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaRankRewardNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLeaveRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClIOSRechargeRpt: {
+                case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClShowDesktopReq: {
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClShowDesktopRpt: {
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomEventReq: {
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClShutdownCsRpt: {
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClClientMaxId: {
+                case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: {
                         // The upper marker goes on the wire as 999, not as the next number after
                         // 48.
                         ProtoBuf.ProtoWriter.WriteInt32((int)999, dest);
@@ -276,191 +276,191 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                         int pvalue = source.ReadInt32();
                         switch (pvalue) {
                             case 1: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClVerifyAccountReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaLoginRpt;
                                     break;
                                 }
                             case 2: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClVerifyAccountRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaLoginNtf;
                                     break;
                                 }
                             case 3: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLoginGameReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaLogoutRpt;
                                     break;
                                 }
                             case 4: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLoginGameRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                                     break;
                                 }
                             case 5: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClCreateUnitReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                                     break;
                                 }
                             case 6: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClCreateUnitRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                                     break;
                                 }
                             case 7: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClEnterWorldReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaMessageNtf;
                                     break;
                                 }
                             case 8: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClEnterWorldRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                                     break;
                                 }
                             case 9: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClEnterWorldEnd;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                                     break;
                                 }
                             case 10: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClTickReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                                     break;
                                 }
                             case 11: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClTickRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                                     break;
                                 }
                             case 12: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClGreetReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaReviveRpt;
                                     break;
                                 }
                             case 13: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClGreetRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaReviveNtf;
                                     break;
                                 }
                             case 14: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLogoutGameReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                                     break;
                                 }
                             case 15: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLogoutGameRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                                     break;
                                 }
                             case 18: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLogoutGameEnd;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRankRpt;
                                     break;
                                 }
                             case 19: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClHeartbeatMonitorReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRankNtf;
                                     break;
                                 }
                             case 20: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClHeartbeatMonitorRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaUsePropRpt;
                                     break;
                                 }
                             case 21: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClCloseConnectionReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaUsePropNtf;
                                     break;
                                 }
                             case 22: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClCloseConnectionRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaSignInRpt;
                                     break;
                                 }
                             case 23: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClChatReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaSignInNtf;
                                     break;
                                 }
                             case 24: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClChatRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                                     break;
                                 }
                             case 25: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLogoutRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                                     break;
                                 }
                             case 26: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClGSLogoutRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                                     break;
                                 }
                             case 27: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClCreateRoomReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                                     break;
                                 }
                             case 28: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClCreateRoomRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                                     break;
                                 }
                             case 29: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClDestoryRoomReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaGiftsRpt;
                                     break;
                                 }
                             case 30: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClDestoryRoomRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaGiftsNtf;
                                     break;
                                 }
                             case 31: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomOperatorReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                                     break;
                                 }
                             case 32: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomOperatorRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                                     break;
                                 }
                             case 33: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomEventRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                                     break;
                                 }
                             case 34: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomChatReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaReconnectNtf;
                                     break;
                                 }
                             case 35: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomChatRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                                     break;
                                 }
                             case 36: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomListReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                                     break;
                                 }
                             case 37: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomListRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRechargeRpt;
                                     break;
                                 }
                             case 38: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomMemberListReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRechargeNtf;
                                     break;
                                 }
                             case 39: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomMemberListRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                                     break;
                                 }
                             case 40: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClJoinRoomReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                                     break;
                                 }
                             case 41: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClJoinRoomRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                                     break;
                                 }
                             case 42: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLeaveRoomReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                                     break;
                                 }
                             case 43: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClLeaveRoomRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                                     break;
                                 }
                             case 44: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClIOSRechargeRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                                     break;
                                 }
                             case 45: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClShowDesktopReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                                     break;
                                 }
                             case 46: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClShowDesktopRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                                     break;
                                 }
                             case 47: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClRoomEventReq;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                                     break;
                                 }
                             case 48: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClShutdownCsRpt;
+                                    _value__3 = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                                     break;
                                 }
                             case 999: {
-                                    _value__3 = Protobuf.AsClMessageId.AsClClientMaxId;
+                                    _value__3 = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                                     break;
                                 }
                             default: {
@@ -524,200 +524,200 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaIOSRechargeRpt), ((object)(obj)).GetType());
         }
         Protobuf.AsClMessageId id__0 = obj.id;
-        // For this message the omitted default id is AsClIOSRechargeRpt. That is a different
-        // default from the icon report's, so the reading side must start from AsClIOSRechargeRpt
+        // For this message the omitted default id is PID_CaIOSRechargeRpt. That is a different
+        // default from the icon report's, so the reading side must start from PID_CaIOSRechargeRpt
         // for an absent field 1 to mean this id.
-        if (id__0 != Protobuf.AsClMessageId.AsClIOSRechargeRpt) {
+        if (id__0 != Protobuf.AsClMessageId.PID_CaIOSRechargeRpt) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             Protobuf.AsClMessageId value = id__0;
             // The id table must match the icon report's table and the reader's table exactly. The
             // numbers 16 and 17 are skipped, and the upper marker goes on the wire as 999.
             switch (value) {
-                case Protobuf.AsClMessageId.AsClVerifyAccountReq: {
+                case Protobuf.AsClMessageId.PID_CaLoginRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClVerifyAccountRpt: {
+                case Protobuf.AsClMessageId.PID_CaLoginNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLoginGameReq: {
+                case Protobuf.AsClMessageId.PID_CaLogoutRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLoginGameRpt: {
+                case Protobuf.AsClMessageId.PID_CaModifyNameRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateUnitReq: {
+                case Protobuf.AsClMessageId.PID_CaModifyNameNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateUnitRpt: {
+                case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClEnterWorldReq: {
+                case Protobuf.AsClMessageId.PID_CaMessageNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClEnterWorldRpt: {
+                case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClEnterWorldEnd: {
+                case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClTickReq: {
+                case Protobuf.AsClMessageId.PID_CaBuyPropRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClTickRpt: {
+                case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClGreetReq: {
+                case Protobuf.AsClMessageId.PID_CaReviveRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClGreetRpt: {
+                case Protobuf.AsClMessageId.PID_CaReviveNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutGameReq: {
+                case Protobuf.AsClMessageId.PID_CaBuyRoleRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutGameRpt: {
+                case Protobuf.AsClMessageId.PID_CaRoleAddNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutGameEnd: {
+                case Protobuf.AsClMessageId.PID_CaRankRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClHeartbeatMonitorReq: {
+                case Protobuf.AsClMessageId.PID_CaRankNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClHeartbeatMonitorRpt: {
+                case Protobuf.AsClMessageId.PID_CaUsePropRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCloseConnectionReq: {
+                case Protobuf.AsClMessageId.PID_CaUsePropNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCloseConnectionRpt: {
+                case Protobuf.AsClMessageId.PID_CaSignInRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClChatReq: {
+                case Protobuf.AsClMessageId.PID_CaSignInNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClChatRpt: {
+                case Protobuf.AsClMessageId.PID_CaUploadScoreRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLogoutRpt: {
+                case Protobuf.AsClMessageId.PID_CaUploadScoreNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClGSLogoutRpt: {
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClCreateRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaUploadLevelRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClDestoryRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaGiftsRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClDestoryRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaGiftsNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomOperatorReq: {
+                case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomOperatorRpt: {
+                case Protobuf.AsClMessageId.PID_CaIconModifyRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomEventRpt: {
+                case Protobuf.AsClMessageId.PID_CaIconModifyNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomChatReq: {
+                case Protobuf.AsClMessageId.PID_CaReconnectNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomChatRpt: {
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomListReq: {
+                case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomListRpt: {
+                case Protobuf.AsClMessageId.PID_CaRechargeRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomMemberListReq: {
+                case Protobuf.AsClMessageId.PID_CaRechargeNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomMemberListRpt: {
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClJoinRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClJoinRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaRankRewardRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLeaveRoomReq: {
+                case Protobuf.AsClMessageId.PID_CaRankRewardNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClLeaveRoomRpt: {
+                case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClIOSRechargeRpt: {
+                case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClShowDesktopReq: {
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClShowDesktopRpt: {
+                case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClRoomEventReq: {
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClShutdownCsRpt: {
+                case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
                         break;
                     }
-                case Protobuf.AsClMessageId.AsClClientMaxId: {
+                case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: {
                         ProtoBuf.ProtoWriter.WriteInt32((int)999, dest);
                         break;
                     }

@@ -340,194 +340,194 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                 fieldNumber = source.ReadInt32();
                 Protobuf.AsClMessageId id = default;
                 // This table must stay in step with the one in the writers. For example, 18 maps
-                // to AS_CL_REPAIR_EQUIPMENT_RESP, and 999 maps to AS_CL_FULL_RESOURCE_DATA.
+                // to PID_CaRankRpt, and 999 maps to PID_MAX_MESSAGE_ID_AS_CL.
                 if (fieldNumber == 1)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SIGN_IN_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaLoginRpt;
                 }
                 else if (fieldNumber == 2)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SIGN_IN_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaLoginNtf;
                 }
                 else if (fieldNumber == 3)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_INVENTORY_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaLogoutRpt;
                 }
                 else if (fieldNumber == 4)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_INVENTORY_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                 }
                 else if (fieldNumber == 5)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_PURCHASE_PROP_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                 }
                 else if (fieldNumber == 6)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_PURCHASE_PROP_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                 }
                 else if (fieldNumber == 7)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RECHARGE_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaMessageNtf;
                 }
                 else if (fieldNumber == 8)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RECHARGE_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                 }
                 else if (fieldNumber == 9)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_SUM_RECHARGE_GOLD_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                 }
                 else if (fieldNumber == 10)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_SUM_RECHARGE_GOLD_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                 }
                 else if (fieldNumber == 11)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_MAIL_BOX_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                 }
                 else if (fieldNumber == 12)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_MAIL_BOX_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaReviveRpt;
                 }
                 else if (fieldNumber == 13)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_ATTACHED_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaReviveNtf;
                 }
                 else if (fieldNumber == 14)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_ATTACHED_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                 }
                 else if (fieldNumber == 15)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REPAIR_EQUIPMENT_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                 }
                 else if (fieldNumber == 18)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REPAIR_EQUIPMENT_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRankRpt;
                 }
                 else if (fieldNumber == 19)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_ALL_TASK_INF_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRankNtf;
                 }
                 else if (fieldNumber == 20)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_ALL_TASK_INF_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaUsePropRpt;
                 }
                 else if (fieldNumber == 21)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REFRESH_DAILY_TASK_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaUsePropNtf;
                 }
                 else if (fieldNumber == 22)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REFRESH_DAILY_TASK_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaSignInRpt;
                 }
                 else if (fieldNumber == 23)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_COMPLETE_TASK_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaSignInNtf;
                 }
                 else if (fieldNumber == 24)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_COMPLETE_TASK_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                 }
                 else if (fieldNumber == 25)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SHOP_BUY_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                 }
                 else if (fieldNumber == 26)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SHOP_BUY_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                 }
                 else if (fieldNumber == 27)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_GACHA_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                 }
                 else if (fieldNumber == 28)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_GACHA_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                 }
                 else if (fieldNumber == 29)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RELOAD_ACTION_CONFIG_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaGiftsRpt;
                 }
                 else if (fieldNumber == 30)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RELOAD_SKILL_CONFIG_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaGiftsNtf;
                 }
                 else if (fieldNumber == 31)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SET_ROLE_ACTION_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                 }
                 else if (fieldNumber == 32)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SET_ROLE_ACTION_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                 }
                 else if (fieldNumber == 33)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_MODIFY_NAME_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                 }
                 else if (fieldNumber == 34)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_MODIFY_NAME_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaReconnectNtf;
                 }
                 else if (fieldNumber == 35)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RULER_FIGHT_RESULT_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                 }
                 else if (fieldNumber == 36)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RULE_FIGHT_RESULT_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                 }
                 else if (fieldNumber == 37)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_STAGE_FIGHT_RESULT_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeRpt;
                 }
                 else if (fieldNumber == 38)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_STAGE_FIGHT_RESULT_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeNtf;
                 }
                 else if (fieldNumber == 39)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RANK_LIST_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                 }
                 else if (fieldNumber == 40)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RANK_LIST_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                 }
                 else if (fieldNumber == 41)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_ITEM_TO_COIN_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                 }
                 else if (fieldNumber == 42)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_ITEM_TO_COIN_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                 }
                 else if (fieldNumber == 43)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_BUY_ITEM_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                 }
                 else if (fieldNumber == 44)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_BUY_ITEM_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                 }
                 else if (fieldNumber == 45)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_POINT_TO_COIN_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                 }
                 else if (fieldNumber == 46)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_POINT_TO_COIN_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                 }
                 else if (fieldNumber == 47)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_USE_CONSUMABLE_ITEM_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                 }
                 else if (fieldNumber == 48)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_USE_CONSUMABLE_ITEM_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                 }
                 else if (fieldNumber == 999)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_FULL_RESOURCE_DATA;
+                    id = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                 }
                 else
                 {
@@ -563,196 +563,196 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
         }
 
         Protobuf.AsClMessageId id = instance.id;
-        // Field 1 is left out entirely when id equals AS_CL_EXPAND_MAIL_BOX_REQ. In that case, a
+        // Field 1 is left out entirely when id equals PID_CaPorpCountModifyNtf. In that case, a
         // reader of this message keeps whatever id value it already had, or the enum default for a
         // new object.
-        if (id != Protobuf.AsClMessageId.AS_CL_EXPAND_MAIL_BOX_REQ)
+        if (id != Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             Protobuf.AsClMessageId id2 = id;
             // Each enum member is written as its fixed wire number. This must match the reader's
-            // table; for example, AS_CL_REPAIR_EQUIPMENT_RESP is written as 18, not 16.
-            if (id2 == Protobuf.AsClMessageId.AS_CL_SIGN_IN_REQ)
+            // table; for example, PID_CaRankRpt is written as 18, not 16.
+            if (id2 == Protobuf.AsClMessageId.PID_CaLoginRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_SIGN_IN_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaLoginNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_EXPAND_INVENTORY_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaLogoutRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_EXPAND_INVENTORY_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaModifyNameRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_PURCHASE_PROP_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaModifyNameNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_PURCHASE_PROP_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaPlayerInfoNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RECHARGE_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaMessageNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RECHARGE_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaCoinUpdateNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_TAKE_SUM_RECHARGE_GOLD_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_TAKE_SUM_RECHARGE_GOLD_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaBuyPropRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_EXPAND_MAIL_BOX_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_EXPAND_MAIL_BOX_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaReviveRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_TAKE_ATTACHED_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaReviveNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(13, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_TAKE_ATTACHED_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaBuyRoleRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_REPAIR_EQUIPMENT_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRoleAddNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_REPAIR_EQUIPMENT_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRankRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(18, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_ALL_TASK_INF_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRankNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(19, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_ALL_TASK_INF_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaUsePropRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(20, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_REFRESH_DAILY_TASK_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaUsePropNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(21, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_REFRESH_DAILY_TASK_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaSignInRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(22, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_COMPLETE_TASK_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaSignInNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(23, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_COMPLETE_TASK_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaUploadScoreRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(24, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_SHOP_BUY_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaUploadScoreNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(25, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_SHOP_BUY_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(26, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_GACHA_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(27, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_GACHA_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaUploadLevelRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(28, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RELOAD_ACTION_CONFIG_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaGiftsRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(29, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RELOAD_SKILL_CONFIG_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaGiftsNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(30, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_SET_ROLE_ACTION_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(31, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_SET_ROLE_ACTION_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaIconModifyRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(32, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_MODIFY_NAME_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaIconModifyNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(33, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_MODIFY_NAME_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaReconnectNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(34, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RULER_FIGHT_RESULT_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(35, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RULE_FIGHT_RESULT_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(36, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_STAGE_FIGHT_RESULT_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRechargeRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(37, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_STAGE_FIGHT_RESULT_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRechargeNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(38, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RANK_LIST_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRechargeRewardRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(39, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_RANK_LIST_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRechargeRewardNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(40, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_CONVERT_ITEM_TO_COIN_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRankRewardRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(41, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_CONVERT_ITEM_TO_COIN_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRankRewardNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(42, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_BUY_ITEM_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(43, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_BUY_ITEM_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaIOSRechargeRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(44, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_CONVERT_POINT_TO_COIN_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRechargeCheckRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(45, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_CONVERT_POINT_TO_COIN_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaRechargeCheckNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(46, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_USE_CONSUMABLE_ITEM_REQ)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaReTaskRewardRpt)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(47, dest);
             }
-            else if (id2 == Protobuf.AsClMessageId.AS_CL_USE_CONSUMABLE_ITEM_RESP)
+            else if (id2 == Protobuf.AsClMessageId.PID_CaReTaskRewardNtf)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(48, dest);
             }
@@ -760,7 +760,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Any value outside the named members goes to ThrowEnumException instead of being
                 // written as a number. This keeps the stream readable by the matching reader.
-                if (id2 != Protobuf.AsClMessageId.AS_CL_FULL_RESOURCE_DATA)
+                if (id2 != Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL)
                 {
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, id2);
                 }
@@ -853,187 +853,187 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                 Protobuf.AsClMessageId id = default;
                 if (value == 1)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SIGN_IN_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaLoginRpt;
                 }
                 else if (value == 2)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SIGN_IN_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaLoginNtf;
                 }
                 else if (value == 3)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_INVENTORY_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaLogoutRpt;
                 }
                 else if (value == 4)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_INVENTORY_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                 }
                 else if (value == 5)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_PURCHASE_PROP_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                 }
                 else if (value == 6)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_PURCHASE_PROP_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                 }
                 else if (value == 7)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RECHARGE_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaMessageNtf;
                 }
                 else if (value == 8)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RECHARGE_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                 }
                 else if (value == 9)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_SUM_RECHARGE_GOLD_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                 }
                 else if (value == 10)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_SUM_RECHARGE_GOLD_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                 }
                 else if (value == 11)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_MAIL_BOX_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                 }
                 else if (value == 12)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_EXPAND_MAIL_BOX_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaReviveRpt;
                 }
                 else if (value == 13)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_ATTACHED_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaReviveNtf;
                 }
                 else if (value == 14)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_TAKE_ATTACHED_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                 }
                 else if (value == 15)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REPAIR_EQUIPMENT_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                 }
                 else if (value == 18)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REPAIR_EQUIPMENT_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRankRpt;
                 }
                 else if (value == 19)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_ALL_TASK_INF_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRankNtf;
                 }
                 else if (value == 20)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_ALL_TASK_INF_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaUsePropRpt;
                 }
                 else if (value == 21)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REFRESH_DAILY_TASK_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaUsePropNtf;
                 }
                 else if (value == 22)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_REFRESH_DAILY_TASK_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaSignInRpt;
                 }
                 else if (value == 23)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_COMPLETE_TASK_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaSignInNtf;
                 }
                 else if (value == 24)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_COMPLETE_TASK_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                 }
                 else if (value == 25)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SHOP_BUY_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                 }
                 else if (value == 26)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SHOP_BUY_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                 }
                 else if (value == 27)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_GACHA_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                 }
                 else if (value == 28)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_GACHA_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                 }
                 else if (value == 29)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RELOAD_ACTION_CONFIG_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaGiftsRpt;
                 }
                 else if (value == 30)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RELOAD_SKILL_CONFIG_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaGiftsNtf;
                 }
                 else if (value == 31)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SET_ROLE_ACTION_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                 }
                 else if (value == 32)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_SET_ROLE_ACTION_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                 }
                 else if (value == 33)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_MODIFY_NAME_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                 }
                 else if (value == 34)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_MODIFY_NAME_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaReconnectNtf;
                 }
                 else if (value == 35)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RULER_FIGHT_RESULT_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                 }
                 else if (value == 36)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RULE_FIGHT_RESULT_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                 }
                 else if (value == 37)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_STAGE_FIGHT_RESULT_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeRpt;
                 }
                 else if (value == 38)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_STAGE_FIGHT_RESULT_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeNtf;
                 }
                 else if (value == 39)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RANK_LIST_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                 }
                 else if (value == 40)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_RANK_LIST_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                 }
                 else if (value == 41)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_ITEM_TO_COIN_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                 }
                 else if (value == 42)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_ITEM_TO_COIN_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                 }
                 else if (value == 43)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_BUY_ITEM_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                 }
                 else if (value == 44)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_BUY_ITEM_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                 }
                 else if (value == 45)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_POINT_TO_COIN_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                 }
                 else if (value == 46)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_CONVERT_POINT_TO_COIN_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                 }
                 else if (value == 47)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_USE_CONSUMABLE_ITEM_REQ;
+                    id = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                 }
                 else if (value == 48)
                 {
-                    id = Protobuf.AsClMessageId.AS_CL_USE_CONSUMABLE_ITEM_RESP;
+                    id = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                 }
                 else
                 {
@@ -1045,7 +1045,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        id = Protobuf.AsClMessageId.AS_CL_FULL_RESOURCE_DATA;
+                        id = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                     }
                 }
                 instance.id = id;

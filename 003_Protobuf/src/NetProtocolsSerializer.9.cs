@@ -20,7 +20,7 @@
 			}
 			// The id is omitted when it equals this message's own code, which keeps the common
 			// case off the wire.
-			if(a.id != AsClMessageId.MsgId_CaPorpCountUpdateNtf)
+			if(a.id != AsClMessageId.PID_CaPorpCountUpdateNtf)
 			{
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				// An id outside AsClMessageId throws instead of sending a code the peer could not
@@ -105,7 +105,7 @@
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CaRankNtf), ((object)a).GetType());
 			}
-			if(a.id != AsClMessageId.MsgId_CaRankNtf)
+			if(a.id != AsClMessageId.PID_CaRankNtf)
 			{
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 				if(Enum.IsDefined(typeof(AsClMessageId), a.id))

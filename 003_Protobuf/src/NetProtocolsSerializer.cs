@@ -16,14 +16,14 @@ public sealed partial class NetProtocolsSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (data)
         {
-            case Protobuf.AsClErrorCode.ASCL_LOGIN_SUCCESS:
-                ProtoWriter.WriteInt32((int)Protobuf.AsClErrorCode.ASCL_LOGIN_SUCCESS, dest);
+            case Protobuf.AsClErrorCode.ERR_NO:
+                ProtoWriter.WriteInt32((int)Protobuf.AsClErrorCode.ERR_NO, dest);
                 break;
-            case Protobuf.AsClErrorCode.ASCL_LOGIN_FAILED:
-                ProtoWriter.WriteInt32((int)Protobuf.AsClErrorCode.ASCL_LOGIN_FAILED, dest);
+            case Protobuf.AsClErrorCode.ERR_SYSTEM:
+                ProtoWriter.WriteInt32((int)Protobuf.AsClErrorCode.ERR_SYSTEM, dest);
                 break;
-            case Protobuf.AsClErrorCode.ASCL_UNKNOWN_ERROR:
-                ProtoWriter.WriteInt32((int)Protobuf.AsClErrorCode.ASCL_UNKNOWN_ERROR, dest);
+            case Protobuf.AsClErrorCode.EC_MAX_ERROR_CODE_AS_CL:
+                ProtoWriter.WriteInt32((int)Protobuf.AsClErrorCode.EC_MAX_ERROR_CODE_AS_CL, dest);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(dest, data);
@@ -38,9 +38,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
         int wireValue = source.ReadInt32();
         switch (wireValue)
         {
-            case (int)Protobuf.AsClErrorCode.ASCL_LOGIN_SUCCESS: result = Protobuf.AsClErrorCode.ASCL_LOGIN_SUCCESS; break;
-            case (int)Protobuf.AsClErrorCode.ASCL_LOGIN_FAILED: result = Protobuf.AsClErrorCode.ASCL_LOGIN_FAILED; break;
-            case (int)Protobuf.AsClErrorCode.ASCL_UNKNOWN_ERROR: result = Protobuf.AsClErrorCode.ASCL_UNKNOWN_ERROR; break;
+            case (int)Protobuf.AsClErrorCode.ERR_NO: result = Protobuf.AsClErrorCode.ERR_NO; break;
+            case (int)Protobuf.AsClErrorCode.ERR_SYSTEM: result = Protobuf.AsClErrorCode.ERR_SYSTEM; break;
+            case (int)Protobuf.AsClErrorCode.EC_MAX_ERROR_CODE_AS_CL: result = Protobuf.AsClErrorCode.EC_MAX_ERROR_CODE_AS_CL; break;
             default: source.ThrowEnumException(typeof(Protobuf.AsClErrorCode), wireValue); break;
         }
         return result;

@@ -16,152 +16,152 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaModifyNameRpt), a.GetType());
 		}
 		global::Protobuf.AsClMessageId value1 = a.id;
-		// AC_MODIFY_NAME_RPT counts as this message's default and is never written, so a message
+		// PID_CaModifyNameRpt counts as this message's default and is never written, so a message
 		// whose id holds it carries no field 1. Read starts id from default(AsClMessageId), so the
-		// round trip only holds if that equals AC_MODIFY_NAME_RPT.
-		if (value1 != global::Protobuf.AsClMessageId.AC_MODIFY_NAME_RPT)
+		// round trip only holds if that equals PID_CaModifyNameRpt.
+		if (value1 != global::Protobuf.AsClMessageId.PID_CaModifyNameRpt)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, b);
 			switch (value1)
 			{
-			case global::Protobuf.AsClMessageId.AC_LOGIN_ACCOUNT_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_MODIFY_ACCOUNT_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_MODIFY_CODE_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_MODIFY_NAME_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_REWARD_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_KICK_PLAYER_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_UNKNOWN_ERROR_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_SIGNIN_GET_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_TASK_GET_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_TASK_FINISH_UPDATE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_GET_ONLINE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_GET_OFFLINE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_ROLE_UPDATE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_GOLD_UPDATE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_PLAYER_INFO_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b);
 				break;
 			// Wire numbers 16 and 17 are unused. The reader's switch skips them as well, so both
 			// sides must change together if they are ever filled.
-			case global::Protobuf.AsClMessageId.AC_HORSERACE_LIST_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRankRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)18, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HORSERACE_RESULT_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRankNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)19, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_USER_PLAY_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_SUN_TURN_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_FIGHT_LANDLORD_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)22, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_PLAY_CARD_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)23, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_PLAY_CARD_SOURCE_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)24, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_IS_UNEXPOSED_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_RECONNECTION_STATUS_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_GO_COST_ROOM_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)27, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_SELECT_KING_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)28, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_CANCEL_SLOT_MACHINE_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)29, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_ACTION_TIME_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)30, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_THROUGH_ROOM_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_UNEXPOSED_NOTICE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)32, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_OVERTIME_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)33, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_HUNDRED_BULL_DOWN_BANKER_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)34, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_LEAVE_BANKER_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)35, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_TABLE_LIST_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)36, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_DUNHU_INFO_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)37, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_JACKPOT_INFO_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_BETS_TOTAL_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)39, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_PLAY_CARD_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)40, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_JACKPOT_FLOW_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_BANKER_STATUS_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)42, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_GAME_STATUS_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)43, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_RICH_LIST_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)44, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_LEAVE_ROOM_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)45, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LAND_THUMP_COST_TIME_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)46, b);
 				break;
-			case global::Protobuf.AsClMessageId.ACT_SYSTEM_TICKET_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)47, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_ENTER_OPEN_RED_PACKET_ROOM_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)48, b);
 				break;
 			default:
@@ -226,144 +226,144 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				switch (value3)
 				{
 				case 1:
-					value1 = global::Protobuf.AsClMessageId.AC_LOGIN_ACCOUNT_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
 					break;
 				case 2:
-					value1 = global::Protobuf.AsClMessageId.AC_MODIFY_ACCOUNT_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
 					break;
 				case 3:
-					value1 = global::Protobuf.AsClMessageId.AC_MODIFY_CODE_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
 					break;
 				case 4:
-					value1 = global::Protobuf.AsClMessageId.AC_MODIFY_NAME_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
 					break;
 				case 5:
-					value1 = global::Protobuf.AsClMessageId.AC_REWARD_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
 					break;
 				case 6:
-					value1 = global::Protobuf.AsClMessageId.AC_KICK_PLAYER_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
 					break;
 				case 7:
-					value1 = global::Protobuf.AsClMessageId.AC_UNKNOWN_ERROR_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
 					break;
 				case 8:
-					value1 = global::Protobuf.AsClMessageId.AC_SIGNIN_GET_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
 					break;
 				case 9:
-					value1 = global::Protobuf.AsClMessageId.AC_TASK_GET_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
 					break;
 				case 10:
-					value1 = global::Protobuf.AsClMessageId.AC_TASK_FINISH_UPDATE_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
 					break;
 				case 11:
-					value1 = global::Protobuf.AsClMessageId.AC_GET_ONLINE_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
 					break;
 				case 12:
-					value1 = global::Protobuf.AsClMessageId.AC_GET_OFFLINE_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
 					break;
 				case 13:
-					value1 = global::Protobuf.AsClMessageId.AC_ROLE_UPDATE_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
 					break;
 				case 14:
-					value1 = global::Protobuf.AsClMessageId.AC_GOLD_UPDATE_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
 					break;
 				case 15:
-					value1 = global::Protobuf.AsClMessageId.AC_PLAYER_INFO_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
 					break;
 				// 16 and 17 are absent here and fall to the default branch, which throws. The
 				// writer never emits them.
 				case 18:
-					value1 = global::Protobuf.AsClMessageId.AC_HORSERACE_LIST_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRankRpt;
 					break;
 				case 19:
-					value1 = global::Protobuf.AsClMessageId.AC_HORSERACE_RESULT_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRankNtf;
 					break;
 				case 20:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_USER_PLAY_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
 					break;
 				case 21:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_SUN_TURN_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
 					break;
 				case 22:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_FIGHT_LANDLORD_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
 					break;
 				case 23:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_PLAY_CARD_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
 					break;
 				case 24:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_PLAY_CARD_SOURCE_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
 					break;
 				case 25:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_IS_UNEXPOSED_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
 					break;
 				case 26:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_RECONNECTION_STATUS_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
 					break;
 				case 27:
-					value1 = global::Protobuf.AsClMessageId.CA_GO_COST_ROOM_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
 					break;
 				case 28:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_SELECT_KING_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
 					break;
 				case 29:
-					value1 = global::Protobuf.AsClMessageId.CA_CANCEL_SLOT_MACHINE_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
 					break;
 				case 30:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_ACTION_TIME_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
 					break;
 				case 31:
-					value1 = global::Protobuf.AsClMessageId.CA_THROUGH_ROOM_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
 					break;
 				case 32:
-					value1 = global::Protobuf.AsClMessageId.AC_LANDLORD_UNEXPOSED_NOTICE_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
 					break;
 				case 33:
-					value1 = global::Protobuf.AsClMessageId.AC_OVERTIME_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
 					break;
 				case 34:
-					value1 = global::Protobuf.AsClMessageId.CA_HUNDRED_BULL_DOWN_BANKER_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
 					break;
 				case 35:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_LEAVE_BANKER_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
 					break;
 				case 36:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_TABLE_LIST_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
 					break;
 				case 37:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_DUNHU_INFO_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
 					break;
 				case 38:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_JACKPOT_INFO_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
 					break;
 				case 39:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_BETS_TOTAL_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
 					break;
 				case 40:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_PLAY_CARD_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
 					break;
 				case 41:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_JACKPOT_FLOW_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
 					break;
 				case 42:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_BANKER_STATUS_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
 					break;
 				case 43:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_GAME_STATUS_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
 					break;
 				case 44:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_RICH_LIST_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
 					break;
 				case 45:
-					value1 = global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_LEAVE_ROOM_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
 					break;
 				case 46:
-					value1 = global::Protobuf.AsClMessageId.AC_LAND_THUMP_COST_TIME_NTF;
+					value1 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
 					break;
 				case 47:
-					value1 = global::Protobuf.AsClMessageId.ACT_SYSTEM_TICKET_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
 					break;
 				case 48:
-					value1 = global::Protobuf.AsClMessageId.CA_ENTER_OPEN_RED_PACKET_ROOM_RPT;
+					value1 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
 					break;
 				// 999 is kept as a plain cast number so it survives a read and write round trip.
 				case 999:
@@ -432,7 +432,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 
 	/// <summary>
 	/// Writes the player profile notice. Unlike the name-change report, the id left off the wire
-	/// here is AC_KICK_PLAYER_NTF. Any reader of this message has to take that same value as its
+	/// here is PID_CaPlayerInfoNtf. Any reader of this message has to take that same value as its
 	/// default, or an id left unwritten comes back different.
 	/// </summary>
 	private static void Write(global::Protobuf.CaPlayerInfoNtf a, global::ProtoBuf.ProtoWriter b)
@@ -443,149 +443,149 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaPlayerInfoNtf), a.GetType());
 		}
 		global::Protobuf.AsClMessageId value1 = a.id;
-		// AC_KICK_PLAYER_NTF counts as this message's default, so it is never written. Every other
+		// PID_CaPlayerInfoNtf counts as this message's default, so it is never written. Every other
 		// id gets field 1 as a varint.
-		if (value1 != global::Protobuf.AsClMessageId.AC_KICK_PLAYER_NTF)
+		if (value1 != global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, b);
 			switch (value1)
 			{
-			case global::Protobuf.AsClMessageId.AC_LOGIN_ACCOUNT_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_MODIFY_ACCOUNT_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_MODIFY_CODE_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_MODIFY_NAME_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_REWARD_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_KICK_PLAYER_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_UNKNOWN_ERROR_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_SIGNIN_GET_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_TASK_GET_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_TASK_FINISH_UPDATE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_GET_ONLINE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_GET_OFFLINE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_ROLE_UPDATE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_GOLD_UPDATE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_PLAYER_INFO_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HORSERACE_LIST_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRankRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)18, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HORSERACE_RESULT_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRankNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)19, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_USER_PLAY_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_SUN_TURN_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_FIGHT_LANDLORD_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)22, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_PLAY_CARD_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)23, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_PLAY_CARD_SOURCE_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)24, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_IS_UNEXPOSED_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_RECONNECTION_STATUS_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_GO_COST_ROOM_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)27, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_SELECT_KING_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)28, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_CANCEL_SLOT_MACHINE_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)29, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_ACTION_TIME_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)30, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_THROUGH_ROOM_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LANDLORD_UNEXPOSED_NOTICE_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)32, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_OVERTIME_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)33, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_HUNDRED_BULL_DOWN_BANKER_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)34, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_LEAVE_BANKER_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)35, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_TABLE_LIST_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)36, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_DUNHU_INFO_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)37, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_JACKPOT_INFO_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_BETS_TOTAL_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)39, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_PLAY_CARD_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)40, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_JACKPOT_FLOW_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_BANKER_STATUS_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)42, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_GAME_STATUS_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)43, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_RICH_LIST_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)44, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_HUNDRED_BULL_LEAVE_ROOM_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)45, b);
 				break;
-			case global::Protobuf.AsClMessageId.AC_LAND_THUMP_COST_TIME_NTF:
+			case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)46, b);
 				break;
-			case global::Protobuf.AsClMessageId.ACT_SYSTEM_TICKET_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)47, b);
 				break;
-			case global::Protobuf.AsClMessageId.CA_ENTER_OPEN_RED_PACKET_ROOM_RPT:
+			case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)48, b);
 				break;
 			default:

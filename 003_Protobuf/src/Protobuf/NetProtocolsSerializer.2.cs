@@ -42,237 +42,237 @@ using Protobuf;
                     {
                         case 1:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcDissconnectNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaLoginRpt;
                                 break;
                             }
                         case 2:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRemoteLoginNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaLoginNtf;
                                 break;
                             }
                         case 3:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRemoteLogoutNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaLogoutRpt;
                                 break;
                             }
                         case 4:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLogin;
+                                messageId = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                                 break;
                             }
                         case 5:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsLoginNtf;
+                                messageId = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                                 break;
                             }
                         case 6:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLogout;
+                                messageId = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                                 break;
                             }
                         case 7:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsLogoutNtf;
+                                messageId = Protobuf.AsClMessageId.PID_CaMessageNtf;
                                 break;
                             }
                         case 8:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcHeartbeat;
+                                messageId = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                                 break;
                             }
                         case 9:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcHearbeatAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                                 break;
                             }
                         case 10:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaRechargeReq;
+                                messageId = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                                 break;
                             }
                         case 11:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRechargeBefore;
+                                messageId = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                                 break;
                             }
                         case 12:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcPings;
+                                messageId = Protobuf.AsClMessageId.PID_CaReviveRpt;
                                 break;
                             }
                         case 13:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaRechargeRst;
+                                messageId = Protobuf.AsClMessageId.PID_CaReviveNtf;
                                 break;
                             }
                         case 14:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRechargeRst;
+                                messageId = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                                 break;
                             }
                         case 15:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaClientInfo;
+                                messageId = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                                 break;
                             }
                         case 18:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcReconnectNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankRpt;
                                 break;
                             }
                         case 19:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLoginReconnect;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankNtf;
                                 break;
                             }
                         case 20:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaChallegeRst;
+                                messageId = Protobuf.AsClMessageId.PID_CaUsePropRpt;
                                 break;
                             }
                         case 21:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsChallegeReq;
+                                messageId = Protobuf.AsClMessageId.PID_CaUsePropNtf;
                                 break;
                             }
                         case 22:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsCWordPool;
+                                messageId = Protobuf.AsClMessageId.PID_CaSignInRpt;
                                 break;
                             }
                         case 23:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaPoolRequest;
+                                messageId = Protobuf.AsClMessageId.PID_CaSignInNtf;
                                 break;
                             }
                         case 24:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsShowNotice;
+                                messageId = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                                 break;
                             }
                         case 25:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaReqPublic;
+                                messageId = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                                 break;
                             }
                         case 26:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRspPublic;
+                                messageId = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                                 break;
                             }
                         case 27:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRepatLogin;
+                                messageId = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                                 break;
                             }
                         case 28:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLoginVer;
+                                messageId = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                                 break;
                             }
                         case 29:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClose;
+                                messageId = Protobuf.AsClMessageId.PID_CaGiftsRpt;
                                 break;
                             }
                         case 30:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsLoginCustom;
+                                messageId = Protobuf.AsClMessageId.PID_CaGiftsNtf;
                                 break;
                             }
                         case 31:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcSetPosure;
+                                messageId = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                                 break;
                             }
                         case 32:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClKeepPingPingPkgAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                                 break;
                             }
                         case 33:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClKeepPingErrorNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                                 break;
                             }
                         case 34:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClKeepPingErrorAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaReconnectNtf;
                                 break;
                             }
                         case 35:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClVersionAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                                 break;
                             }
                         case 36:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaVersionCfg;
+                                messageId = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                                 break;
                             }
                         case 37:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsDeviceLoginMsg;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeRpt;
                                 break;
                             }
                         case 38:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsNotifyMsg;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeNtf;
                                 break;
                             }
                         case 39:
                             {
-                                messageId = Protobuf.AsClMessageId.kRefCommonOnlineReConnet;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                                 break;
                             }
                         case 40:
                             {
-                                messageId = Protobuf.AsClMessageId.kRefUserInfo;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                                 break;
                             }
                         case 41:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaRefreshReq;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                                 break;
                             }
                         case 42:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRefreshRsp;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                                 break;
                             }
                         case 43:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsGsClickInfo;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                                 break;
                             }
                         case 44:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsClickAdvertismentPost;
+                                messageId = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                                 break;
                             }
                         case 45:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsClickAdvertismentTypePost;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                                 break;
                             }
                         case 46:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsEnterMarketPost;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                                 break;
                             }
                         case 47:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsBSIDClickAdvertismentPost;
+                                messageId = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                                 break;
                             }
                         case 48:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsGetBssid;
+                                messageId = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                                 break;
                             }
                         case 999:
                             {
-                                messageId = Protobuf.AsClMessageId.kException;
+                                messageId = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                                 break;
                             }
                         default:
@@ -358,248 +358,248 @@ using Protobuf;
                 TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaLoginNtf), value.GetType());
             }
             Protobuf.AsClMessageId messageId = value.id;
-            // kAsRemoteLoginNotify is treated as the default and is not written. A reader then
+            // PID_CaLoginNtf is treated as the default and is not written. A reader then
             // gets that value only if a newly built CaLoginNtf already holds it, so the two must
             // stay in step.
-            if (messageId != Protobuf.AsClMessageId.kAsRemoteLoginNotify)
+            if (messageId != Protobuf.AsClMessageId.PID_CaLoginNtf)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                // Because of the check above, the kAsRemoteLoginNotify branch inside this switch
+                // Because of the check above, the PID_CaLoginNtf branch inside this switch
                 // is never taken. The header is written before the number, so the mapping must
                 // succeed or the writer throws mid-field.
                 switch (messageId)
                 {
-                    case Protobuf.AsClMessageId.kAcDissconnectNotify:
+                    case Protobuf.AsClMessageId.PID_CaLoginRpt:
                         {
                             ProtoWriter.WriteInt32(1, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsRemoteLoginNotify:
+                    case Protobuf.AsClMessageId.PID_CaLoginNtf:
                         {
                             ProtoWriter.WriteInt32(2, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsRemoteLogoutNotify:
+                    case Protobuf.AsClMessageId.PID_CaLogoutRpt:
                         {
                             ProtoWriter.WriteInt32(3, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaLogin:
+                    case Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                         {
                             ProtoWriter.WriteInt32(4, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsLoginNtf:
+                    case Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                         {
                             ProtoWriter.WriteInt32(5, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaLogout:
+                    case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                         {
                             ProtoWriter.WriteInt32(6, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsLogoutNtf:
+                    case Protobuf.AsClMessageId.PID_CaMessageNtf:
                         {
                             ProtoWriter.WriteInt32(7, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAcHeartbeat:
+                    case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                         {
                             ProtoWriter.WriteInt32(8, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAcHearbeatAck:
+                    case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                         {
                             ProtoWriter.WriteInt32(9, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaRechargeReq:
+                    case Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                         {
                             ProtoWriter.WriteInt32(10, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsRechargeBefore:
+                    case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                         {
                             ProtoWriter.WriteInt32(11, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAcPings:
+                    case Protobuf.AsClMessageId.PID_CaReviveRpt:
                         {
                             ProtoWriter.WriteInt32(12, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaRechargeRst:
+                    case Protobuf.AsClMessageId.PID_CaReviveNtf:
                         {
                             ProtoWriter.WriteInt32(13, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsRechargeRst:
+                    case Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                         {
                             ProtoWriter.WriteInt32(14, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaClientInfo:
+                    case Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                         {
                             ProtoWriter.WriteInt32(15, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAcReconnectNotify:
+                    case Protobuf.AsClMessageId.PID_CaRankRpt:
                         {
                             ProtoWriter.WriteInt32(18, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaLoginReconnect:
+                    case Protobuf.AsClMessageId.PID_CaRankNtf:
                         {
                             ProtoWriter.WriteInt32(19, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaChallegeRst:
+                    case Protobuf.AsClMessageId.PID_CaUsePropRpt:
                         {
                             ProtoWriter.WriteInt32(20, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsChallegeReq:
+                    case Protobuf.AsClMessageId.PID_CaUsePropNtf:
                         {
                             ProtoWriter.WriteInt32(21, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsCWordPool:
+                    case Protobuf.AsClMessageId.PID_CaSignInRpt:
                         {
                             ProtoWriter.WriteInt32(22, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaPoolRequest:
+                    case Protobuf.AsClMessageId.PID_CaSignInNtf:
                         {
                             ProtoWriter.WriteInt32(23, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsShowNotice:
+                    case Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                         {
                             ProtoWriter.WriteInt32(24, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaReqPublic:
+                    case Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                         {
                             ProtoWriter.WriteInt32(25, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsRspPublic:
+                    case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                         {
                             ProtoWriter.WriteInt32(26, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsRepatLogin:
+                    case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                         {
                             ProtoWriter.WriteInt32(27, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaLoginVer:
+                    case Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                         {
                             ProtoWriter.WriteInt32(28, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsClose:
+                    case Protobuf.AsClMessageId.PID_CaGiftsRpt:
                         {
                             ProtoWriter.WriteInt32(29, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsLoginCustom:
+                    case Protobuf.AsClMessageId.PID_CaGiftsNtf:
                         {
                             ProtoWriter.WriteInt32(30, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAcSetPosure:
+                    case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                         {
                             ProtoWriter.WriteInt32(31, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsClKeepPingPingPkgAck:
+                    case Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                         {
                             ProtoWriter.WriteInt32(32, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsClKeepPingErrorNotify:
+                    case Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                         {
                             ProtoWriter.WriteInt32(33, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsClKeepPingErrorAck:
+                    case Protobuf.AsClMessageId.PID_CaReconnectNtf:
                         {
                             ProtoWriter.WriteInt32(34, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsClVersionAck:
+                    case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                         {
                             ProtoWriter.WriteInt32(35, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaVersionCfg:
+                    case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                         {
                             ProtoWriter.WriteInt32(36, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsDeviceLoginMsg:
+                    case Protobuf.AsClMessageId.PID_CaRechargeRpt:
                         {
                             ProtoWriter.WriteInt32(37, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsNotifyMsg:
+                    case Protobuf.AsClMessageId.PID_CaRechargeNtf:
                         {
                             ProtoWriter.WriteInt32(38, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kRefCommonOnlineReConnet:
+                    case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                         {
                             ProtoWriter.WriteInt32(39, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kRefUserInfo:
+                    case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                         {
                             ProtoWriter.WriteInt32(40, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kCaRefreshReq:
+                    case Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                         {
                             ProtoWriter.WriteInt32(41, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kAsRefreshRsp:
+                    case Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                         {
                             ProtoWriter.WriteInt32(42, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kGsGsClickInfo:
+                    case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                         {
                             ProtoWriter.WriteInt32(43, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kGsClickAdvertismentPost:
+                    case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                         {
                             ProtoWriter.WriteInt32(44, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kGsClickAdvertismentTypePost:
+                    case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                         {
                             ProtoWriter.WriteInt32(45, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kGsEnterMarketPost:
+                    case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                         {
                             ProtoWriter.WriteInt32(46, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kGsBSIDClickAdvertismentPost:
+                    case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                         {
                             ProtoWriter.WriteInt32(47, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kGsGetBssid:
+                    case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                         {
                             ProtoWriter.WriteInt32(48, writer);
                             break;
                         }
-                    case Protobuf.AsClMessageId.kException:
+                    case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                         {
                             ProtoWriter.WriteInt32(999, writer);
                             break;
@@ -614,26 +614,26 @@ using Protobuf;
                 }
             }
             Protobuf.AsClErrorCode errorCode = value.Errcode;
-            // kSuccess is the omitted default, matching wire value 0. A reader that sees no field
+            // ERR_NO is the omitted default, matching wire value 0. A reader that sees no field
             // 2 keeps whatever Errcode the object started with.
-            if (errorCode != Protobuf.AsClErrorCode.kSuccess)
+            if (errorCode != Protobuf.AsClErrorCode.ERR_NO)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // The wire numbers are 0, 1 and 256. The value 256 takes two varint bytes, while 0
                 // and 1 take one.
                 switch (errorCode)
                 {
-                    case Protobuf.AsClErrorCode.kSuccess:
+                    case Protobuf.AsClErrorCode.ERR_NO:
                         {
                             ProtoWriter.WriteInt32(0, writer);
                             break;
                         }
-                    case Protobuf.AsClErrorCode.kFail:
+                    case Protobuf.AsClErrorCode.ERR_SYSTEM:
                         {
                             ProtoWriter.WriteInt32(1, writer);
                             break;
                         }
-                    case Protobuf.AsClErrorCode.kAsVerErr:
+                    case Protobuf.AsClErrorCode.EC_MAX_ERROR_CODE_AS_CL:
                         {
                             ProtoWriter.WriteInt32(256, writer);
                             break;
@@ -687,242 +687,242 @@ using Protobuf;
                     int rawValue = reader.ReadInt32();
                     Protobuf.AsClMessageId messageId = default(Protobuf.AsClMessageId);
                     // An absent field 1 leaves id as it was before the read. This is how the
-                    // omitted kAsRemoteLoginNotify comes back.
+                    // omitted PID_CaLoginNtf comes back.
                     switch (rawValue)
                     {
                         case 1:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcDissconnectNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaLoginRpt;
                                 break;
                             }
                         case 2:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRemoteLoginNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaLoginNtf;
                                 break;
                             }
                         case 3:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRemoteLogoutNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaLogoutRpt;
                                 break;
                             }
                         case 4:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLogin;
+                                messageId = Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                                 break;
                             }
                         case 5:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsLoginNtf;
+                                messageId = Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                                 break;
                             }
                         case 6:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLogout;
+                                messageId = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                                 break;
                             }
                         case 7:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsLogoutNtf;
+                                messageId = Protobuf.AsClMessageId.PID_CaMessageNtf;
                                 break;
                             }
                         case 8:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcHeartbeat;
+                                messageId = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                                 break;
                             }
                         case 9:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcHearbeatAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                                 break;
                             }
                         case 10:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaRechargeReq;
+                                messageId = Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                                 break;
                             }
                         case 11:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRechargeBefore;
+                                messageId = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                                 break;
                             }
                         case 12:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcPings;
+                                messageId = Protobuf.AsClMessageId.PID_CaReviveRpt;
                                 break;
                             }
                         case 13:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaRechargeRst;
+                                messageId = Protobuf.AsClMessageId.PID_CaReviveNtf;
                                 break;
                             }
                         case 14:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRechargeRst;
+                                messageId = Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                                 break;
                             }
                         case 15:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaClientInfo;
+                                messageId = Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                                 break;
                             }
                         case 18:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcReconnectNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankRpt;
                                 break;
                             }
                         case 19:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLoginReconnect;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankNtf;
                                 break;
                             }
                         case 20:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaChallegeRst;
+                                messageId = Protobuf.AsClMessageId.PID_CaUsePropRpt;
                                 break;
                             }
                         case 21:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsChallegeReq;
+                                messageId = Protobuf.AsClMessageId.PID_CaUsePropNtf;
                                 break;
                             }
                         case 22:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsCWordPool;
+                                messageId = Protobuf.AsClMessageId.PID_CaSignInRpt;
                                 break;
                             }
                         case 23:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaPoolRequest;
+                                messageId = Protobuf.AsClMessageId.PID_CaSignInNtf;
                                 break;
                             }
                         case 24:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsShowNotice;
+                                messageId = Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                                 break;
                             }
                         case 25:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaReqPublic;
+                                messageId = Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                                 break;
                             }
                         case 26:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRspPublic;
+                                messageId = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                                 break;
                             }
                         case 27:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRepatLogin;
+                                messageId = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                                 break;
                             }
                         case 28:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaLoginVer;
+                                messageId = Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                                 break;
                             }
                         case 29:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClose;
+                                messageId = Protobuf.AsClMessageId.PID_CaGiftsRpt;
                                 break;
                             }
                         case 30:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsLoginCustom;
+                                messageId = Protobuf.AsClMessageId.PID_CaGiftsNtf;
                                 break;
                             }
                         case 31:
                             {
-                                messageId = Protobuf.AsClMessageId.kAcSetPosure;
+                                messageId = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                                 break;
                             }
                         case 32:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClKeepPingPingPkgAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                                 break;
                             }
                         case 33:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClKeepPingErrorNotify;
+                                messageId = Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                                 break;
                             }
                         case 34:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClKeepPingErrorAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaReconnectNtf;
                                 break;
                             }
                         case 35:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsClVersionAck;
+                                messageId = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                                 break;
                             }
                         case 36:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaVersionCfg;
+                                messageId = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                                 break;
                             }
                         case 37:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsDeviceLoginMsg;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeRpt;
                                 break;
                             }
                         case 38:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsNotifyMsg;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeNtf;
                                 break;
                             }
                         case 39:
                             {
-                                messageId = Protobuf.AsClMessageId.kRefCommonOnlineReConnet;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                                 break;
                             }
                         case 40:
                             {
-                                messageId = Protobuf.AsClMessageId.kRefUserInfo;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                                 break;
                             }
                         case 41:
                             {
-                                messageId = Protobuf.AsClMessageId.kCaRefreshReq;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                                 break;
                             }
                         case 42:
                             {
-                                messageId = Protobuf.AsClMessageId.kAsRefreshRsp;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                                 break;
                             }
                         case 43:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsGsClickInfo;
+                                messageId = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                                 break;
                             }
                         case 44:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsClickAdvertismentPost;
+                                messageId = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                                 break;
                             }
                         case 45:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsClickAdvertismentTypePost;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                                 break;
                             }
                         case 46:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsEnterMarketPost;
+                                messageId = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                                 break;
                             }
                         case 47:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsBSIDClickAdvertismentPost;
+                                messageId = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                                 break;
                             }
                         case 48:
                             {
-                                messageId = Protobuf.AsClMessageId.kGsGetBssid;
+                                messageId = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                                 break;
                             }
                         case 999:
                             {
-                                messageId = Protobuf.AsClMessageId.kException;
+                                messageId = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                                 break;
                             }
                         default:
@@ -952,17 +952,17 @@ using Protobuf;
                     {
                         case 0:
                             {
-                                errorCode = Protobuf.AsClErrorCode.kSuccess;
+                                errorCode = Protobuf.AsClErrorCode.ERR_NO;
                                 break;
                             }
                         case 1:
                             {
-                                errorCode = Protobuf.AsClErrorCode.kFail;
+                                errorCode = Protobuf.AsClErrorCode.ERR_SYSTEM;
                                 break;
                             }
                         case 256:
                             {
-                                errorCode = Protobuf.AsClErrorCode.kAsVerErr;
+                                errorCode = Protobuf.AsClErrorCode.EC_MAX_ERROR_CODE_AS_CL;
                                 break;
                             }
                         default:

@@ -6,7 +6,7 @@ using Protobuf;
 
         /// <summary>
         /// Writes a CaMessageNtf as protobuf fields: field 1 is the message-type code and field 2
-        /// is the MessageString bytes. Field 1 is skipped when its value is AID_MODIFY_NAME_NOTIFY,
+        /// is the MessageString bytes. Field 1 is skipped when its value is PID_CaMessageNtf,
         /// which is the default for this type, so any default-valued message goes on the wire with
         /// no field 1 at all.
         /// </summary>
@@ -16,9 +16,9 @@ using Protobuf;
             // are written, because the field layout below covers only this type's members.
             if (obj.GetType() != typeof(global::Protobuf.CaMessageNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaMessageNtf), obj.GetType());
             global::Protobuf.AsClMessageId tmp0 = obj.id;
-            // This default is specific to the type. CaModifyNameNtf omits AID_MODIFY_NAME instead,
+            // This default is specific to the type. CaModifyNameNtf omits PID_CaModifyNameNtf instead,
             // so the same id value can be present in one message and absent in the other.
-            if(tmp0 != Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY) {
+            if(tmp0 != Protobuf.AsClMessageId.PID_CaMessageNtf) {
                 // The header is written before the enum is checked. An undefined id therefore
                 // throws partway through a field, after a header has already gone into the writer.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -27,53 +27,53 @@ using Protobuf;
                     // Each defined member is written as its plain int value, so the wire number is
                     // the enum's underlying number. Renumbering a member changes what peers
                     // receive.
-                    case Protobuf.AsClMessageId.AID_REGIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_REGIST_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_HEART_BEAT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_NAME_LIST_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_NAME_LIST_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_NAME_LIST_NOTIFY_INIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_SIGN_OUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_CLIENT_ADD: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_CLIENT_REMOVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_SERVER_STATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_REQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_ACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_ACK_ACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_N2N_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_IS_REMOTE_REQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_IS_REMOTE_RAK: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_DESTROY_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_DESTROY_THIS_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_PING_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_PING_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_PING_TIMEOUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_RESPONSE_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_REJECT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_CONNECT_SERVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_EQUAL_SERVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_NEW_SERVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_SERVER_FROM_FILE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_HOLE_PUNCHING: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECT_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECT_RECONNECT_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECT_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECTION_ASK_RESEND: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_REUSE_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_SERVER_RELAY_MESSAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_REFUSE_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CA_MSG_NTF: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.LAST_FINAL_MESSAGE_HANDLER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLoginRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLoginNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLogoutRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaModifyNameRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaModifyNameNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaMessageNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaBuyPropRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReviveRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReviveNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaBuyRoleRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRoleAddNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUsePropRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUsePropNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaSignInRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaSignInNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUploadScoreRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUploadScoreNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUploadLevelRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaGiftsRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaGiftsNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaIconModifyRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaIconModifyNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReconnectNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankRewardRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankRewardNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
                     // Any id that is not a named member of AsClMessageId, such as a cast from an
                     // unlisted int, throws rather than sending an unknown code.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp0); break;
@@ -118,65 +118,65 @@ using Protobuf;
                             // Wire numbers map one-to-one onto enum members. 16 and 17 are not
                             // listed and end up in the throwing default along with every other
                             // unlisted value, such as 0 or 49.
-                            case 1: tmp1 = Protobuf.AsClMessageId.AID_REGIST; break;
-                            case 2: tmp1 = Protobuf.AsClMessageId.AID_REGIST_SUCCESS; break;
-                            case 3: tmp1 = Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME; break;
-                            case 4: tmp1 = Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME_SUCCESS; break;
-                            case 5: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME; break;
-                            case 6: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME_SUCCESS; break;
-                            case 7: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY; break;
-                            case 8: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY_SUCCESS; break;
-                            case 9: tmp1 = Protobuf.AsClMessageId.AID_HEART_BEAT; break;
-                            case 10: tmp1 = Protobuf.AsClMessageId.AID_NAME_LIST_REQUEST; break;
-                            case 11: tmp1 = Protobuf.AsClMessageId.AID_NAME_LIST_RESPONSE; break;
-                            case 12: tmp1 = Protobuf.AsClMessageId.AID_NAME_LIST_NOTIFY_INIT; break;
-                            case 13: tmp1 = Protobuf.AsClMessageId.AID_SIGN_OUT; break;
-                            case 14: tmp1 = Protobuf.AsClMessageId.AID_CLIENT_ADD; break;
-                            case 15: tmp1 = Protobuf.AsClMessageId.AID_CLIENT_REMOVE; break;
-                            case 18: tmp1 = Protobuf.AsClMessageId.AID_SERVER_STATE; break;
-                            case 19: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_REQ; break;
-                            case 20: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_ACK; break;
-                            case 21: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_ACK_ACK; break;
-                            case 22: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_N2N_SUCCESS; break;
-                            case 23: tmp1 = Protobuf.AsClMessageId.CM_IS_REMOTE_REQ; break;
-                            case 24: tmp1 = Protobuf.AsClMessageId.CM_IS_REMOTE_RAK; break;
-                            case 25: tmp1 = Protobuf.AsClMessageId.CM_CREATE_REQUEST; break;
-                            case 26: tmp1 = Protobuf.AsClMessageId.CM_CREATE_RESPONSE; break;
-                            case 27: tmp1 = Protobuf.AsClMessageId.CM_DESTROY_REQUEST; break;
-                            case 28: tmp1 = Protobuf.AsClMessageId.CM_DESTROY_THIS_CONNECTION; break;
-                            case 29: tmp1 = Protobuf.AsClMessageId.CM_PING_REQUEST; break;
-                            case 30: tmp1 = Protobuf.AsClMessageId.CM_PING_RESPONSE; break;
-                            case 31: tmp1 = Protobuf.AsClMessageId.CM_PING_TIMEOUT; break;
-                            case 32: tmp1 = Protobuf.AsClMessageId.SU_RECORD_CONNECT_SERVER; break;
-                            case 33: tmp1 = Protobuf.AsClMessageId.SU_RECORD_EQUAL_SERVER; break;
-                            case 34: tmp1 = Protobuf.AsClMessageId.SU_RECORD_NEW_SERVER; break;
-                            case 35: tmp1 = Protobuf.AsClMessageId.SU_RECORD_SERVER_FROM_FILE; break;
+                            case 1: tmp1 = Protobuf.AsClMessageId.PID_CaLoginRpt; break;
+                            case 2: tmp1 = Protobuf.AsClMessageId.PID_CaLoginNtf; break;
+                            case 3: tmp1 = Protobuf.AsClMessageId.PID_CaLogoutRpt; break;
+                            case 4: tmp1 = Protobuf.AsClMessageId.PID_CaModifyNameRpt; break;
+                            case 5: tmp1 = Protobuf.AsClMessageId.PID_CaModifyNameNtf; break;
+                            case 6: tmp1 = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf; break;
+                            case 7: tmp1 = Protobuf.AsClMessageId.PID_CaMessageNtf; break;
+                            case 8: tmp1 = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf; break;
+                            case 9: tmp1 = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf; break;
+                            case 10: tmp1 = Protobuf.AsClMessageId.PID_CaBuyPropRpt; break;
+                            case 11: tmp1 = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf; break;
+                            case 12: tmp1 = Protobuf.AsClMessageId.PID_CaReviveRpt; break;
+                            case 13: tmp1 = Protobuf.AsClMessageId.PID_CaReviveNtf; break;
+                            case 14: tmp1 = Protobuf.AsClMessageId.PID_CaBuyRoleRpt; break;
+                            case 15: tmp1 = Protobuf.AsClMessageId.PID_CaRoleAddNtf; break;
+                            case 18: tmp1 = Protobuf.AsClMessageId.PID_CaRankRpt; break;
+                            case 19: tmp1 = Protobuf.AsClMessageId.PID_CaRankNtf; break;
+                            case 20: tmp1 = Protobuf.AsClMessageId.PID_CaUsePropRpt; break;
+                            case 21: tmp1 = Protobuf.AsClMessageId.PID_CaUsePropNtf; break;
+                            case 22: tmp1 = Protobuf.AsClMessageId.PID_CaSignInRpt; break;
+                            case 23: tmp1 = Protobuf.AsClMessageId.PID_CaSignInNtf; break;
+                            case 24: tmp1 = Protobuf.AsClMessageId.PID_CaUploadScoreRpt; break;
+                            case 25: tmp1 = Protobuf.AsClMessageId.PID_CaUploadScoreNtf; break;
+                            case 26: tmp1 = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt; break;
+                            case 27: tmp1 = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf; break;
+                            case 28: tmp1 = Protobuf.AsClMessageId.PID_CaUploadLevelRpt; break;
+                            case 29: tmp1 = Protobuf.AsClMessageId.PID_CaGiftsRpt; break;
+                            case 30: tmp1 = Protobuf.AsClMessageId.PID_CaGiftsNtf; break;
+                            case 31: tmp1 = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf; break;
+                            case 32: tmp1 = Protobuf.AsClMessageId.PID_CaIconModifyRpt; break;
+                            case 33: tmp1 = Protobuf.AsClMessageId.PID_CaIconModifyNtf; break;
+                            case 34: tmp1 = Protobuf.AsClMessageId.PID_CaReconnectNtf; break;
+                            case 35: tmp1 = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt; break;
                             // The read table is ordered by number, so 36 and 37 come after the 32
                             // to 35 range, while the write switch lists them in a different order.
                             // Order does not matter, but both tables must name the same members.
-                            case 36: tmp1 = Protobuf.AsClMessageId.CM_CREATE_RESPONSE_SUCCESS; break;
-                            case 37: tmp1 = Protobuf.AsClMessageId.CM_CREATE_REJECT; break;
-                            case 38: tmp1 = Protobuf.AsClMessageId.CM_HOLE_PUNCHING; break;
-                            case 39: tmp1 = Protobuf.AsClMessageId.CM_CONNECT_REQUEST; break;
-                            case 40: tmp1 = Protobuf.AsClMessageId.CM_CONNECT_RECONNECT_REQUEST; break;
-                            case 41: tmp1 = Protobuf.AsClMessageId.CM_CONNECT_RESPONSE; break;
-                            case 42: tmp1 = Protobuf.AsClMessageId.CM_CONNECTION_ASK_RESEND; break;
-                            case 43: tmp1 = Protobuf.AsClMessageId.CM_REUSE_CONNECTION; break;
-                            case 44: tmp1 = Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_REQUEST; break;
-                            case 45: tmp1 = Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_RESPONSE; break;
-                            case 46: tmp1 = Protobuf.AsClMessageId.CM_SERVER_RELAY_MESSAGE; break;
-                            case 47: tmp1 = Protobuf.AsClMessageId.CM_REFUSE_CONNECTION; break;
-                            case 48: tmp1 = Protobuf.AsClMessageId.CA_MSG_NTF; break;
+                            case 36: tmp1 = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf; break;
+                            case 37: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeRpt; break;
+                            case 38: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeNtf; break;
+                            case 39: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt; break;
+                            case 40: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf; break;
+                            case 41: tmp1 = Protobuf.AsClMessageId.PID_CaRankRewardRpt; break;
+                            case 42: tmp1 = Protobuf.AsClMessageId.PID_CaRankRewardNtf; break;
+                            case 43: tmp1 = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf; break;
+                            case 44: tmp1 = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt; break;
+                            case 45: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt; break;
+                            case 46: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf; break;
+                            case 47: tmp1 = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt; break;
+                            case 48: tmp1 = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf; break;
                             // 999 is accepted as a code. It is the only member outside the 1 to 48
                             // range.
-                            case 999: tmp1 = Protobuf.AsClMessageId.LAST_FINAL_MESSAGE_HANDLER; break;
+                            case 999: tmp1 = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL; break;
                             // An unknown type code aborts the whole read with an exception. This
                             // check happens before obj.id is assigned, so the field is never set
                             // to an unlisted value.
                             default: reader.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), tmp2); break;
                         }
                         // If field 1 never appears, id keeps whatever the constructor set. The
-                        // writer treats AID_MODIFY_NAME_NOTIFY as the value that needs no field 1.
+                        // writer treats PID_CaMessageNtf as the value that needs no field 1.
                         obj.id = tmp1;
                         break;
                     }
@@ -209,66 +209,66 @@ using Protobuf;
 
         /// <summary>
         /// Writes a CaModifyNameNtf with the same layout as CaMessageNtf: field 1 is the type code
-        /// and field 2 is the NameNow bytes. The omitted default here is AID_MODIFY_NAME.
+        /// and field 2 is the NameNow bytes. The omitted default here is PID_CaModifyNameNtf.
         /// </summary>
         private static void Write(global::Protobuf.CaModifyNameNtf obj, global::ProtoBuf.ProtoWriter writer)
         {
             // A subclass of CaModifyNameNtf is rejected before anything is written.
             if (obj.GetType() != typeof(global::Protobuf.CaModifyNameNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaModifyNameNtf), obj.GetType());
             global::Protobuf.AsClMessageId tmp0 = obj.id;
-            // An id equal to AID_MODIFY_NAME writes no field 1, so a reader sees it only if its
+            // An id equal to PID_CaModifyNameNtf writes no field 1, so a reader sees it only if its
             // own default is the same.
-            if(tmp0 != Protobuf.AsClMessageId.AID_MODIFY_NAME) {
+            if(tmp0 != Protobuf.AsClMessageId.PID_CaModifyNameNtf) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch(tmp0)
                 {
-                    case Protobuf.AsClMessageId.AID_REGIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_REGIST_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_HEART_BEAT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_NAME_LIST_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_NAME_LIST_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_NAME_LIST_NOTIFY_INIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_SIGN_OUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_CLIENT_ADD: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_CLIENT_REMOVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.AID_SERVER_STATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_REQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_ACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_ACK_ACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SYN_CONNECT_N2N_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_IS_REMOTE_REQ: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_IS_REMOTE_RAK: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_DESTROY_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_DESTROY_THIS_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_PING_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_PING_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_PING_TIMEOUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_RESPONSE_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CREATE_REJECT: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_CONNECT_SERVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_EQUAL_SERVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_NEW_SERVER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.SU_RECORD_SERVER_FROM_FILE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_HOLE_PUNCHING: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECT_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECT_RECONNECT_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECT_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_CONNECTION_ASK_RESEND: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_REUSE_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_SERVER_RELAY_MESSAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CM_REFUSE_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.CA_MSG_NTF: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
-                    case Protobuf.AsClMessageId.LAST_FINAL_MESSAGE_HANDLER: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLoginRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLoginNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLogoutRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaModifyNameRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaModifyNameNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaPlayerInfoNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaMessageNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaCoinUpdateNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaBuyPropRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReviveRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReviveNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaBuyRoleRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRoleAddNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUsePropRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUsePropNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaSignInRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaSignInNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUploadScoreRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUploadScoreNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaUploadLevelRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaGiftsRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaGiftsNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaIconModifyRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaIconModifyNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReconnectNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeRewardRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeRewardNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankRewardRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankRewardNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaIOSRechargeRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeCheckRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaRechargeCheckNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReTaskRewardRpt: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_CaReTaskRewardNtf: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
+                    case Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL: global::ProtoBuf.ProtoWriter.WriteInt32((int)obj.id, writer); break;
                     // An id that is not a defined member throws after the field 1 header has been
                     // written.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp0); break;
@@ -304,55 +304,55 @@ using Protobuf;
                         int tmp2 = reader.ReadInt32();
                         switch(tmp2)
                         {
-                            case 1: tmp1 = Protobuf.AsClMessageId.AID_REGIST; break;
-                            case 2: tmp1 = Protobuf.AsClMessageId.AID_REGIST_SUCCESS; break;
-                            case 3: tmp1 = Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME; break;
-                            case 4: tmp1 = Protobuf.AsClMessageId.AID_ASSIGN_ID_TO_NAME_SUCCESS; break;
-                            case 5: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME; break;
-                            case 6: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME_SUCCESS; break;
-                            case 7: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY; break;
-                            case 8: tmp1 = Protobuf.AsClMessageId.AID_MODIFY_NAME_NOTIFY_SUCCESS; break;
-                            case 9: tmp1 = Protobuf.AsClMessageId.AID_HEART_BEAT; break;
-                            case 10: tmp1 = Protobuf.AsClMessageId.AID_NAME_LIST_REQUEST; break;
-                            case 11: tmp1 = Protobuf.AsClMessageId.AID_NAME_LIST_RESPONSE; break;
-                            case 12: tmp1 = Protobuf.AsClMessageId.AID_NAME_LIST_NOTIFY_INIT; break;
-                            case 13: tmp1 = Protobuf.AsClMessageId.AID_SIGN_OUT; break;
-                            case 14: tmp1 = Protobuf.AsClMessageId.AID_CLIENT_ADD; break;
-                            case 15: tmp1 = Protobuf.AsClMessageId.AID_CLIENT_REMOVE; break;
+                            case 1: tmp1 = Protobuf.AsClMessageId.PID_CaLoginRpt; break;
+                            case 2: tmp1 = Protobuf.AsClMessageId.PID_CaLoginNtf; break;
+                            case 3: tmp1 = Protobuf.AsClMessageId.PID_CaLogoutRpt; break;
+                            case 4: tmp1 = Protobuf.AsClMessageId.PID_CaModifyNameRpt; break;
+                            case 5: tmp1 = Protobuf.AsClMessageId.PID_CaModifyNameNtf; break;
+                            case 6: tmp1 = Protobuf.AsClMessageId.PID_CaPlayerInfoNtf; break;
+                            case 7: tmp1 = Protobuf.AsClMessageId.PID_CaMessageNtf; break;
+                            case 8: tmp1 = Protobuf.AsClMessageId.PID_CaCoinUpdateNtf; break;
+                            case 9: tmp1 = Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf; break;
+                            case 10: tmp1 = Protobuf.AsClMessageId.PID_CaBuyPropRpt; break;
+                            case 11: tmp1 = Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf; break;
+                            case 12: tmp1 = Protobuf.AsClMessageId.PID_CaReviveRpt; break;
+                            case 13: tmp1 = Protobuf.AsClMessageId.PID_CaReviveNtf; break;
+                            case 14: tmp1 = Protobuf.AsClMessageId.PID_CaBuyRoleRpt; break;
+                            case 15: tmp1 = Protobuf.AsClMessageId.PID_CaRoleAddNtf; break;
                             // 16 and 17 are not accepted here either, so both readers reject the
                             // same set of codes.
-                            case 18: tmp1 = Protobuf.AsClMessageId.AID_SERVER_STATE; break;
-                            case 19: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_REQ; break;
-                            case 20: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_ACK; break;
-                            case 21: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_ACK_ACK; break;
-                            case 22: tmp1 = Protobuf.AsClMessageId.SYN_CONNECT_N2N_SUCCESS; break;
-                            case 23: tmp1 = Protobuf.AsClMessageId.CM_IS_REMOTE_REQ; break;
-                            case 24: tmp1 = Protobuf.AsClMessageId.CM_IS_REMOTE_RAK; break;
-                            case 25: tmp1 = Protobuf.AsClMessageId.CM_CREATE_REQUEST; break;
-                            case 26: tmp1 = Protobuf.AsClMessageId.CM_CREATE_RESPONSE; break;
-                            case 27: tmp1 = Protobuf.AsClMessageId.CM_DESTROY_REQUEST; break;
-                            case 28: tmp1 = Protobuf.AsClMessageId.CM_DESTROY_THIS_CONNECTION; break;
-                            case 29: tmp1 = Protobuf.AsClMessageId.CM_PING_REQUEST; break;
-                            case 30: tmp1 = Protobuf.AsClMessageId.CM_PING_RESPONSE; break;
-                            case 31: tmp1 = Protobuf.AsClMessageId.CM_PING_TIMEOUT; break;
-                            case 32: tmp1 = Protobuf.AsClMessageId.SU_RECORD_CONNECT_SERVER; break;
-                            case 33: tmp1 = Protobuf.AsClMessageId.SU_RECORD_EQUAL_SERVER; break;
-                            case 34: tmp1 = Protobuf.AsClMessageId.SU_RECORD_NEW_SERVER; break;
-                            case 35: tmp1 = Protobuf.AsClMessageId.SU_RECORD_SERVER_FROM_FILE; break;
-                            case 36: tmp1 = Protobuf.AsClMessageId.CM_CREATE_RESPONSE_SUCCESS; break;
-                            case 37: tmp1 = Protobuf.AsClMessageId.CM_CREATE_REJECT; break;
-                            case 38: tmp1 = Protobuf.AsClMessageId.CM_HOLE_PUNCHING; break;
-                            case 39: tmp1 = Protobuf.AsClMessageId.CM_CONNECT_REQUEST; break;
-                            case 40: tmp1 = Protobuf.AsClMessageId.CM_CONNECT_RECONNECT_REQUEST; break;
-                            case 41: tmp1 = Protobuf.AsClMessageId.CM_CONNECT_RESPONSE; break;
-                            case 42: tmp1 = Protobuf.AsClMessageId.CM_CONNECTION_ASK_RESEND; break;
-                            case 43: tmp1 = Protobuf.AsClMessageId.CM_REUSE_CONNECTION; break;
-                            case 44: tmp1 = Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_REQUEST; break;
-                            case 45: tmp1 = Protobuf.AsClMessageId.CM_EXTERNAL_IP_PORT_RESPONSE; break;
-                            case 46: tmp1 = Protobuf.AsClMessageId.CM_SERVER_RELAY_MESSAGE; break;
-                            case 47: tmp1 = Protobuf.AsClMessageId.CM_REFUSE_CONNECTION; break;
-                            case 48: tmp1 = Protobuf.AsClMessageId.CA_MSG_NTF; break;
-                            case 999: tmp1 = Protobuf.AsClMessageId.LAST_FINAL_MESSAGE_HANDLER; break;
+                            case 18: tmp1 = Protobuf.AsClMessageId.PID_CaRankRpt; break;
+                            case 19: tmp1 = Protobuf.AsClMessageId.PID_CaRankNtf; break;
+                            case 20: tmp1 = Protobuf.AsClMessageId.PID_CaUsePropRpt; break;
+                            case 21: tmp1 = Protobuf.AsClMessageId.PID_CaUsePropNtf; break;
+                            case 22: tmp1 = Protobuf.AsClMessageId.PID_CaSignInRpt; break;
+                            case 23: tmp1 = Protobuf.AsClMessageId.PID_CaSignInNtf; break;
+                            case 24: tmp1 = Protobuf.AsClMessageId.PID_CaUploadScoreRpt; break;
+                            case 25: tmp1 = Protobuf.AsClMessageId.PID_CaUploadScoreNtf; break;
+                            case 26: tmp1 = Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt; break;
+                            case 27: tmp1 = Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf; break;
+                            case 28: tmp1 = Protobuf.AsClMessageId.PID_CaUploadLevelRpt; break;
+                            case 29: tmp1 = Protobuf.AsClMessageId.PID_CaGiftsRpt; break;
+                            case 30: tmp1 = Protobuf.AsClMessageId.PID_CaGiftsNtf; break;
+                            case 31: tmp1 = Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf; break;
+                            case 32: tmp1 = Protobuf.AsClMessageId.PID_CaIconModifyRpt; break;
+                            case 33: tmp1 = Protobuf.AsClMessageId.PID_CaIconModifyNtf; break;
+                            case 34: tmp1 = Protobuf.AsClMessageId.PID_CaReconnectNtf; break;
+                            case 35: tmp1 = Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt; break;
+                            case 36: tmp1 = Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf; break;
+                            case 37: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeRpt; break;
+                            case 38: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeNtf; break;
+                            case 39: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeRewardRpt; break;
+                            case 40: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeRewardNtf; break;
+                            case 41: tmp1 = Protobuf.AsClMessageId.PID_CaRankRewardRpt; break;
+                            case 42: tmp1 = Protobuf.AsClMessageId.PID_CaRankRewardNtf; break;
+                            case 43: tmp1 = Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf; break;
+                            case 44: tmp1 = Protobuf.AsClMessageId.PID_CaIOSRechargeRpt; break;
+                            case 45: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeCheckRpt; break;
+                            case 46: tmp1 = Protobuf.AsClMessageId.PID_CaRechargeCheckNtf; break;
+                            case 47: tmp1 = Protobuf.AsClMessageId.PID_CaReTaskRewardRpt; break;
+                            case 48: tmp1 = Protobuf.AsClMessageId.PID_CaReTaskRewardNtf; break;
+                            case 999: tmp1 = Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL; break;
                             // An unknown code throws before obj.id is changed.
                             default: reader.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), tmp2); break;
                         }

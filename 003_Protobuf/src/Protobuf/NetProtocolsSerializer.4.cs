@@ -23,145 +23,145 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         switch ((int)Id)
         {
         	case 1:
-        		Id = global::Protobuf.AsClMessageId._Clmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
         		break;
         	case 2:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_Login;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
         		break;
         	case 3:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_Reconnect;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
         		break;
         	case 4:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_RegAuth;
+        		Id = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
         		break;
         	case 5:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_UnRegAuth;
+        		Id = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
         		break;
         	case 6:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ca_Login;
+        		Id = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
         		break;
         	case 7:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ca_Reconnect;
+        		Id = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
         		break;
         	case 8:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2lr_Login;
+        		Id = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
         		break;
         	case 9:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ls2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
         		break;
         	case 10:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ls2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
         		break;
         	case 11:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Lr2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
         		break;
         	case 12:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Lr2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
         		break;
         	case 13:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ca2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
         		break;
         	case 14:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ca2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
         		break;
         	case 15:
-        		Id = global::Protobuf.AsClMessageId._Clmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
         		break;
         	case 18:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankRpt;
         		break;
         	case 19:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_QueryPlayerResult;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankNtf;
         		break;
         	case 20:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_QueryGuidNextInfo;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
         		break;
         	case 21:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_DelPlayer;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
         		break;
         	case 22:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_SignIn;
+        		Id = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
         		break;
         	case 23:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_SignOut;
+        		Id = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
         		break;
         	case 24:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_CreatePlayer;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
         		break;
         	case 25:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_InitPropInf;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
         		break;
         	case 26:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_Heartbeat;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
         		break;
         	case 27:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_GetDBTime;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
         		break;
         	case 28:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_ChangeNetProtocolsKeyPair;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
         		break;
         	case 29:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_Db2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
         		break;
         	case 30:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_Db2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
         		break;
         	case 31:
-        		Id = global::Protobuf.AsClMessageId.Srmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
         		break;
         	case 32:
-        		Id = global::Protobuf.AsClMessageId.Srmt_C2sr_PlayTimeReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
         		break;
         	case 33:
-        		Id = global::Protobuf.AsClMessageId.Srmt_C2sr_LoginOutReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
         		break;
         	case 34:
-        		Id = global::Protobuf.AsClMessageId.Srmt_C2sr_ReloginOutReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
         		break;
         	case 35:
-        		Id = global::Protobuf.AsClMessageId.Srmt_Sr2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
         		break;
         	case 36:
-        		Id = global::Protobuf.AsClMessageId.Srmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
         		break;
         	case 37:
-        		Id = global::Protobuf.AsClMessageId.Grmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
         		break;
         	case 38:
-        		Id = global::Protobuf.AsClMessageId.Grmt_C2gr_Ping;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
         		break;
         	case 39:
-        		Id = global::Protobuf.AsClMessageId.Grmt_Gr2C_Pong;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
         		break;
         	case 40:
-        		Id = global::Protobuf.AsClMessageId.Grmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
         		break;
         	case 41:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
         		break;
         	case 42:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_Hello;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
         		break;
         	case 43:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_UserLoginOutReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
         		break;
         	case 44:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_Notice;
+        		Id = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
         		break;
         	case 45:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ls2Ss_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
         		break;
         	case 46:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ls2Ss_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
         		break;
         	case 47:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
         		break;
         	case 48:
-        		Id = global::Protobuf.AsClMessageId.Gsmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
         		break;
         	case 999:
-        		Id = global::Protobuf.AsClMessageId.Gsmt_Test;
+        		Id = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
         		break;
         	default:
         		// Throws for an unknown id rather than keeping the raw number, so one unrecognised
@@ -225,157 +225,157 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
     // it is rejected rather than silently truncated.
     if (obj.GetType() != typeof(global::Protobuf.CaSignInRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaSignInRpt), obj.GetType());
     Protobuf.AsClMessageId val = obj.id;
-    // Dbmt_C2db_SignIn is treated as this field's default, so an id equal to it is left off the
+    // PID_CaSignInRpt is treated as this field's default, so an id equal to it is left off the
     // wire entirely and a reader gets it back only if its own default matches; changing the
     // default on one side alone makes the id read back differently.
-    if (val != global::Protobuf.AsClMessageId.Dbmt_C2db_SignIn)
+    if (val != global::Protobuf.AsClMessageId.PID_CaSignInRpt)
     {
       // The header is written before the switch, so an unknown value throws after the header is
       // already in the output and that buffer should not be reused.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      // Each known value is written as its own number, for example Gsmt_Test goes out as 999,
+      // Each known value is written as its own number, for example PID_MAX_MESSAGE_ID_AS_CL goes out as 999,
       // taking a two-byte varint.
       switch((int)val) {
       	case 1:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId._Clmt_BegID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLoginRpt, writer);
       		break;
       	case 2:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_C2ls_Login, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLoginNtf, writer);
       		break;
       	case 3:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_C2ls_Reconnect, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLogoutRpt, writer);
       		break;
       	case 4:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_C2ls_RegAuth, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaModifyNameRpt, writer);
       		break;
       	case 5:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_C2ls_UnRegAuth, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaModifyNameNtf, writer);
       		break;
       	case 6:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_C2ca_Login, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf, writer);
       		break;
       	case 7:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_C2ca_Reconnect, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaMessageNtf, writer);
       		break;
       	case 8:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_C2lr_Login, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf, writer);
       		break;
       	case 9:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_Ls2C_Rpt, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf, writer);
       		break;
       	case 10:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_Ls2C_Notify, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaBuyPropRpt, writer);
       		break;
       	case 11:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_Lr2C_Rpt, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf, writer);
       		break;
       	case 12:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_Lr2C_Notify, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReviveRpt, writer);
       		break;
       	case 13:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_Ca2C_Rpt, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReviveNtf, writer);
       		break;
       	case 14:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Clmt_Ca2C_Notify, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt, writer);
       		break;
       	case 15:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId._Clmt_EndID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRoleAddNtf, writer);
       		break;
       	case 18:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_BegID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRpt, writer);
       		break;
       	case 19:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_QueryPlayerResult, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankNtf, writer);
       		break;
       	case 20:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_QueryGuidNextInfo, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUsePropRpt, writer);
       		break;
       	case 21:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_DelPlayer, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUsePropNtf, writer);
       		break;
       	case 22:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_SignIn, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaSignInRpt, writer);
       		break;
       	case 23:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_SignOut, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaSignInNtf, writer);
       		break;
       	case 24:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_CreatePlayer, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt, writer);
       		break;
       	case 25:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_InitPropInf, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf, writer);
       		break;
       	case 26:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_Heartbeat, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt, writer);
       		break;
       	case 27:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_GetDBTime, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf, writer);
       		break;
       	case 28:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_C2db_ChangeNetProtocolsKeyPair, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt, writer);
       		break;
       	case 29:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_Db2C_Rpt, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaGiftsRpt, writer);
       		break;
       	case 30:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Dbmt_Db2C_Notify, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaGiftsNtf, writer);
       		break;
       	case 31:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Srmt_BegID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf, writer);
       		break;
       	case 32:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Srmt_C2sr_PlayTimeReason, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIconModifyRpt, writer);
       		break;
       	case 33:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Srmt_C2sr_LoginOutReason, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIconModifyNtf, writer);
       		break;
       	case 34:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Srmt_C2sr_ReloginOutReason, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReconnectNtf, writer);
       		break;
       	case 35:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Srmt_Sr2C_Notify, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt, writer);
       		break;
       	case 36:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Srmt_EndID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf, writer);
       		break;
       	case 37:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Grmt_BegID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRpt, writer);
       		break;
       	case 38:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Grmt_C2gr_Ping, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeNtf, writer);
       		break;
       	case 39:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Grmt_Gr2C_Pong, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt, writer);
       		break;
       	case 40:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Grmt_EndID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf, writer);
       		break;
       	case 41:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Ssmt_BegID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRewardRpt, writer);
       		break;
       	case 42:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_Hello, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankRewardNtf, writer);
       		break;
       	case 43:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_UserLoginOutReason, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf, writer);
       		break;
       	case 44:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_Notice, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt, writer);
       		break;
       	case 45:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Ssmt_Ls2Ss_Rpt, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt, writer);
       		break;
       	case 46:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Ssmt_Ls2Ss_Notify, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf, writer);
       		break;
       	case 47:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Ssmt_EndID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt, writer);
       		break;
       	case 48:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Gsmt_BegID, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf, writer);
       		break;
       	case 999:
-      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.Gsmt_Test, writer);
+      		ProtoWriter.WriteInt32((int)global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL, writer);
       		break;
       	default:
       		// Values outside the known set throw instead of being written, so the writer never
@@ -402,7 +402,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
   /// </summary>
   private static global::Protobuf.CaSignInRpt Read(global::Protobuf.CaSignInRpt obj, ProtoReader reader) {
     // If field 1 is absent, obj.id is never assigned, so it keeps its prior value rather than
-    // Dbmt_C2db_SignIn unless the type itself defaults to that.
+    // PID_CaSignInRpt unless the type itself defaults to that.
     Protobuf.AsClMessageId Id = default(Protobuf.AsClMessageId);
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber) {
@@ -412,145 +412,145 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         switch ((int)Id)
         {
         	case 1:
-        		Id = global::Protobuf.AsClMessageId._Clmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
         		break;
         	case 2:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_Login;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
         		break;
         	case 3:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_Reconnect;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
         		break;
         	case 4:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_RegAuth;
+        		Id = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
         		break;
         	case 5:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ls_UnRegAuth;
+        		Id = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
         		break;
         	case 6:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ca_Login;
+        		Id = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
         		break;
         	case 7:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2ca_Reconnect;
+        		Id = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
         		break;
         	case 8:
-        		Id = global::Protobuf.AsClMessageId.Clmt_C2lr_Login;
+        		Id = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
         		break;
         	case 9:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ls2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
         		break;
         	case 10:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ls2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
         		break;
         	case 11:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Lr2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
         		break;
         	case 12:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Lr2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
         		break;
         	case 13:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ca2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
         		break;
         	case 14:
-        		Id = global::Protobuf.AsClMessageId.Clmt_Ca2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
         		break;
         	case 15:
-        		Id = global::Protobuf.AsClMessageId._Clmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
         		break;
         	case 18:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankRpt;
         		break;
         	case 19:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_QueryPlayerResult;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankNtf;
         		break;
         	case 20:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_QueryGuidNextInfo;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
         		break;
         	case 21:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_DelPlayer;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
         		break;
         	case 22:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_SignIn;
+        		Id = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
         		break;
         	case 23:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_SignOut;
+        		Id = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
         		break;
         	case 24:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_CreatePlayer;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
         		break;
         	case 25:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_InitPropInf;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
         		break;
         	case 26:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_Heartbeat;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
         		break;
         	case 27:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_GetDBTime;
+        		Id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
         		break;
         	case 28:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_C2db_ChangeNetProtocolsKeyPair;
+        		Id = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
         		break;
         	case 29:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_Db2C_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
         		break;
         	case 30:
-        		Id = global::Protobuf.AsClMessageId.Dbmt_Db2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
         		break;
         	case 31:
-        		Id = global::Protobuf.AsClMessageId.Srmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
         		break;
         	case 32:
-        		Id = global::Protobuf.AsClMessageId.Srmt_C2sr_PlayTimeReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
         		break;
         	case 33:
-        		Id = global::Protobuf.AsClMessageId.Srmt_C2sr_LoginOutReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
         		break;
         	case 34:
-        		Id = global::Protobuf.AsClMessageId.Srmt_C2sr_ReloginOutReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
         		break;
         	case 35:
-        		Id = global::Protobuf.AsClMessageId.Srmt_Sr2C_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
         		break;
         	case 36:
-        		Id = global::Protobuf.AsClMessageId.Srmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
         		break;
         	case 37:
-        		Id = global::Protobuf.AsClMessageId.Grmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
         		break;
         	case 38:
-        		Id = global::Protobuf.AsClMessageId.Grmt_C2gr_Ping;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
         		break;
         	case 39:
-        		Id = global::Protobuf.AsClMessageId.Grmt_Gr2C_Pong;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
         		break;
         	case 40:
-        		Id = global::Protobuf.AsClMessageId.Grmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
         		break;
         	case 41:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
         		break;
         	case 42:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_Hello;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
         		break;
         	case 43:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_UserLoginOutReason;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
         		break;
         	case 44:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ss2Ls_Notice;
+        		Id = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
         		break;
         	case 45:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ls2Ss_Rpt;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
         		break;
         	case 46:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_Ls2Ss_Notify;
+        		Id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
         		break;
         	case 47:
-        		Id = global::Protobuf.AsClMessageId.Ssmt_EndID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
         		break;
         	case 48:
-        		Id = global::Protobuf.AsClMessageId.Gsmt_BegID;
+        		Id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
         		break;
         	case 999:
-        		Id = global::Protobuf.AsClMessageId.Gsmt_Test;
+        		Id = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
         		break;
         	default:
         		reader.ThrowEnumException(typeof(Protobuf.AsClMessageId), (int)Id);

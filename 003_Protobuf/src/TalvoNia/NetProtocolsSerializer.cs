@@ -56,148 +56,148 @@ using ProtoBuf.Meta;
                                 // Wire numbers 1 to 15 map one-to-one onto the names below. Wire
                                 // numbers 16 and 17 have no mapping and throw.
                                 case 1:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LOGIN;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                                     break;
                                 case 2:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LOGOUT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                                     break;
                                 case 3:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SYNC;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                                     break;
                                 case 4:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SELECT_FIRST;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                                     break;
                                 case 5:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_JOIN_DESK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                                     break;
                                 case 6:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LEAVE_DESK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                                     break;
                                 case 7:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_START_PLAY;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                                     break;
                                 case 8:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_EUJ_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                                     break;
                                 case 9:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_EUL_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                                     break;
                                 case 10:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_MAGIC_EMOTICON;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                                     break;
                                 case 11:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_EFFECT_END;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                                     break;
                                 case 12:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_OPT_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                                     break;
                                 case 13:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CARD_POOL_CHANGE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                                     break;
                                 case 14:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LAST_SHOW_END;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                                     break;
                                 case 15:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SHOW_SCORE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                                     break;
                                 case 18:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CONTINUE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                                     break;
                                 case 19:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                                     break;
                                 case 20:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM_RESULT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                                     break;
                                 case 21:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_DISAGREE_LEAVE_DESK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                                     break;
                                 case 22:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_OPT_CARD_UNI;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                                     break;
                                 case 23:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_TRUST;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                                     break;
                                 case 24:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_MY_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                                     break;
                                 case 25:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_GAME_OVER_QUERY_RECORD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                                     break;
                                 case 26:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CHANGE_CARD_IDX;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                                     break;
                                 case 27:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_TRUE_GPS;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                                     break;
                                 case 28:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_HEART_BEAT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                                     break;
                                 case 29:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_FORCE_DISSOLVE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                                     break;
                                 case 30:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_FORCE_DISS_RES;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                                     break;
                                 case 31:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_REGIST;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                                     break;
                                 case 32:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_GET_PHONE_CODE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                                     break;
                                 case 33:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_VERIFY_PHONE_CODE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                                     break;
                                 case 34:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_RECHARGE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                                     break;
                                 case 35:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_RECHARGE_RPT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                                     break;
                                 case 36:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_HEAD_PIC;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                                     break;
                                 case 37:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_REGIST_PHONE_NUM;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                                     break;
                                 case 38:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_BIND_ROOM_CARD_AGENCY;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                                     break;
                                 case 39:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_NICK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                                     break;
                                 case 40:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_SEX;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                                     break;
                                 case 41:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CHAT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                                     break;
                                 case 42:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_RECHARGE_INFO;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                                     break;
                                 case 43:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_CONTACT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                                     break;
                                 case 44:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_NOTICE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                                     break;
                                 case 45:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_SIGN;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                                     break;
                                 case 46:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_POKER;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                                     break;
                                 case 47:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_PK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                                     break;
                                 case 48:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_YUE_PAO_QIU_GET;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                                     break;
                                 // 999 is the only code outside the 1 to 48 run. As a varint it
                                 // takes two bytes (999 = 0xE7 0x07), while every code up to 127
                                 // fits in one.
                                 case 999:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_HUOSHAN_BALL_EFFECT_END;
+                                    messageId = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                                     break;
                             }
                             // This is reached only after a code has been accepted, because the
@@ -271,14 +271,14 @@ using ProtoBuf.Meta;
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReconnectNtf), value.GetType());
             }
             global::Protobuf.AsClMessageId id = value.id;
-            // When id equals ID_LC_RECHARGE, field 1 is left off the wire entirely. The matching
+            // When id equals PID_CaReconnectNtf, field 1 is left off the wire entirely. The matching
             // Read then never sets id, so after a round trip id holds whatever a new
             // CaReconnectNtf starts with. Changing this skipped value changes what older or newer
             // peers read back for this message.
-            if (id != global::Protobuf.AsClMessageId.ID_LC_RECHARGE)
+            if (id != global::Protobuf.AsClMessageId.PID_CaReconnectNtf)
             {
                 // The header is written before the value is checked. Field 1 with varint wire type
-                // encodes as the single byte 0x08, so ID_LC_CHAT produces the two bytes 0x08 0x29
+                // encodes as the single byte 0x08, so PID_CaRankRewardRpt produces the two bytes 0x08 0x29
                 // (41).
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // This table has to stay the exact inverse of the switch in Read. A name mapped to
@@ -287,146 +287,146 @@ using ProtoBuf.Meta;
                 {
                     // Wire numbers 1 to 15 map one-to-one onto the names below. Wire numbers 16
                     // and 17 have no entry.
-                    case global::Protobuf.AsClMessageId.ID_LC_LOGIN:
+                    case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_LOGOUT:
+                    case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SYNC:
+                    case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SELECT_FIRST:
+                    case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_JOIN_DESK:
+                    case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_LEAVE_DESK:
+                    case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_START_PLAY:
+                    case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_EUJ_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_EUL_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_MAGIC_EMOTICON:
+                    case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_EFFECT_END:
+                    case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_OPT_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CARD_POOL_CHANGE:
+                    case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_LAST_SHOW_END:
+                    case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SHOW_SCORE:
+                    case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CONTINUE:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM:
+                    case global::Protobuf.AsClMessageId.PID_CaRankNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM_RESULT:
+                    case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_DISAGREE_LEAVE_DESK:
+                    case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_OPT_CARD_UNI:
+                    case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_TRUST:
+                    case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_MY_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_GAME_OVER_QUERY_RECORD:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CHANGE_CARD_IDX:
+                    case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_TRUE_GPS:
+                    case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_HEART_BEAT:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_FORCE_DISSOLVE:
+                    case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_FORCE_DISS_RES:
+                    case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_REGIST:
+                    case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_GET_PHONE_CODE:
+                    case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_VERIFY_PHONE_CODE:
+                    case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_RECHARGE:
+                    case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_RECHARGE_RPT:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_HEAD_PIC:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_REGIST_PHONE_NUM:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_BIND_ROOM_CARD_AGENCY:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_NICK:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_SEX:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CHAT:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_RECHARGE_INFO:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_CONTACT:
+                    case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_NOTICE:
+                    case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_SIGN:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_POKER:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_PK:
+                    case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_YUE_PAO_QIU_GET:
+                    case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                         break;
                     // This is the only two-byte value in the table: 999 encodes as 0xE7 0x07.
-                    case global::Protobuf.AsClMessageId.ID_LC_HUOSHAN_BALL_EFFECT_END:
+                    case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(999, writer);
                         break;
                     // An enum value with no wire number throws here. By then the field header has
@@ -477,145 +477,145 @@ using ProtoBuf.Meta;
                                         break;
                                     }
                                 case 1:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LOGIN;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                                     break;
                                 case 2:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LOGOUT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                                     break;
                                 case 3:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SYNC;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                                     break;
                                 case 4:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SELECT_FIRST;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                                     break;
                                 case 5:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_JOIN_DESK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                                     break;
                                 case 6:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LEAVE_DESK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                                     break;
                                 case 7:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_START_PLAY;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                                     break;
                                 case 8:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_EUJ_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                                     break;
                                 case 9:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_EUL_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                                     break;
                                 case 10:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_MAGIC_EMOTICON;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                                     break;
                                 case 11:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_EFFECT_END;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                                     break;
                                 case 12:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_OPT_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                                     break;
                                 case 13:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CARD_POOL_CHANGE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                                     break;
                                 case 14:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_LAST_SHOW_END;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                                     break;
                                 case 15:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SHOW_SCORE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                                     break;
                                 case 18:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CONTINUE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                                     break;
                                 case 19:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                                     break;
                                 case 20:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM_RESULT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                                     break;
                                 case 21:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_DISAGREE_LEAVE_DESK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                                     break;
                                 case 22:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_OPT_CARD_UNI;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                                     break;
                                 case 23:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_TRUST;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                                     break;
                                 case 24:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_MY_CARD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                                     break;
                                 case 25:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_GAME_OVER_QUERY_RECORD;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                                     break;
                                 case 26:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CHANGE_CARD_IDX;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                                     break;
                                 case 27:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_TRUE_GPS;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                                     break;
                                 case 28:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_HEART_BEAT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                                     break;
                                 case 29:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_FORCE_DISSOLVE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                                     break;
                                 case 30:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_FORCE_DISS_RES;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                                     break;
                                 case 31:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_REGIST;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                                     break;
                                 case 32:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_GET_PHONE_CODE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                                     break;
                                 case 33:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_VERIFY_PHONE_CODE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                                     break;
                                 case 34:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_RECHARGE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                                     break;
                                 case 35:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_RECHARGE_RPT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                                     break;
                                 case 36:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_HEAD_PIC;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                                     break;
                                 case 37:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_REGIST_PHONE_NUM;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                                     break;
                                 case 38:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_BIND_ROOM_CARD_AGENCY;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                                     break;
                                 case 39:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_NICK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                                     break;
                                 case 40:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_SEX;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                                     break;
                                 case 41:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_CHAT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                                     break;
                                 case 42:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_RECHARGE_INFO;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                                     break;
                                 case 43:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_CONTACT;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                                     break;
                                 case 44:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_QUERY_NOTICE;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                                     break;
                                 case 45:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_SET_SIGN;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                                     break;
                                 case 46:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_POKER;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                                     break;
                                 case 47:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_PK;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                                     break;
                                 case 48:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_YUE_PAO_QIU_GET;
+                                    messageId = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                                     break;
                                 case 999:
-                                    messageId = global::Protobuf.AsClMessageId.ID_LC_HUOSHAN_BALL_EFFECT_END;
+                                    messageId = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                                     break;
                             }
                             // This is reached only for an accepted code. If field 1 is absent, id
@@ -659,159 +659,159 @@ using ProtoBuf.Meta;
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReTaskRewardNtf), value.GetType());
             }
             global::Protobuf.AsClMessageId id = value.id;
-            // When id equals ID_LC_YUE_PAO_QIU_GET, field 1 is omitted. A reader then leaves id at
+            // When id equals PID_CaReTaskRewardNtf, field 1 is omitted. A reader then leaves id at
             // the type's starting value, so this comparison and that starting value have to agree
             // for the id to survive a round trip.
-            if (id != global::Protobuf.AsClMessageId.ID_LC_YUE_PAO_QIU_GET)
+            if (id != global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf)
             {
-                // Field 1 uses varint wire type, so its header is the byte 0x08 and ID_LC_LOGIN
+                // Field 1 uses varint wire type, so its header is the byte 0x08 and PID_CaLoginRpt
                 // encodes as 0x08 0x01.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // This must mirror the reader table exactly. Wire numbers 16 and 17 are unused in
                 // both directions.
                 switch (id)
                 {
-                    case global::Protobuf.AsClMessageId.ID_LC_LOGIN:
+                    case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_LOGOUT:
+                    case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SYNC:
+                    case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SELECT_FIRST:
+                    case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_JOIN_DESK:
+                    case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_LEAVE_DESK:
+                    case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_START_PLAY:
+                    case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_EUJ_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_EUL_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_MAGIC_EMOTICON:
+                    case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_EFFECT_END:
+                    case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_OPT_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CARD_POOL_CHANGE:
+                    case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_LAST_SHOW_END:
+                    case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SHOW_SCORE:
+                    case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CONTINUE:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM:
+                    case global::Protobuf.AsClMessageId.PID_CaRankNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_DISSOLVE_ROOM_RESULT:
+                    case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_DISAGREE_LEAVE_DESK:
+                    case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_OPT_CARD_UNI:
+                    case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_TRUST:
+                    case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_MY_CARD:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_GAME_OVER_QUERY_RECORD:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CHANGE_CARD_IDX:
+                    case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_TRUE_GPS:
+                    case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_HEART_BEAT:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_FORCE_DISSOLVE:
+                    case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_FORCE_DISS_RES:
+                    case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_REGIST:
+                    case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_GET_PHONE_CODE:
+                    case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_VERIFY_PHONE_CODE:
+                    case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_RECHARGE:
+                    case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_RECHARGE_RPT:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_HEAD_PIC:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_REGIST_PHONE_NUM:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_BIND_ROOM_CARD_AGENCY:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_NICK:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_SEX:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_CHAT:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_RECHARGE_INFO:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_CONTACT:
+                    case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_QUERY_NOTICE:
+                    case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_SET_SIGN:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_POKER:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_PK:
+                    case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                         break;
                     // This branch is reached only if the skip check above is changed, because that
                     // check already removes this value.
-                    case global::Protobuf.AsClMessageId.ID_LC_YUE_PAO_QIU_GET:
+                    case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                         break;
-                    case global::Protobuf.AsClMessageId.ID_LC_HUOSHAN_BALL_EFFECT_END:
+                    case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(999, writer);
                         break;
                     // An unmapped enum value throws after the header has been written, so the
