@@ -18,16 +18,7 @@ namespace Protobuf
       ERR_SYSTEM = 1,
             
       [global::ProtoBuf.ProtoEnum(Name=@"EC_MAX_ERROR_CODE_AS_CL", Value=256)]
-      EC_MAX_ERROR_CODE_AS_CL = 256,
-
-      // Names used in 003_Protobuf/src/NetProtocolsSerializer.cs
-      ASCL_LOGIN_SUCCESS = ERR_NO,
-      ASCL_LOGIN_FAILED = ERR_SYSTEM,
-      ASCL_UNKNOWN_ERROR = EC_MAX_ERROR_CODE_AS_CL,
-      // Names used in 003_Protobuf/src/Protobuf/NetProtocolsSerializer.2.cs
-      kSuccess = ERR_NO,
-      kFail = ERR_SYSTEM,
-      kAsVerErr = EC_MAX_ERROR_CODE_AS_CL,
+      EC_MAX_ERROR_CODE_AS_CL = 256
     }
   
 }
