@@ -40,10 +40,10 @@ public class UISkillMenuControllerBer : MonoBehaviour
     /// <summary>
     /// LvMax has no case in DoSkillCose, so clicking a max-level skill does nothing.
     /// </summary>
-    private enum BottonState
+    private enum ButtonState
     {
         Locked,
-        UplV,
+        UpLv,
         LvMax
     }
 
@@ -124,7 +124,7 @@ public class UISkillMenuControllerBer : MonoBehaviour
             // skillitem must already be set. This call fills iconstr and coststr from it for the
             // next line.
             checkpriceshow();            
-            skillinfos[i].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, (int)skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[i].UnLocked);
+            skillinfos[i].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[i].UnLocked);
             if (!SkillTabel.Instance.UniversalSkillRecord[i].UnLocked)
             {
                 // Locked items carry the jiesuo effect. Unlocking later finds it by its clone name
@@ -210,24 +210,24 @@ public class UISkillMenuControllerBer : MonoBehaviour
     //技能价格函数
     public void DoSkillCose( int m_index)
     {
-        BottonState m_state = CheckState(m_index);
+        ButtonState m_state = CheckState(m_index);
         skillitem = SkillTabel.Instance.GetSkillByID(SkillTabel.Instance.UniversalSkillRecord[ index].SkillID);
        
         switch (m_state)
         {
-            case BottonState.Locked:
+            case ButtonState.Locked:
                 switch (skillitem.Unlock)
                 {
                     //  通过关卡解锁
                     case 1:
 						Debug.Log("skillitem.UnlockLimit"+skillitem.UnlockLimit);
 
-                        if (Interface.LevelListCheck((int)skillitem.UnlockLimit))
+                        if (Interface.LevelListCheck(skillitem.UnlockLimit))
                         {
                             SkillTabel.Instance.UniversalSkillRecord[index].UnLocked = true;
                             SkillTabel.Instance.SaveSkillRecord();
                             checkpriceshow();
-                            skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, (int)skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
+                            skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
                             UITitleMenuConctrollerBer.SharedInstance.FreshInfo();
 
                             //添加解锁的粒子效果
@@ -235,8 +235,8 @@ public class UISkillMenuControllerBer : MonoBehaviour
                             // Removes the lock effect added in initItems. Find only searches
                             // direct children, by the name Unity gives a clone of the jiesuo
                             // prefab.
-                            Transform oldefffect = skillinfos[index].transform.Find("jiesuo(Clone)");
-                            if (oldefffect != null) Destroy(oldefffect.gameObject);
+                            Transform oldEffect = skillinfos[index].transform.Find("jiesuo(Clone)");
+                            if (oldEffect != null) Destroy(oldEffect.gameObject);
                         }
 
                         else
@@ -244,7 +244,7 @@ public class UISkillMenuControllerBer : MonoBehaviour
                             //使用情景2  弹出窗口    确定
 							LitWindow = Instantiate(ResObjManager.Instance.GetPrefabByName( "DrawMessage" )) as GameObject;
                             DrawMessageScript = LitWindow.GetComponent<DrawMessage>();
-                            DrawMessageScript.SetMessage("关卡解锁", "通过关卡模式 " + GameConfig.Level[(int)skillitem.UnlockLimit]["order"] + "解锁", "确定");
+                            DrawMessageScript.SetMessage("关卡解锁", "通过关卡模式 " + GameConfig.Level[skillitem.UnlockLimit]["order"] + "解锁", "确定");
 
                             LitWindow.transform.parent = transform;
                             LitWindow.transform.localPosition = Vector3.zero;
@@ -265,13 +265,13 @@ public class UISkillMenuControllerBer : MonoBehaviour
                             SkillTabel.Instance.UniversalSkillRecord[index].UnLocked = true;
                             SkillTabel.Instance.SaveSkillRecord();
                             checkpriceshow();
-                            skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, (int)skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
+                            skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
                             UITitleMenuConctrollerBer.SharedInstance.FreshInfo();
 
                             //添加解锁的粒子效果
                             ToolSet.addParticleEffect(Particle_jsprefab, skillinfos[index].transform, new Vector3(0, 80, 0), 3f);
-                            Transform oldefffect = skillinfos[index].transform.Find("jiesuo(Clone)");
-                            if (oldefffect != null) Destroy(oldefffect.gameObject);
+                            Transform oldEffect = skillinfos[index].transform.Find("jiesuo(Clone)");
+                            if (oldEffect != null) Destroy(oldEffect.gameObject);
 
                         }
                         else
@@ -356,7 +356,7 @@ public class UISkillMenuControllerBer : MonoBehaviour
                         break;
                 }
                 break;
-            case BottonState.UplV:
+            case ButtonState.UpLv:
 
                 GameInfo.Instance.JudgmentCoinsModify();
                 // A skill with a coin cost of 0 or less cannot be upgraded and shows the
@@ -377,7 +377,7 @@ public class UISkillMenuControllerBer : MonoBehaviour
                     GameInfo.Instance.SavePersonInfo();
                     SkillTabel.Instance.SaveSkillRecord();
 
-                    skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, (int)skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
+                    skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
                     UITitleMenuConctrollerBer.SharedInstance.FreshInfo();
 
                     //添加升级的粒子效果
@@ -454,15 +454,15 @@ public class UISkillMenuControllerBer : MonoBehaviour
                     SkillTabel.Instance.SaveSkillRecord();
                     checkpriceshow();
 
-                    skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, (int)skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
+                    skillinfos[index].setItemBtnInfo("icon_skill_" + skillitem.SkillIcon, skillitem.SkillName, skillitem.SkillDes, iconstr, coststr, skillitem.SkillLV, SkillTabel.Instance.UniversalSkillRecord[index].UnLocked);
                     UITitleMenuConctrollerBer.SharedInstance.FreshInfo();
 
                     //添加解锁的粒子效果
                     ToolSet.addParticleEffect(Particle_jsprefab, skillinfos[index].transform, new Vector3(0, 80, 0), 3f);
                     // Same cleanup as the other unlock paths. The lock effect is destroyed once
                     // the skill is unlocked.
-                    Transform oldefffect = skillinfos[index].transform.Find("jiesuo(Clone)");
-                    if (oldefffect != null) Destroy(oldefffect.gameObject);
+                    Transform oldEffect = skillinfos[index].transform.Find("jiesuo(Clone)");
+                    if (oldEffect != null) Destroy(oldEffect.gameObject);
                 }
                 Destroy(LitWindow);
                 break;
@@ -477,17 +477,16 @@ public class UISkillMenuControllerBer : MonoBehaviour
     /// <summary>
     /// 检查按钮状态
     /// </summary>
-    private BottonState CheckState(int m_index)
+    private ButtonState CheckState(int m_index)
     {
         if (!SkillTabel.Instance.UniversalSkillRecord[m_index].UnLocked)
-            return BottonState.Locked;
+            return ButtonState.Locked;
 
-        // Level 5 is the top level, checked with the literal 5 here. Unlocked skills below it are
-        // upgradable.
-        if (skillitem.SkillLV == 5)
-            return BottonState.LvMax;
+        // maxlv (5) is the top level. Unlocked skills below it are upgradable.
+        if (skillitem.SkillLV == maxlv)
+            return ButtonState.LvMax;
         else
-            return BottonState.UplV;
+            return ButtonState.UpLv;
     }
 
 
