@@ -321,8 +321,7 @@ namespace Protobuf {
   public class PropItem : global::ProtoBuf.IExtensible {
 
     /// <summary>
-    /// A PropList element. The shown code does not require PropID values to be unique within the
-    /// list.
+    /// A PropList element. PropID values need not be unique within the list.
     /// </summary>
     private uint _PropID;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"PropID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
