@@ -19,7 +19,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		Protobuf.AsClMessageId id = message.id;
 		// An id of 30 is treated as the default and left off the wire, so a reader sees a missing
 		// field 1 and keeps its own default.
-		if ((int)id != 30)
+		if (id != Protobuf.AsClMessageId.PID_CaGiftsNtf)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			Protobuf.AsClMessageId asClMessageId = id;
@@ -153,7 +153,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		}
 		Protobuf.AsClMessageId id = message.id;
 		// For CaGiftsRpt the default id is 29 and is skipped on write.
-		if ((int)id != 29)
+		if (id != Protobuf.AsClMessageId.PID_CaGiftsRpt)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			Protobuf.AsClMessageId asClMessageId = id;

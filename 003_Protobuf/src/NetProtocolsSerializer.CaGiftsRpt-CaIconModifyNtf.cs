@@ -42,145 +42,145 @@ using Protobuf;
             switch (enumValue)
             {
               case 1:
-                id = (global::Protobuf.AsClMessageId)1;
+                id = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                 break;
               case 2:
-                id = (global::Protobuf.AsClMessageId)2;
+                id = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                 break;
               case 3:
-                id = (global::Protobuf.AsClMessageId)3;
+                id = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                 break;
               case 4:
-                id = (global::Protobuf.AsClMessageId)4;
+                id = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                 break;
               case 5:
-                id = (global::Protobuf.AsClMessageId)5;
+                id = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                 break;
               case 6:
-                id = (global::Protobuf.AsClMessageId)6;
+                id = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                 break;
               case 7:
-                id = (global::Protobuf.AsClMessageId)7;
+                id = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                 break;
               case 8:
-                id = (global::Protobuf.AsClMessageId)8;
+                id = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                 break;
               case 9:
-                id = (global::Protobuf.AsClMessageId)9;
+                id = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                 break;
               case 10:
-                id = (global::Protobuf.AsClMessageId)10;
+                id = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                 break;
               case 11:
-                id = (global::Protobuf.AsClMessageId)11;
+                id = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                 break;
               case 12:
-                id = (global::Protobuf.AsClMessageId)12;
+                id = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                 break;
               case 13:
-                id = (global::Protobuf.AsClMessageId)13;
+                id = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                 break;
               case 14:
-                id = (global::Protobuf.AsClMessageId)14;
+                id = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                 break;
               case 15:
-                id = (global::Protobuf.AsClMessageId)15;
+                id = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                 break;
               case 18:
-                id = (global::Protobuf.AsClMessageId)18;
+                id = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                 break;
               case 19:
-                id = (global::Protobuf.AsClMessageId)19;
+                id = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                 break;
               case 20:
-                id = (global::Protobuf.AsClMessageId)20;
+                id = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                 break;
               case 21:
-                id = (global::Protobuf.AsClMessageId)21;
+                id = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                 break;
               case 22:
-                id = (global::Protobuf.AsClMessageId)22;
+                id = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                 break;
               case 23:
-                id = (global::Protobuf.AsClMessageId)23;
+                id = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                 break;
               case 24:
-                id = (global::Protobuf.AsClMessageId)24;
+                id = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                 break;
               case 25:
-                id = (global::Protobuf.AsClMessageId)25;
+                id = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                 break;
               case 26:
-                id = (global::Protobuf.AsClMessageId)26;
+                id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                 break;
               case 27:
-                id = (global::Protobuf.AsClMessageId)27;
+                id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                 break;
               case 28:
-                id = (global::Protobuf.AsClMessageId)28;
+                id = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                 break;
               case 29:
-                id = (global::Protobuf.AsClMessageId)29;
+                id = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                 break;
               case 30:
-                id = (global::Protobuf.AsClMessageId)30;
+                id = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                 break;
               case 31:
-                id = (global::Protobuf.AsClMessageId)31;
+                id = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                 break;
               case 32:
-                id = (global::Protobuf.AsClMessageId)32;
+                id = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                 break;
               case 33:
-                id = (global::Protobuf.AsClMessageId)33;
+                id = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                 break;
               case 34:
-                id = (global::Protobuf.AsClMessageId)34;
+                id = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                 break;
               case 35:
-                id = (global::Protobuf.AsClMessageId)35;
+                id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                 break;
               case 36:
-                id = (global::Protobuf.AsClMessageId)36;
+                id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                 break;
               case 37:
-                id = (global::Protobuf.AsClMessageId)37;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                 break;
               case 38:
-                id = (global::Protobuf.AsClMessageId)38;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                 break;
               case 39:
-                id = (global::Protobuf.AsClMessageId)39;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                 break;
               case 40:
-                id = (global::Protobuf.AsClMessageId)40;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                 break;
               case 41:
-                id = (global::Protobuf.AsClMessageId)41;
+                id = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                 break;
               case 42:
-                id = (global::Protobuf.AsClMessageId)42;
+                id = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                 break;
               case 43:
-                id = (global::Protobuf.AsClMessageId)43;
+                id = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                 break;
               case 44:
-                id = (global::Protobuf.AsClMessageId)44;
+                id = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                 break;
               case 45:
-                id = (global::Protobuf.AsClMessageId)45;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                 break;
               case 46:
-                id = (global::Protobuf.AsClMessageId)46;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                 break;
               case 47:
-                id = (global::Protobuf.AsClMessageId)47;
+                id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                 break;
               case 48:
-                id = (global::Protobuf.AsClMessageId)48;
+                id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                 break;
               case 999:
-                id = (global::Protobuf.AsClMessageId)999;
+                id = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                 break;
               default:
                 // Unknown enum values throw rather than being kept as extension data. A peer with
@@ -240,7 +240,7 @@ using Protobuf;
       // id only when field 1 is present, so 33 survives a round trip only if a freshly created
       // CaIconModifyNtf already holds 33. If that initial value changes, this constant must change
       // with it, or messages carrying 33 will read back wrong.
-      if (valueid != (global::Protobuf.AsClMessageId)33)
+      if (valueid != global::Protobuf.AsClMessageId.PID_CaIconModifyNtf)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The cases here must match the list in the Read methods exactly. Values 16 and 17 are
@@ -249,145 +249,145 @@ using Protobuf;
         // switches.
         switch (valueid)
         {
-          case (global::Protobuf.AsClMessageId)1:
+          case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case (global::Protobuf.AsClMessageId)2:
+          case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case (global::Protobuf.AsClMessageId)3:
+          case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case (global::Protobuf.AsClMessageId)4:
+          case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case (global::Protobuf.AsClMessageId)5:
+          case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case (global::Protobuf.AsClMessageId)6:
+          case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case (global::Protobuf.AsClMessageId)7:
+          case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case (global::Protobuf.AsClMessageId)8:
+          case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case (global::Protobuf.AsClMessageId)9:
+          case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case (global::Protobuf.AsClMessageId)10:
+          case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case (global::Protobuf.AsClMessageId)11:
+          case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case (global::Protobuf.AsClMessageId)12:
+          case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case (global::Protobuf.AsClMessageId)13:
+          case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case (global::Protobuf.AsClMessageId)14:
+          case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case (global::Protobuf.AsClMessageId)15:
+          case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-          case (global::Protobuf.AsClMessageId)18:
+          case global::Protobuf.AsClMessageId.PID_CaRankRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-          case (global::Protobuf.AsClMessageId)19:
+          case global::Protobuf.AsClMessageId.PID_CaRankNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-          case (global::Protobuf.AsClMessageId)20:
+          case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-          case (global::Protobuf.AsClMessageId)21:
+          case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-          case (global::Protobuf.AsClMessageId)22:
+          case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
-          case (global::Protobuf.AsClMessageId)23:
+          case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
-          case (global::Protobuf.AsClMessageId)24:
+          case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             break;
-          case (global::Protobuf.AsClMessageId)25:
+          case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             break;
-          case (global::Protobuf.AsClMessageId)26:
+          case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             break;
-          case (global::Protobuf.AsClMessageId)27:
+          case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             break;
-          case (global::Protobuf.AsClMessageId)28:
+          case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             break;
-          case (global::Protobuf.AsClMessageId)29:
+          case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             break;
-          case (global::Protobuf.AsClMessageId)30:
+          case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             break;
-          case (global::Protobuf.AsClMessageId)31:
+          case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             break;
-          case (global::Protobuf.AsClMessageId)32:
+          case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
             break;
-          case (global::Protobuf.AsClMessageId)33:
+          case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
             break;
-          case (global::Protobuf.AsClMessageId)34:
+          case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
             break;
-          case (global::Protobuf.AsClMessageId)35:
+          case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
             break;
-          case (global::Protobuf.AsClMessageId)36:
+          case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
             break;
-          case (global::Protobuf.AsClMessageId)37:
+          case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
             break;
-          case (global::Protobuf.AsClMessageId)38:
+          case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
             break;
-          case (global::Protobuf.AsClMessageId)39:
+          case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
             break;
-          case (global::Protobuf.AsClMessageId)40:
+          case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
             break;
-          case (global::Protobuf.AsClMessageId)41:
+          case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
             break;
-          case (global::Protobuf.AsClMessageId)42:
+          case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
             break;
-          case (global::Protobuf.AsClMessageId)43:
+          case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
             break;
-          case (global::Protobuf.AsClMessageId)44:
+          case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
             break;
-          case (global::Protobuf.AsClMessageId)45:
+          case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
             break;
-          case (global::Protobuf.AsClMessageId)46:
+          case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
             break;
-          case (global::Protobuf.AsClMessageId)47:
+          case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
             global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
             break;
-          case (global::Protobuf.AsClMessageId)48:
+          case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
             global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
             break;
-          case (global::Protobuf.AsClMessageId)999:
+          case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
             global::ProtoBuf.ProtoWriter.WriteInt32(999, writer);
             break;
           default:
@@ -445,145 +445,145 @@ using Protobuf;
             switch (enumValue)
             {
               case 1:
-                id = (global::Protobuf.AsClMessageId)1;
+                id = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                 break;
               case 2:
-                id = (global::Protobuf.AsClMessageId)2;
+                id = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                 break;
               case 3:
-                id = (global::Protobuf.AsClMessageId)3;
+                id = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                 break;
               case 4:
-                id = (global::Protobuf.AsClMessageId)4;
+                id = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                 break;
               case 5:
-                id = (global::Protobuf.AsClMessageId)5;
+                id = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                 break;
               case 6:
-                id = (global::Protobuf.AsClMessageId)6;
+                id = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                 break;
               case 7:
-                id = (global::Protobuf.AsClMessageId)7;
+                id = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                 break;
               case 8:
-                id = (global::Protobuf.AsClMessageId)8;
+                id = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                 break;
               case 9:
-                id = (global::Protobuf.AsClMessageId)9;
+                id = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                 break;
               case 10:
-                id = (global::Protobuf.AsClMessageId)10;
+                id = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                 break;
               case 11:
-                id = (global::Protobuf.AsClMessageId)11;
+                id = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                 break;
               case 12:
-                id = (global::Protobuf.AsClMessageId)12;
+                id = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                 break;
               case 13:
-                id = (global::Protobuf.AsClMessageId)13;
+                id = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                 break;
               case 14:
-                id = (global::Protobuf.AsClMessageId)14;
+                id = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                 break;
               case 15:
-                id = (global::Protobuf.AsClMessageId)15;
+                id = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                 break;
               case 18:
-                id = (global::Protobuf.AsClMessageId)18;
+                id = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                 break;
               case 19:
-                id = (global::Protobuf.AsClMessageId)19;
+                id = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                 break;
               case 20:
-                id = (global::Protobuf.AsClMessageId)20;
+                id = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                 break;
               case 21:
-                id = (global::Protobuf.AsClMessageId)21;
+                id = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                 break;
               case 22:
-                id = (global::Protobuf.AsClMessageId)22;
+                id = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                 break;
               case 23:
-                id = (global::Protobuf.AsClMessageId)23;
+                id = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                 break;
               case 24:
-                id = (global::Protobuf.AsClMessageId)24;
+                id = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                 break;
               case 25:
-                id = (global::Protobuf.AsClMessageId)25;
+                id = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                 break;
               case 26:
-                id = (global::Protobuf.AsClMessageId)26;
+                id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                 break;
               case 27:
-                id = (global::Protobuf.AsClMessageId)27;
+                id = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                 break;
               case 28:
-                id = (global::Protobuf.AsClMessageId)28;
+                id = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                 break;
               case 29:
-                id = (global::Protobuf.AsClMessageId)29;
+                id = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                 break;
               case 30:
-                id = (global::Protobuf.AsClMessageId)30;
+                id = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                 break;
               case 31:
-                id = (global::Protobuf.AsClMessageId)31;
+                id = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                 break;
               case 32:
-                id = (global::Protobuf.AsClMessageId)32;
+                id = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                 break;
               case 33:
-                id = (global::Protobuf.AsClMessageId)33;
+                id = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                 break;
               case 34:
-                id = (global::Protobuf.AsClMessageId)34;
+                id = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                 break;
               case 35:
-                id = (global::Protobuf.AsClMessageId)35;
+                id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                 break;
               case 36:
-                id = (global::Protobuf.AsClMessageId)36;
+                id = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                 break;
               case 37:
-                id = (global::Protobuf.AsClMessageId)37;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                 break;
               case 38:
-                id = (global::Protobuf.AsClMessageId)38;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                 break;
               case 39:
-                id = (global::Protobuf.AsClMessageId)39;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                 break;
               case 40:
-                id = (global::Protobuf.AsClMessageId)40;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                 break;
               case 41:
-                id = (global::Protobuf.AsClMessageId)41;
+                id = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                 break;
               case 42:
-                id = (global::Protobuf.AsClMessageId)42;
+                id = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                 break;
               case 43:
-                id = (global::Protobuf.AsClMessageId)43;
+                id = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                 break;
               case 44:
-                id = (global::Protobuf.AsClMessageId)44;
+                id = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                 break;
               case 45:
-                id = (global::Protobuf.AsClMessageId)45;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                 break;
               case 46:
-                id = (global::Protobuf.AsClMessageId)46;
+                id = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                 break;
               case 47:
-                id = (global::Protobuf.AsClMessageId)47;
+                id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                 break;
               case 48:
-                id = (global::Protobuf.AsClMessageId)48;
+                id = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                 break;
               case 999:
-                id = (global::Protobuf.AsClMessageId)999;
+                id = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), enumValue); break;

@@ -12,7 +12,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
         // An id of 1 is treated as this message's default and is left off the wire, so a reader
         // that sees no field 1 keeps the value the constructor gave.
         Protobuf.AsClMessageId num = value.id;
-        if((int)num != 1) {
+        if(num != Protobuf.AsClMessageId.PID_CaLoginRpt) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         int id = (int)num;
         // Only ids 1–15, 18–48 and 999 are accepted; 16, 17 or any other value throws instead of
@@ -174,7 +174,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
         Protobuf.AsClMessageId num = value.id;
         // For this message the skipped default id is 27, not 1, so writing an id of 1 here does
         // emit field 1.
-        if((int)num != 27) {
+        if(num != Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf) {
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         int id = (int)num;
         if((id >= 1 && id <= 15) || (id >= 18 && id <= 48) || id == 999) {

@@ -37,145 +37,145 @@ using ProtoBuf.Meta;
                             switch (num2)
                             {
                                 case 1:
-                                    identifier0 = (global::Protobuf.AsClMessageId)1;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                                     break;
                                 case 2:
-                                    identifier0 = (global::Protobuf.AsClMessageId)2;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                                     break;
                                 case 3:
-                                    identifier0 = (global::Protobuf.AsClMessageId)3;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                                     break;
                                 case 4:
-                                    identifier0 = (global::Protobuf.AsClMessageId)4;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                                     break;
                                 case 5:
-                                    identifier0 = (global::Protobuf.AsClMessageId)5;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                                     break;
                                 case 6:
-                                    identifier0 = (global::Protobuf.AsClMessageId)6;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                                     break;
                                 case 7:
-                                    identifier0 = (global::Protobuf.AsClMessageId)7;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                                     break;
                                 case 8:
-                                    identifier0 = (global::Protobuf.AsClMessageId)8;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                                     break;
                                 case 9:
-                                    identifier0 = (global::Protobuf.AsClMessageId)9;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                                     break;
                                 case 10:
-                                    identifier0 = (global::Protobuf.AsClMessageId)10;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                                     break;
                                 case 11:
-                                    identifier0 = (global::Protobuf.AsClMessageId)11;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                                     break;
                                 case 12:
-                                    identifier0 = (global::Protobuf.AsClMessageId)12;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                                     break;
                                 case 13:
-                                    identifier0 = (global::Protobuf.AsClMessageId)13;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                                     break;
                                 case 14:
-                                    identifier0 = (global::Protobuf.AsClMessageId)14;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                                     break;
                                 case 15:
-                                    identifier0 = (global::Protobuf.AsClMessageId)15;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                                     break;
                                 case 18:
-                                    identifier0 = (global::Protobuf.AsClMessageId)18;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                                     break;
                                 case 19:
-                                    identifier0 = (global::Protobuf.AsClMessageId)19;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                                     break;
                                 case 20:
-                                    identifier0 = (global::Protobuf.AsClMessageId)20;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                                     break;
                                 case 21:
-                                    identifier0 = (global::Protobuf.AsClMessageId)21;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                                     break;
                                 case 22:
-                                    identifier0 = (global::Protobuf.AsClMessageId)22;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                                     break;
                                 case 23:
-                                    identifier0 = (global::Protobuf.AsClMessageId)23;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                                     break;
                                 case 24:
-                                    identifier0 = (global::Protobuf.AsClMessageId)24;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                                     break;
                                 case 25:
-                                    identifier0 = (global::Protobuf.AsClMessageId)25;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                                     break;
                                 case 26:
-                                    identifier0 = (global::Protobuf.AsClMessageId)26;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                                     break;
                                 case 27:
-                                    identifier0 = (global::Protobuf.AsClMessageId)27;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                                     break;
                                 case 28:
-                                    identifier0 = (global::Protobuf.AsClMessageId)28;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                                     break;
                                 case 29:
-                                    identifier0 = (global::Protobuf.AsClMessageId)29;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                                     break;
                                 case 30:
-                                    identifier0 = (global::Protobuf.AsClMessageId)30;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                                     break;
                                 case 31:
-                                    identifier0 = (global::Protobuf.AsClMessageId)31;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                                     break;
                                 case 32:
-                                    identifier0 = (global::Protobuf.AsClMessageId)32;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                                     break;
                                 case 33:
-                                    identifier0 = (global::Protobuf.AsClMessageId)33;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                                     break;
                                 case 34:
-                                    identifier0 = (global::Protobuf.AsClMessageId)34;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                                     break;
                                 case 35:
-                                    identifier0 = (global::Protobuf.AsClMessageId)35;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                                     break;
                                 case 36:
-                                    identifier0 = (global::Protobuf.AsClMessageId)36;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                                     break;
                                 case 37:
-                                    identifier0 = (global::Protobuf.AsClMessageId)37;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                                     break;
                                 case 38:
-                                    identifier0 = (global::Protobuf.AsClMessageId)38;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                                     break;
                                 case 39:
-                                    identifier0 = (global::Protobuf.AsClMessageId)39;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                                     break;
                                 case 40:
-                                    identifier0 = (global::Protobuf.AsClMessageId)40;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                                     break;
                                 case 41:
-                                    identifier0 = (global::Protobuf.AsClMessageId)41;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                                     break;
                                 case 42:
-                                    identifier0 = (global::Protobuf.AsClMessageId)42;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                                     break;
                                 case 43:
-                                    identifier0 = (global::Protobuf.AsClMessageId)43;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                                     break;
                                 case 44:
-                                    identifier0 = (global::Protobuf.AsClMessageId)44;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                                     break;
                                 case 45:
-                                    identifier0 = (global::Protobuf.AsClMessageId)45;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                                     break;
                                 case 46:
-                                    identifier0 = (global::Protobuf.AsClMessageId)46;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                                     break;
                                 case 47:
-                                    identifier0 = (global::Protobuf.AsClMessageId)47;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                                     break;
                                 case 48:
-                                    identifier0 = (global::Protobuf.AsClMessageId)48;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                                     break;
                                 case 999:
-                                    identifier0 = (global::Protobuf.AsClMessageId)999;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                                     break;
                                 default:
                                     // Any value not listed above, including 0, 16, 17 and anything
@@ -277,7 +277,7 @@ using ProtoBuf.Meta;
             // The id field is skipped when it equals 26, so 26 acts as this message's default: a
             // reader that leaves id unset must treat it as 26, and changing this value without
             // matching the reader side changes what an absent field means.
-            if (iD != (global::Protobuf.AsClMessageId)26)
+            if (iD != global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt)
             {
                 // The header is written before the switch, so a throw in the default case leaves a
                 // header with no value in the output; callers should discard the stream on
@@ -285,145 +285,145 @@ using ProtoBuf.Meta;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (iD)
                 {
-                    case (global::Protobuf.AsClMessageId)1:
+                    case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)2:
+                    case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)3:
+                    case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)4:
+                    case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)5:
+                    case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)6:
+                    case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)7:
+                    case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)8:
+                    case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)9:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)10:
+                    case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)11:
+                    case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)12:
+                    case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)13:
+                    case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)14:
+                    case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)15:
+                    case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)18:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)19:
+                    case global::Protobuf.AsClMessageId.PID_CaRankNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)20:
+                    case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)21:
+                    case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)22:
+                    case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)23:
+                    case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)24:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)25:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)26:
+                    case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)27:
+                    case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)28:
+                    case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)29:
+                    case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)30:
+                    case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)31:
+                    case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)32:
+                    case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)33:
+                    case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)34:
+                    case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)35:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)36:
+                    case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)37:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)38:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)39:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)40:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)41:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)42:
+                    case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)43:
+                    case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)44:
+                    case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)45:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)46:
+                    case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)47:
+                    case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                         global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)48:
+                    case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                         global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                         break;
-                    case (global::Protobuf.AsClMessageId)999:
+                    case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                         break;
                     default:
@@ -485,145 +485,145 @@ using ProtoBuf.Meta;
                             switch (num2)
                             {
                                 case 1:
-                                    identifier0 = (global::Protobuf.AsClMessageId)1;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLoginRpt;
                                     break;
                                 case 2:
-                                    identifier0 = (global::Protobuf.AsClMessageId)2;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLoginNtf;
                                     break;
                                 case 3:
-                                    identifier0 = (global::Protobuf.AsClMessageId)3;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLogoutRpt;
                                     break;
                                 case 4:
-                                    identifier0 = (global::Protobuf.AsClMessageId)4;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt;
                                     break;
                                 case 5:
-                                    identifier0 = (global::Protobuf.AsClMessageId)5;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf;
                                     break;
                                 case 6:
-                                    identifier0 = (global::Protobuf.AsClMessageId)6;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf;
                                     break;
                                 case 7:
-                                    identifier0 = (global::Protobuf.AsClMessageId)7;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaMessageNtf;
                                     break;
                                 case 8:
-                                    identifier0 = (global::Protobuf.AsClMessageId)8;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf;
                                     break;
                                 case 9:
-                                    identifier0 = (global::Protobuf.AsClMessageId)9;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf;
                                     break;
                                 case 10:
-                                    identifier0 = (global::Protobuf.AsClMessageId)10;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt;
                                     break;
                                 case 11:
-                                    identifier0 = (global::Protobuf.AsClMessageId)11;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf;
                                     break;
                                 case 12:
-                                    identifier0 = (global::Protobuf.AsClMessageId)12;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReviveRpt;
                                     break;
                                 case 13:
-                                    identifier0 = (global::Protobuf.AsClMessageId)13;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReviveNtf;
                                     break;
                                 case 14:
-                                    identifier0 = (global::Protobuf.AsClMessageId)14;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt;
                                     break;
                                 case 15:
-                                    identifier0 = (global::Protobuf.AsClMessageId)15;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf;
                                     break;
                                 case 18:
-                                    identifier0 = (global::Protobuf.AsClMessageId)18;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankRpt;
                                     break;
                                 case 19:
-                                    identifier0 = (global::Protobuf.AsClMessageId)19;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankNtf;
                                     break;
                                 case 20:
-                                    identifier0 = (global::Protobuf.AsClMessageId)20;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUsePropRpt;
                                     break;
                                 case 21:
-                                    identifier0 = (global::Protobuf.AsClMessageId)21;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUsePropNtf;
                                     break;
                                 case 22:
-                                    identifier0 = (global::Protobuf.AsClMessageId)22;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaSignInRpt;
                                     break;
                                 case 23:
-                                    identifier0 = (global::Protobuf.AsClMessageId)23;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaSignInNtf;
                                     break;
                                 case 24:
-                                    identifier0 = (global::Protobuf.AsClMessageId)24;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt;
                                     break;
                                 case 25:
-                                    identifier0 = (global::Protobuf.AsClMessageId)25;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf;
                                     break;
                                 case 26:
-                                    identifier0 = (global::Protobuf.AsClMessageId)26;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt;
                                     break;
                                 case 27:
-                                    identifier0 = (global::Protobuf.AsClMessageId)27;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf;
                                     break;
                                 case 28:
-                                    identifier0 = (global::Protobuf.AsClMessageId)28;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt;
                                     break;
                                 case 29:
-                                    identifier0 = (global::Protobuf.AsClMessageId)29;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaGiftsRpt;
                                     break;
                                 case 30:
-                                    identifier0 = (global::Protobuf.AsClMessageId)30;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaGiftsNtf;
                                     break;
                                 case 31:
-                                    identifier0 = (global::Protobuf.AsClMessageId)31;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf;
                                     break;
                                 case 32:
-                                    identifier0 = (global::Protobuf.AsClMessageId)32;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt;
                                     break;
                                 case 33:
-                                    identifier0 = (global::Protobuf.AsClMessageId)33;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf;
                                     break;
                                 case 34:
-                                    identifier0 = (global::Protobuf.AsClMessageId)34;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReconnectNtf;
                                     break;
                                 case 35:
-                                    identifier0 = (global::Protobuf.AsClMessageId)35;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt;
                                     break;
                                 case 36:
-                                    identifier0 = (global::Protobuf.AsClMessageId)36;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf;
                                     break;
                                 case 37:
-                                    identifier0 = (global::Protobuf.AsClMessageId)37;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeRpt;
                                     break;
                                 case 38:
-                                    identifier0 = (global::Protobuf.AsClMessageId)38;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeNtf;
                                     break;
                                 case 39:
-                                    identifier0 = (global::Protobuf.AsClMessageId)39;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt;
                                     break;
                                 case 40:
-                                    identifier0 = (global::Protobuf.AsClMessageId)40;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf;
                                     break;
                                 case 41:
-                                    identifier0 = (global::Protobuf.AsClMessageId)41;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt;
                                     break;
                                 case 42:
-                                    identifier0 = (global::Protobuf.AsClMessageId)42;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf;
                                     break;
                                 case 43:
-                                    identifier0 = (global::Protobuf.AsClMessageId)43;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf;
                                     break;
                                 case 44:
-                                    identifier0 = (global::Protobuf.AsClMessageId)44;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt;
                                     break;
                                 case 45:
-                                    identifier0 = (global::Protobuf.AsClMessageId)45;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt;
                                     break;
                                 case 46:
-                                    identifier0 = (global::Protobuf.AsClMessageId)46;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf;
                                     break;
                                 case 47:
-                                    identifier0 = (global::Protobuf.AsClMessageId)47;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt;
                                     break;
                                 case 48:
-                                    identifier0 = (global::Protobuf.AsClMessageId)48;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf;
                                     break;
                                 case 999:
-                                    identifier0 = (global::Protobuf.AsClMessageId)999;
+                                    identifier0 = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL;
                                     break;
                                 default:
                                     // Unlisted values, such as 0, 16, 17 or 49 through 998, throw

@@ -21,7 +21,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// round trip only holds if that equals PID_CaModifyNameRpt.
 		if (value1 != global::Protobuf.AsClMessageId.PID_CaModifyNameRpt)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			switch (value1)
 			{
 			case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
@@ -165,9 +165,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)48, b);
 				break;
 			default:
-				// 999 has no named member in this switch but is still a legal wire value. It
-				// passes through as a raw number, and any other unlisted value throws.
-				if ((int)value1 == 999)
+				// PID_MAX_MESSAGE_ID_AS_CL (999) has no case in this switch but is still a legal
+				// wire value. It is written as its number, and any other unlisted value throws.
+				if (value1 == global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)999, b);
 				}
@@ -183,7 +183,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// whatever the new instance holds.
 		if (value2 != default(ulong))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt64(value2, b);
 		}
 		byte[] value3 = a.Name;
@@ -191,7 +191,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// The two stay distinct on the wire.
 		if (value3 != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
 			global::ProtoBuf.ProtoWriter.WriteBytes((byte[])value3, b);
 		}
 		// Must stay last, after all known fields, so the bytes kept from unknown fields are
@@ -447,7 +447,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// id gets field 1 as a varint.
 		if (value1 != global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			switch (value1)
 			{
 			case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
@@ -589,9 +589,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)48, b);
 				break;
 			default:
-				// The raw 999 goes out unchanged, the same as in the name-change writer. Any other
+				// 999 goes out as its number, the same as in the name-change writer. Any other
 				// unlisted value throws before a partial value is written.
-				if ((int)value1 == 999)
+				if (value1 == global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)999, b);
 				}
@@ -605,13 +605,13 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		ulong value3 = a.UniqueID;
 		if (value3 != default(ulong))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt64(value3, b);
 		}
 		byte[] value4 = a.Name;
 		if (value4 != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
 			global::ProtoBuf.ProtoWriter.WriteBytes((byte[])value4, b);
 		}
 		uint value5 = a.TodayDate;
@@ -619,13 +619,13 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		// reader cannot tell zero from missing.
 		if (value5 != default(uint))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(value5, b);
 		}
 		global::Protobuf.Recharge value6 = a.RechargeInf;
 		if (value6 != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, (global::ProtoBuf.WireType)2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
 			// Nested messages are written length-delimited. StartSubItem and EndSubItem must pair
 			// around the inner Write so the length prefix matches the bytes written.
 			global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)value6, b);
@@ -636,7 +636,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		global::Protobuf.SignIn value12 = a.SignInInf;
 		if (value12 != null)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, (global::ProtoBuf.WireType)2, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
 			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)value12, b);
 			Write(value12, b);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token2, b);
@@ -644,13 +644,13 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint value15 = a.Diamond;
 		if (value15 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(value15, b);
 		}
 		uint value16 = a.IconID;
 		if (value16 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(value16, b);
 		}
 		// A null list writes nothing, and an empty list writes nothing as well. Neither is
@@ -664,7 +664,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				global::Protobuf.RoleItem current = enumerator.Current;
 				// Each role is its own field 9 entry with its own header and length, so the list
 				// order is kept as written.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, (global::ProtoBuf.WireType)2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, b);
 				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
 				Write(current, b);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
@@ -678,7 +678,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			{
 				global::Protobuf.PropItem current2 = enumerator2.Current;
 				// Props repeat field 10 in the same per-item way as roles.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, (global::ProtoBuf.WireType)2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, b);
 				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current2, b);
 				Write(current2, b);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
@@ -692,7 +692,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			{
 				global::Protobuf.TaskItem current3 = enumerator3.Current;
 				// Tasks repeat field 11 in the same per-item way.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, (global::ProtoBuf.WireType)2, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, b);
 				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current3, b);
 				Write(current3, b);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
@@ -701,13 +701,13 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		uint value30 = a.RoleActionID;
 		if (value30 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(value30, b);
 		}
 		uint value31 = a.Score;
 		if (value31 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, (global::ProtoBuf.WireType)0, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(value31, b);
 		}
 		// Skills are written unpacked, with one field 14 header per value. Three skills, for
@@ -720,7 +720,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			{
 				uint current4 = enumerator4.Current;
 				// Zero skill values are still written here, unlike the single uint fields above.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, (global::ProtoBuf.WireType)0, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(current4, b);
 			}
 		}

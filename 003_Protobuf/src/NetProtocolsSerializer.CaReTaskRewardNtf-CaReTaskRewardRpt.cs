@@ -47,7 +47,7 @@ public sealed partial class NetProtocolsSerializer :ProtoBuf.Meta.TypeModel{
     // Field 1 is skipped when the id equals 47, so 47 acts as the default that never goes on the
     // wire; a reader rebuilds it only if the message type starts with 47, since the reader's own
     // default is 0.
-    if (id != (Protobuf.AsClMessageId)47)
+    if (id != Protobuf.AsClMessageId.PID_CaReTaskRewardRpt)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       int idValue = (int)id;

@@ -12,7 +12,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
     global::Protobuf.AsClMessageId __fieldValue = obj.id;
     // An id of 28 is never put on the wire, so a reader that finds no field 1 leaves id as it was.
     // Both sides agree only while this type's id starts out as 28.
-    if (__fieldValue != (global::Protobuf.AsClMessageId)28)
+    if (__fieldValue != global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt)
     {
       // The header is written before the value is checked. If the switch below throws, dest
       // already holds a field header with no value after it.
@@ -144,53 +144,53 @@ public sealed partial class NetProtocolsSerializer : TypeModel
         int val = source.ReadInt32 ();
         switch (val)
         {
-        case 1: __id_1 = (global::Protobuf.AsClMessageId)1; break;
-        case 2: __id_1 = (global::Protobuf.AsClMessageId)2; break;
-        case 3: __id_1 = (global::Protobuf.AsClMessageId)3; break;
-        case 4: __id_1 = (global::Protobuf.AsClMessageId)4; break;
-        case 5: __id_1 = (global::Protobuf.AsClMessageId)5; break;
-        case 6: __id_1 = (global::Protobuf.AsClMessageId)6; break;
-        case 7: __id_1 = (global::Protobuf.AsClMessageId)7; break;
-        case 8: __id_1 = (global::Protobuf.AsClMessageId)8; break;
-        case 9: __id_1 = (global::Protobuf.AsClMessageId)9; break;
-        case 10: __id_1 = (global::Protobuf.AsClMessageId)10; break;
-        case 11: __id_1 = (global::Protobuf.AsClMessageId)11; break;
-        case 12: __id_1 = (global::Protobuf.AsClMessageId)12; break;
-        case 13: __id_1 = (global::Protobuf.AsClMessageId)13; break;
-        case 14: __id_1 = (global::Protobuf.AsClMessageId)14; break;
-        case 15: __id_1 = (global::Protobuf.AsClMessageId)15; break;
-        case 18: __id_1 = (global::Protobuf.AsClMessageId)18; break;
-        case 19: __id_1 = (global::Protobuf.AsClMessageId)19; break;
-        case 20: __id_1 = (global::Protobuf.AsClMessageId)20; break;
-        case 21: __id_1 = (global::Protobuf.AsClMessageId)21; break;
-        case 22: __id_1 = (global::Protobuf.AsClMessageId)22; break;
-        case 23: __id_1 = (global::Protobuf.AsClMessageId)23; break;
-        case 24: __id_1 = (global::Protobuf.AsClMessageId)24; break;
-        case 25: __id_1 = (global::Protobuf.AsClMessageId)25; break;
-        case 26: __id_1 = (global::Protobuf.AsClMessageId)26; break;
-        case 27: __id_1 = (global::Protobuf.AsClMessageId)27; break;
-        case 28: __id_1 = (global::Protobuf.AsClMessageId)28; break;
-        case 29: __id_1 = (global::Protobuf.AsClMessageId)29; break;
-        case 30: __id_1 = (global::Protobuf.AsClMessageId)30; break;
-        case 31: __id_1 = (global::Protobuf.AsClMessageId)31; break;
-        case 32: __id_1 = (global::Protobuf.AsClMessageId)32; break;
-        case 33: __id_1 = (global::Protobuf.AsClMessageId)33; break;
-        case 34: __id_1 = (global::Protobuf.AsClMessageId)34; break;
-        case 35: __id_1 = (global::Protobuf.AsClMessageId)35; break;
-        case 36: __id_1 = (global::Protobuf.AsClMessageId)36; break;
-        case 37: __id_1 = (global::Protobuf.AsClMessageId)37; break;
-        case 38: __id_1 = (global::Protobuf.AsClMessageId)38; break;
-        case 39: __id_1 = (global::Protobuf.AsClMessageId)39; break;
-        case 40: __id_1 = (global::Protobuf.AsClMessageId)40; break;
-        case 41: __id_1 = (global::Protobuf.AsClMessageId)41; break;
-        case 42: __id_1 = (global::Protobuf.AsClMessageId)42; break;
-        case 43: __id_1 = (global::Protobuf.AsClMessageId)43; break;
-        case 44: __id_1 = (global::Protobuf.AsClMessageId)44; break;
-        case 45: __id_1 = (global::Protobuf.AsClMessageId)45; break;
-        case 46: __id_1 = (global::Protobuf.AsClMessageId)46; break;
-        case 47: __id_1 = (global::Protobuf.AsClMessageId)47; break;
-        case 48: __id_1 = (global::Protobuf.AsClMessageId)48; break;
-        case 999: __id_1 = (global::Protobuf.AsClMessageId)999; break;
+        case 1: __id_1 = global::Protobuf.AsClMessageId.PID_CaLoginRpt; break;
+        case 2: __id_1 = global::Protobuf.AsClMessageId.PID_CaLoginNtf; break;
+        case 3: __id_1 = global::Protobuf.AsClMessageId.PID_CaLogoutRpt; break;
+        case 4: __id_1 = global::Protobuf.AsClMessageId.PID_CaModifyNameRpt; break;
+        case 5: __id_1 = global::Protobuf.AsClMessageId.PID_CaModifyNameNtf; break;
+        case 6: __id_1 = global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf; break;
+        case 7: __id_1 = global::Protobuf.AsClMessageId.PID_CaMessageNtf; break;
+        case 8: __id_1 = global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf; break;
+        case 9: __id_1 = global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf; break;
+        case 10: __id_1 = global::Protobuf.AsClMessageId.PID_CaBuyPropRpt; break;
+        case 11: __id_1 = global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf; break;
+        case 12: __id_1 = global::Protobuf.AsClMessageId.PID_CaReviveRpt; break;
+        case 13: __id_1 = global::Protobuf.AsClMessageId.PID_CaReviveNtf; break;
+        case 14: __id_1 = global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt; break;
+        case 15: __id_1 = global::Protobuf.AsClMessageId.PID_CaRoleAddNtf; break;
+        case 18: __id_1 = global::Protobuf.AsClMessageId.PID_CaRankRpt; break;
+        case 19: __id_1 = global::Protobuf.AsClMessageId.PID_CaRankNtf; break;
+        case 20: __id_1 = global::Protobuf.AsClMessageId.PID_CaUsePropRpt; break;
+        case 21: __id_1 = global::Protobuf.AsClMessageId.PID_CaUsePropNtf; break;
+        case 22: __id_1 = global::Protobuf.AsClMessageId.PID_CaSignInRpt; break;
+        case 23: __id_1 = global::Protobuf.AsClMessageId.PID_CaSignInNtf; break;
+        case 24: __id_1 = global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt; break;
+        case 25: __id_1 = global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf; break;
+        case 26: __id_1 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt; break;
+        case 27: __id_1 = global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf; break;
+        case 28: __id_1 = global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt; break;
+        case 29: __id_1 = global::Protobuf.AsClMessageId.PID_CaGiftsRpt; break;
+        case 30: __id_1 = global::Protobuf.AsClMessageId.PID_CaGiftsNtf; break;
+        case 31: __id_1 = global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf; break;
+        case 32: __id_1 = global::Protobuf.AsClMessageId.PID_CaIconModifyRpt; break;
+        case 33: __id_1 = global::Protobuf.AsClMessageId.PID_CaIconModifyNtf; break;
+        case 34: __id_1 = global::Protobuf.AsClMessageId.PID_CaReconnectNtf; break;
+        case 35: __id_1 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt; break;
+        case 36: __id_1 = global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf; break;
+        case 37: __id_1 = global::Protobuf.AsClMessageId.PID_CaRechargeRpt; break;
+        case 38: __id_1 = global::Protobuf.AsClMessageId.PID_CaRechargeNtf; break;
+        case 39: __id_1 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt; break;
+        case 40: __id_1 = global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf; break;
+        case 41: __id_1 = global::Protobuf.AsClMessageId.PID_CaRankRewardRpt; break;
+        case 42: __id_1 = global::Protobuf.AsClMessageId.PID_CaRankRewardNtf; break;
+        case 43: __id_1 = global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf; break;
+        case 44: __id_1 = global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt; break;
+        case 45: __id_1 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt; break;
+        case 46: __id_1 = global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf; break;
+        case 47: __id_1 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt; break;
+        case 48: __id_1 = global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf; break;
+        case 999: __id_1 = global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL; break;
         // An id outside the known set aborts the whole read. Fields already assigned stay on obj,
         // but the caller gets the exception, not the object.
         default: source.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), val); break;
@@ -257,7 +257,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
     global::Protobuf.AsClMessageId __fieldValue = obj.id;
     // Here the skipped default is 25, not 28. Each message type compares against its own id, and
     // changing either constant changes what appears on the wire.
-    if (__fieldValue != (global::Protobuf.AsClMessageId)25)
+    if (__fieldValue != global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Same allowed set as for the level report: 1 to 15, 18 to 48, and 999. Both switches must

@@ -79,9 +79,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
         {
         // Keys 0 and 1 go through helpers so that a null value is replaced before the cast.
         case 0:
-            return _0(value, source);
+            return ReadBoxedAsClErrorCode(value, source);
         case 1:
-            return _1(value, source);
+            return ReadBoxedAsClMessageId(value, source);
         case 2:
             // The cast passes null through unchanged. A value of any other type throws
             // InvalidCastException, so the key and the value's type must agree.
@@ -197,7 +197,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
     /// Reads key 0. If obj is null, reading starts from default(AsClErrorCode) instead of casting
     /// null.
     /// </summary>
-    internal static object _0(object obj, ProtoReader reader)
+    internal static object ReadBoxedAsClErrorCode(object obj, ProtoReader reader)
     {
         // Casting null to a value type would throw, so the cast only happens when obj is set.
         if (obj != null) return Read((AsClErrorCode)obj, reader);
@@ -208,7 +208,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
     /// Reads key 1. If obj is null, reading starts from default(AsClMessageId) instead of casting
     /// null.
     /// </summary>
-    internal static object _1(object obj, ProtoReader reader)
+    internal static object ReadBoxedAsClMessageId(object obj, ProtoReader reader)
     {
         if (obj != null) return Read((AsClMessageId)obj, reader);
         return Read(default(AsClMessageId), reader);

@@ -79,7 +79,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
         Protobuf.AsClMessageId idValue = obj.id;
         // Field 1 is skipped when id equals 10, the default this writer assumes for CaBuyPropRpt;
         // a reader therefore leaves id at whatever the constructor set when field 1 is absent.
-        if ((int)idValue != 10)
+        if (idValue != Protobuf.AsClMessageId.PID_CaBuyPropRpt)
         {
             Write(idValue, dest);
         }
