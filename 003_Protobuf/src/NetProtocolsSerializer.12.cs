@@ -193,7 +193,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteBoolean(val3, writer);
       }
       // Unknown fields kept from an earlier read are written last, after the known ones.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -579,7 +579,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
         }
       }
       // Unknown fields kept from a read are appended after field 1.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>

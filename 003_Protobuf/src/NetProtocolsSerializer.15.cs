@@ -99,7 +99,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
       }
       // Fields this type does not know about, stored when it was read, are written back after the
       // known fields so that a round trip keeps them.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
 
    /// <summary>
@@ -210,7 +210,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                {
                   ProtoBuf.ProtoReader.NoteObject(instance = new Protobuf.CaRechargeRewardRpt(), source);
                }
-               source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+               source.AppendExtensionData(instance);
                break;
          }
       }
@@ -308,6 +308,6 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
          ProtoBuf.ProtoWriter.WriteUInt32(rechargeprice, dest);
       }
       // Unknown fields are appended last, matching the order used for the reward report.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
    }
 }

@@ -8,9 +8,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	{
 		// Exact-type check: a subclass would silently lose its extra members, so anything other
 		// than CaBuyRoleRpt itself is rejected.
-		if (((object)obj).GetType() != typeof(CaBuyRoleRpt))
+		if (obj.GetType() != typeof(CaBuyRoleRpt))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CaBuyRoleRpt), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CaBuyRoleRpt), obj.GetType());
 		}
 		AsClMessageId id = obj.id;
 		// The id field is skipped when it equals PID_CaBuyRoleRpt, the value the reader treats as
@@ -44,7 +44,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		}
 		// Unknown fields captured on read are appended last, so they survive a round trip
 		// unchanged.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static CaBuyRoleRpt Read(CaBuyRoleRpt obj, ProtoReader reader)
@@ -111,7 +111,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 					ProtoReader.NoteObject(caBuyRoleRpt4, reader);
 					obj = caBuyRoleRpt4;
 				}
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 			}
@@ -127,9 +127,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 
 	private static void Write(CaCoinUpdateNtf obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(CaCoinUpdateNtf))
+		if (obj.GetType() != typeof(CaCoinUpdateNtf))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CaCoinUpdateNtf), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CaCoinUpdateNtf), obj.GetType());
 		}
 		AsClMessageId id = obj.id;
 		// As above, PID_CaCoinUpdateNtf is the value left off the wire.
@@ -151,6 +151,6 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(coin, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

@@ -10,8 +10,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
     private static void Write(Protobuf.CaIconModifyRpt obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would carry members this fixed field list
         // cannot write, so it fails here instead of being silently cut down to the base fields.
-        if(!object.ReferenceEquals(((object)(obj)).GetType(), typeof(Protobuf.CaIconModifyRpt))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaIconModifyRpt), ((object)(obj)).GetType());
+        if(!object.ReferenceEquals(obj.GetType(), typeof(Protobuf.CaIconModifyRpt))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaIconModifyRpt), obj.GetType());
         }
         // id is left out when it equals PID_CaIconModifyRpt. The reader only assigns id when field
         // 1 is present, so the receiving object must already hold PID_CaIconModifyRpt for the
@@ -245,7 +245,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         }
         // Unknown fields kept by the reader are written back after the known ones. This lets a
         // message pass through code built against an older schema without losing the extra fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -268,8 +268,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                         // is stored in it. The reader can then track the object while it is still
                         // being filled. Each case repeats this check because any field may come
                         // first.
-                        if (((object)(obj)) == null) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Protobuf.CaIconModifyRpt())), source);
+                        if (obj == null) {
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Protobuf.CaIconModifyRpt(), source);
                         }
                         // The reverse of the write table. Wire numbers 16, 17, 49 to 998, and
                         // everything above 999 hit the default case and throw.
@@ -474,8 +474,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                         break;
                     }
                 case 2: {
-                        if (((object)(obj)) == null) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Protobuf.CaIconModifyRpt())), source);
+                        if (obj == null) {
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Protobuf.CaIconModifyRpt(), source);
                         }
                         // Assigned as read, so a zero sent explicitly on the wire still overwrites
                         // a value obj held before.
@@ -484,8 +484,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                         break;
                     }
                 case 3: {
-                        if (((object)(obj)) == null) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Protobuf.CaIconModifyRpt())), source);
+                        if (obj == null) {
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Protobuf.CaIconModifyRpt(), source);
                         }
                         // The value goes through ReadUInt32. A varint too large for 32 bits is
                         // handled by the protobuf-net reader, not by this method.
@@ -497,17 +497,17 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                 // the write method can emit them again. This requires obj to implement
                 // IExtensible.
                 default: {
-                        if (((object)(obj)) == null) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Protobuf.CaIconModifyRpt())), source);
+                        if (obj == null) {
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Protobuf.CaIconModifyRpt(), source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     }
             }
         }
         // An empty message still yields a new instance, never null, for callers that passed null.
-        if (((object)(obj)) == null) {
-            ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Protobuf.CaIconModifyRpt())), source);
+        if (obj == null) {
+            ProtoBuf.ProtoReader.NoteObject(obj = new Protobuf.CaIconModifyRpt(), source);
         }
         return (Protobuf.CaIconModifyRpt)obj;
     }
@@ -520,8 +520,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
     private static void Write(Protobuf.CaIOSRechargeRpt obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would carry members this fixed field list
         // cannot write.
-        if(!object.ReferenceEquals(((object)(obj)).GetType(), typeof(Protobuf.CaIOSRechargeRpt))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaIOSRechargeRpt), ((object)(obj)).GetType());
+        if(!object.ReferenceEquals(obj.GetType(), typeof(Protobuf.CaIOSRechargeRpt))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.CaIOSRechargeRpt), obj.GetType());
         }
         Protobuf.AsClMessageId id__0 = obj.id;
         // For this message the omitted default id is PID_CaIOSRechargeRpt. That is a different
@@ -747,6 +747,6 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         }
         // Unknown fields kept from an earlier read are appended after field 3, so they survive a
         // round trip through this type.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

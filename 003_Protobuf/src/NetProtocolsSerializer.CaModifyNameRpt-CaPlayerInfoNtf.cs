@@ -11,7 +11,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	private static void Write(global::Protobuf.CaModifyNameRpt a, global::ProtoBuf.ProtoWriter b)
 	{
 		// A type check by reference, so even a derived type fails it.
-		if (!object.ReferenceEquals((object)a.GetType(), (object)typeof(global::Protobuf.CaModifyNameRpt)))
+		if (!object.ReferenceEquals(a.GetType(), typeof(global::Protobuf.CaModifyNameRpt)))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaModifyNameRpt), a.GetType());
 		}
@@ -173,7 +173,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)value1);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, value1);
 				}
 				break;
 			}
@@ -196,7 +196,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		}
 		// Must stay last, after all known fields, so the bytes kept from unknown fields are
 		// re-emitted unchanged.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -219,7 +219,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				if (a == null)
 				{
 					global::Protobuf.CaModifyNameRpt value2 = new global::Protobuf.CaModifyNameRpt();
-					global::ProtoBuf.ProtoReader.NoteObject((object)value2, b);
+					global::ProtoBuf.ProtoReader.NoteObject(value2, b);
 					a = value2;
 				}
 				int value3 = b.ReadInt32();
@@ -383,7 +383,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				if (a == null)
 				{
 					global::Protobuf.CaModifyNameRpt value5 = new global::Protobuf.CaModifyNameRpt();
-					global::ProtoBuf.ProtoReader.NoteObject((object)value5, b);
+					global::ProtoBuf.ProtoReader.NoteObject(value5, b);
 					a = value5;
 				}
 				ulong value6 = b.ReadUInt64();
@@ -394,7 +394,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				if (a == null)
 				{
 					global::Protobuf.CaModifyNameRpt value7 = new global::Protobuf.CaModifyNameRpt();
-					global::ProtoBuf.ProtoReader.NoteObject((object)value7, b);
+					global::ProtoBuf.ProtoReader.NoteObject(value7, b);
 					a = value7;
 				}
 				// If field 3 occurs more than once, the later bytes join onto those already in
@@ -411,20 +411,20 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				if (a == null)
 				{
 					global::Protobuf.CaModifyNameRpt value9 = new global::Protobuf.CaModifyNameRpt();
-					global::ProtoBuf.ProtoReader.NoteObject((object)value9, b);
+					global::ProtoBuf.ProtoReader.NoteObject(value9, b);
 					a = value9;
 				}
 				// Unknown field numbers are kept on the object as extension data. Write appends
 				// them again at the end, so fields this code does not know still survive a round
 				// trip.
-				b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+				b.AppendExtensionData(a);
 			}
 		}
 		// An empty input, with no fields at all, still returns a fresh instance, never null.
 		if (a == null)
 		{
 			global::Protobuf.CaModifyNameRpt value10 = new global::Protobuf.CaModifyNameRpt();
-			global::ProtoBuf.ProtoReader.NoteObject((object)value10, b);
+			global::ProtoBuf.ProtoReader.NoteObject(value10, b);
 			a = value10;
 		}
 		return a;
@@ -438,7 +438,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	private static void Write(global::Protobuf.CaPlayerInfoNtf a, global::ProtoBuf.ProtoWriter b)
 	{
 		// The same exact-type rule as the name-change writer.
-		if (!object.ReferenceEquals((object)a.GetType(), (object)typeof(global::Protobuf.CaPlayerInfoNtf)))
+		if (!object.ReferenceEquals(a.GetType(), typeof(global::Protobuf.CaPlayerInfoNtf)))
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaPlayerInfoNtf), a.GetType());
 		}
@@ -597,7 +597,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				}
 				else
 				{
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)value1);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, value1);
 				}
 				break;
 			}
@@ -628,7 +628,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
 			// Nested messages are written length-delimited. StartSubItem and EndSubItem must pair
 			// around the inner Write so the length prefix matches the bytes written.
-			global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)value6, b);
+			global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(value6, b);
 			// Resolves to the overload for Recharge, defined elsewhere in this partial class.
 			Write(value6, b);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
@@ -637,7 +637,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 		if (value12 != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
-			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)value12, b);
+			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(value12, b);
 			Write(value12, b);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token2, b);
 		}
@@ -665,7 +665,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				// Each role is its own field 9 entry with its own header and length, so the list
 				// order is kept as written.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
+				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
 				Write(current, b);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
 			}
@@ -679,7 +679,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				global::Protobuf.PropItem current2 = enumerator2.Current;
 				// Props repeat field 10 in the same per-item way as roles.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current2, b);
+				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(current2, b);
 				Write(current2, b);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
 			}
@@ -693,7 +693,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 				global::Protobuf.TaskItem current3 = enumerator3.Current;
 				// Tasks repeat field 11 in the same per-item way.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, b);
-				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)current3, b);
+				global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(current3, b);
 				Write(current3, b);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
 			}
@@ -725,6 +725,6 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 			}
 		}
 		// Kept extension data goes after field 14, so it follows all the known fields.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 }

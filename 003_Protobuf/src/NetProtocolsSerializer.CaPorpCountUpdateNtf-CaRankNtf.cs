@@ -14,9 +14,9 @@
 		{
 			// A derived type would lose its extra members here, so any subtype is rejected rather
 			// than written as the base.
-			if(object.ReferenceEquals(((object)a).GetType(), typeof(CaPorpCountUpdateNtf)) == false)
+			if(object.ReferenceEquals(a.GetType(), typeof(CaPorpCountUpdateNtf)) == false)
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CaPorpCountUpdateNtf), ((object)a).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CaPorpCountUpdateNtf), a.GetType());
 			}
 			// The id is omitted when it equals this message's own code, which keeps the common
 			// case off the wire.
@@ -101,9 +101,9 @@
 		}
 		private static void Write(CaRankNtf a, ProtoWriter b)
 		{
-			if(object.ReferenceEquals(((object)a).GetType(), typeof(CaRankNtf)) == false)
+			if(object.ReferenceEquals(a.GetType(), typeof(CaRankNtf)) == false)
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CaRankNtf), ((object)a).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CaRankNtf), a.GetType());
 			}
 			if(a.id != AsClMessageId.PID_CaRankNtf)
 			{

@@ -20,8 +20,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         // The type must match exactly. An instance of a derived class is rejected here rather than
         // written as a bare CaReviveNtf, which would silently leave out whatever the subclass
         // adds.
-        if ((object)((object)a).GetType() != (object)typeof(global::Protobuf.CaReviveNtf)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveNtf), ((object)a).GetType());
+        if (a.GetType() != typeof(global::Protobuf.CaReviveNtf)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveNtf), a.GetType());
         }
         global::Protobuf.AsClMessageId d = a.id;
         // A notice whose id equals PID_CaReviveNtf is sent with no field 1 at all. Read assigns id
@@ -201,7 +201,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         // Unknown fields kept by Read are written last, after fields 1 and 2. Their content is
         // preserved, but their position relative to the known fields may differ from the bytes
         // first received.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -221,7 +221,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             if (c == 1) {
                 // The instance is created lazily on the first field and registered with the reader
                 // through NoteObject before any field is stored on it.
-                if ((object)a == null) {
+                if (a == null) {
                     global::Protobuf.CaReviveNtf g = new global::Protobuf.CaReviveNtf();
                     ProtoReader.NoteObject(g, b);
                     a = g;
@@ -382,7 +382,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                 continue;
             }
             if (c == 2) {
-                if ((object)a == null) {
+                if (a == null) {
                     global::Protobuf.CaReviveNtf h = new global::Protobuf.CaReviveNtf();
                     ProtoReader.NoteObject(h, b);
                     a = h;
@@ -394,16 +394,16 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             }
             // Any field number other than 1 and 2 is kept on the instance as extension data
             // instead of being dropped. This is what lets Write send it back.
-            if ((object)a == null) {
+            if (a == null) {
                 global::Protobuf.CaReviveNtf i = new global::Protobuf.CaReviveNtf();
                 ProtoReader.NoteObject(i, b);
                 a = i;
             }
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
         // With empty input and a null a, a new registered instance is still returned, so callers
         // never get null.
-        if ((object)a == null) {
+        if (a == null) {
             global::Protobuf.CaReviveNtf k = new global::Protobuf.CaReviveNtf();
             ProtoReader.NoteObject(k, b);
             a = k;
@@ -416,8 +416,8 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
     /// followed by kept unknown fields. Only the skipped id and the width of field 2 differ.
     /// </summary>
     private static void Write(global::Protobuf.CaReviveRpt a, ProtoWriter b) {
-        if ((object)((object)a).GetType() != (object)typeof(global::Protobuf.CaReviveRpt)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveRpt), ((object)a).GetType());
+        if (a.GetType() != typeof(global::Protobuf.CaReviveRpt)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaReviveRpt), a.GetType());
         }
         global::Protobuf.AsClMessageId d = a.id;
         // The skipped id here is PID_CaReviveRpt, not the value the notice writer skips. A report
@@ -583,7 +583,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         }
         // Unknown fields kept by Read go out after fields 1 and 2, in the same way as for the
         // notice.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -595,7 +595,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
         int c;
         while ((c = b.ReadFieldHeader()) > 0) {
             if (c == 1) {
-                if ((object)a == null) {
+                if (a == null) {
                     global::Protobuf.CaReviveRpt g = new global::Protobuf.CaReviveRpt();
                     ProtoReader.NoteObject(g, b);
                     a = g;
@@ -753,7 +753,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
                 continue;
             }
             if (c == 2) {
-                if ((object)a == null) {
+                if (a == null) {
                     global::Protobuf.CaReviveRpt h = new global::Protobuf.CaReviveRpt();
                     ProtoReader.NoteObject(h, b);
                     a = h;
@@ -765,15 +765,15 @@ public sealed partial class NetProtocolsSerializer : TypeModel {
             }
             // Field numbers other than 1 and 2 are kept as extension data so that Write can send
             // them back.
-            if ((object)a == null) {
+            if (a == null) {
                 global::Protobuf.CaReviveRpt i = new global::Protobuf.CaReviveRpt();
                 ProtoReader.NoteObject(i, b);
                 a = i;
             }
-            b.AppendExtensionData((IExtensible)a);
+            b.AppendExtensionData(a);
         }
         // With empty input and a null a, a new registered instance is returned rather than null.
-        if ((object)a == null) {
+        if (a == null) {
             global::Protobuf.CaReviveRpt k = new global::Protobuf.CaReviveRpt();
             ProtoReader.NoteObject(k, b);
             a = k;

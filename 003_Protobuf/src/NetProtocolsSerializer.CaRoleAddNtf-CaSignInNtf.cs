@@ -4,7 +4,7 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
     {
         // Only the exact CaRoleAddNtf type is accepted. An instance of a derived type is rejected
         // here rather than being written without its extra members.
-        if (((object)obj).GetType() != typeof(global::Protobuf.CaRoleAddNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaRoleAddNtf), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protobuf.CaRoleAddNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaRoleAddNtf), obj.GetType());
         {
             global::Protobuf.AsClMessageId val = obj.id;
             switch (val)
@@ -404,7 +404,7 @@ public sealed partial class NetProtocolsSerializer : global::ProtoBuf.Meta.TypeM
     {
         // The exact-type check rejects a derived instance instead of writing it as the base
         // message.
-        if (((object)obj).GetType() != typeof(global::Protobuf.CaSignInNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaSignInNtf), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Protobuf.CaSignInNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaSignInNtf), obj.GetType());
         {
             global::Protobuf.AsClMessageId val = obj.id;
             switch (val)

@@ -8,7 +8,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
   {
     // Only the exact type is accepted. An instance of a subclass throws here before any bytes are
     // written.
-    if (object.ReferenceEquals(((System.Object)obj).GetType(), typeof(global::Protobuf.CaUploadLevelRpt))) {} else {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadLevelRpt),((System.Object)obj).GetType());}
+    if (object.ReferenceEquals(obj.GetType(), typeof(global::Protobuf.CaUploadLevelRpt))) {} else {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadLevelRpt),obj.GetType());}
     global::Protobuf.AsClMessageId __fieldValue = obj.id;
     // An id of 28 is never put on the wire, so a reader that finds no field 1 leaves id as it was.
     // Both sides agree only while this type's id starts out as 28.
@@ -253,7 +253,7 @@ public sealed partial class NetProtocolsSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protobuf.CaUploadScoreNtf obj, ProtoBuf.ProtoWriter dest)
   {
-    if (object.ReferenceEquals(((System.Object)obj).GetType(), typeof(global::Protobuf.CaUploadScoreNtf))) {} else {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadScoreNtf),((System.Object)obj).GetType());}
+    if (object.ReferenceEquals(obj.GetType(), typeof(global::Protobuf.CaUploadScoreNtf))) {} else {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadScoreNtf),obj.GetType());}
     global::Protobuf.AsClMessageId __fieldValue = obj.id;
     // Here the skipped default is 25, not 28. Each message type compares against its own id, and
     // changing either constant changes what appears on the wire.

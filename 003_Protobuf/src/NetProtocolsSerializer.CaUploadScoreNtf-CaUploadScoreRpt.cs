@@ -1,11 +1,11 @@
 public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Reads a CaUploadScoreNtf from the stream, filling `a` in place, or a new instance if `a` is
+    /// Reads a CaUploadScoreNtf from the stream, filling `obj` in place, or a new instance if `obj` is
     /// null. Only field 1 (the message id) is decoded here; any other field number is kept as
     /// extension data rather than dropped.
     /// </summary>
-    private static Protobuf.CaUploadScoreNtf Read(Protobuf.CaUploadScoreNtf a, ProtoBuf.ProtoReader b)
+    private static Protobuf.CaUploadScoreNtf Read(Protobuf.CaUploadScoreNtf obj, ProtoBuf.ProtoReader reader)
     {
         // Holds the decoded enum value until it is stored. It starts at the enum default and is
         // overwritten each time field 1 is read.
@@ -13,20 +13,20 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
         int c;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, so the loop ends
         // there. A message with no fields skips the loop entirely.
-        while ((c = b.ReadFieldHeader()) > 0)
+        while ((c = reader.ReadFieldHeader()) > 0)
         {
             if (c == 1)
             {
                 // The instance is created lazily, on the first field, so a caller-supplied object
                 // is reused. NoteObject registers the new object with the reader before any of its
                 // fields are read.
-                if ((object)a == null)
+                if (obj == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreNtf(), b);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreNtf(), reader);
                 }
                 // The wire value is a plain Int32 mapped one-to-one onto enum members. The mapping
                 // must match the switch in Write exactly, or values will not round-trip.
-                int e = b.ReadInt32();
+                int e = reader.ReadInt32();
                 switch (e)
                 {
                 // Any number with no case below throws, so a message carrying an unknown id fails
@@ -34,7 +34,7 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                 // between 48 and 999, zero and negatives.
                 default:
                     {
-                        b.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
+                        reader.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
                         break;
                     }
 
@@ -324,53 +324,53 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                     }
                 }
                 // If field 1 appears more than once, the last occurrence wins because each read
-                // overwrites `a.id`.
-                a.id = d;
+                // overwrites `obj.id`.
+                obj.id = d;
                 continue;
             }
             // Every unrecognised field number reaches this point. Its raw bytes are appended to
             // the object's extension store, so writing the object back out can reproduce them.
-            if ((object)a == null)
+            if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreNtf(), b);
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreNtf(), reader);
             }
-            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+            reader.AppendExtensionData(obj);
         }
         // An empty payload still yields a non-null, registered instance with default values, so
         // callers never get null back.
-        if ((object)a == null)
+        if (obj == null)
         {
-            ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreNtf(), b);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreNtf(), reader);
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes a CaUploadScoreRpt as fields 1 to 4 followed by any retained unknown fields.
     /// Zero-valued numeric fields are left out of the output.
     /// </summary>
-    private static void Write(Protobuf.CaUploadScoreRpt a, ProtoBuf.ProtoWriter b)
+    private static void Write(Protobuf.CaUploadScoreRpt obj, ProtoBuf.ProtoWriter writer)
     {
         // The exact-type check rejects derived classes. This serializer only knows this type's
         // fields, and a subtype's extra data would be silently lost.
-        if ((object)a.GetType() != (object)typeof(global::Protobuf.CaUploadScoreRpt))
+        if (obj.GetType() != typeof(global::Protobuf.CaUploadScoreRpt))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadScoreRpt), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.CaUploadScoreRpt), obj.GetType());
         }
-        global::Protobuf.AsClMessageId id = a.id;
+        global::Protobuf.AsClMessageId id = obj.id;
         if (id != global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt)
         {
             // The header is written before the switch. If the value has no case,
             // ThrowEnumException fires after the header has already been emitted, so the writer's
             // output is unusable after that throw.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (id)
             {
             // Only enum members listed below can be written. A value cast from an arbitrary
             // integer throws here rather than being sent as a raw number.
             default:
                 {
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)id);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, id);
                     break;
                 }
 
@@ -378,341 +378,341 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
             // becomes 999 and PID_CaRankRpt becomes 18.
             case global::Protobuf.AsClMessageId.PID_CaLoginRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaLoginNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaLogoutRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaModifyNameRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaModifyNameNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaPlayerInfoNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaMessageNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaCoinUpdateNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaDiamondUpdateNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(9, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaBuyPropRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(10, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaPorpCountModifyNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(11, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaReviveRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(12, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaReviveNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(13, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaBuyRoleRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(14, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRoleAddNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(15, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRankRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(18, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRankNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(19, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaUsePropRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(20, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaUsePropNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(21, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaSignInRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(22, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaSignInNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(23, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaUploadScoreRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(24, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaUploadScoreNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(25, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(26, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaLotteryDrawsNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(27, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaUploadLevelRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(28, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaGiftsRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(29, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaGiftsNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(30, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaPorpCountUpdateNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(31, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaIconModifyRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(32, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaIconModifyNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(33, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaReconnectNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(34, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(35, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaDiamondToCoinNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(36, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRechargeRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(37, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRechargeNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(38, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRechargeRewardRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(39, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRechargeRewardNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(40, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRankRewardRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(41, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRankRewardNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(42, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRankUpdateTimeNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(43, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaIOSRechargeRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(44, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRechargeCheckRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(45, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaRechargeCheckNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(46, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaReTaskRewardRpt:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(47, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_CaReTaskRewardNtf:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(48, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
                 }
 
             case global::Protobuf.AsClMessageId.PID_MAX_MESSAGE_ID_AS_CL:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(999, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(999, writer);
                     break;
                 }
             }
         }
         // Zero means "not set" for this field and the two below, so a zero value produces no
         // bytes. On read, the property then keeps whatever value the object already had.
-        ulong uniqueID = a.UniqueID;
+        ulong uniqueID = obj.UniqueID;
         if (uniqueID != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // The player id is written as an unsigned 64-bit varint, so its full range fits
             // without a sign. For example, 300 encodes as the two bytes 0xAC 0x02 after the
             // header.
-            ProtoBuf.ProtoWriter.WriteUInt64(uniqueID, b);
+            ProtoBuf.ProtoWriter.WriteUInt64(uniqueID, writer);
         }
-        uint score = a.Score;
+        uint score = obj.Score;
         if (score != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // Score is an unsigned 32-bit varint. Values up to 127 take one byte and the maximum
             // takes five.
-            ProtoBuf.ProtoWriter.WriteUInt32(score, b);
+            ProtoBuf.ProtoWriter.WriteUInt32(score, writer);
         }
-        uint iconID = a.IconID;
+        uint iconID = obj.IconID;
         if (iconID != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteUInt32(iconID, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(iconID, writer);
         }
         // Retained unknown fields are written after all known ones, so fields this type does not
         // model survive a read and write cycle.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
     /// Reads a CaUploadScoreRpt. It uses the same id mapping as the CaUploadScoreNtf reader, and
     /// also fields 2 to 4 for player id, score and icon id.
     /// </summary>
-    private static Protobuf.CaUploadScoreRpt Read(Protobuf.CaUploadScoreRpt a, ProtoBuf.ProtoReader b)
+    private static Protobuf.CaUploadScoreRpt Read(Protobuf.CaUploadScoreRpt obj, ProtoBuf.ProtoReader reader)
     {
         global::Protobuf.AsClMessageId d = default(global::Protobuf.AsClMessageId);
         int c;
-        while ((c = b.ReadFieldHeader()) > 0)
+        while ((c = reader.ReadFieldHeader()) > 0)
         {
             if (c == 1)
             {
-                if ((object)a == null)
+                if (obj == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreRpt(), reader);
                 }
-                int e = b.ReadInt32();
+                int e = reader.ReadInt32();
                 switch (e)
                 {
                 // An unknown message id throws here, exactly as in the notification reader. The
                 // two switch tables must be kept identical to the one in Write.
                 default:
                     {
-                        b.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
+                        reader.ThrowEnumException(typeof(global::Protobuf.AsClMessageId), e);
                         break;
                     }
 
@@ -998,9 +998,9 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     }
                 }
-                // Field 1 overwrites `a.id` on every occurrence, so the last value in the stream
+                // Field 1 overwrites `obj.id` on every occurrence, so the last value in the stream
                 // wins.
-                a.id = d;
+                obj.id = d;
                 continue;
             }
             // Fields 2 to 4 are read directly into properties. A repeated field also takes its
@@ -1008,48 +1008,48 @@ public sealed partial class NetProtocolsSerializer : ProtoBuf.Meta.TypeModel
             // untouched.
             if (c == 2)
             {
-                if ((object)a == null)
+                if (obj == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreRpt(), reader);
                 }
                 // The value is read as an unsigned 64-bit varint, matching WriteUInt64 in Write.
-                a.UniqueID = b.ReadUInt64();
+                obj.UniqueID = reader.ReadUInt64();
                 continue;
             }
             if (c == 3)
             {
-                if ((object)a == null)
+                if (obj == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreRpt(), reader);
                 }
                 // The value is read as an unsigned 32-bit varint. If the varint does not fit in 32
                 // bits, ReadUInt32 raises an error instead of truncating.
-                a.Score = b.ReadUInt32();
+                obj.Score = reader.ReadUInt32();
                 continue;
             }
             if (c == 4)
             {
-                if ((object)a == null)
+                if (obj == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreRpt(), reader);
                 }
-                a.IconID = b.ReadUInt32();
+                obj.IconID = reader.ReadUInt32();
                 continue;
             }
             // Any field other than 1 to 4 is kept as extension data. Write appends it again at the
             // end of the output.
-            if ((object)a == null)
+            if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreRpt(), reader);
             }
-            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+            reader.AppendExtensionData(obj);
         }
         // An empty stream still returns a new, registered instance in which every property holds
         // its default.
-        if ((object)a == null)
+        if (obj == null)
         {
-            ProtoBuf.ProtoReader.NoteObject(a = new global::Protobuf.CaUploadScoreRpt(), b);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::Protobuf.CaUploadScoreRpt(), reader);
         }
-        return a;
+        return obj;
     }
 }

@@ -227,9 +227,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	private static void Write(Protobuf.PropItem obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass throws instead of being written as its base.
-		if (((object)((object)obj)).GetType() != typeof(Protobuf.PropItem))
+		if (obj.GetType() != typeof(Protobuf.PropItem))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.PropItem), ((object)((object)obj)).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.PropItem), obj.GetType());
 		}
 		uint propID = obj.PropID;
 		// Zero values are not written. A reader then keeps its own value, so merging a zero into
@@ -293,9 +293,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	}
 	private static void Write(Protobuf.RankItem obj, ProtoWriter writer)
 	{
-		if (((object)((object)obj)).GetType() != typeof(Protobuf.RankItem))
+		if (obj.GetType() != typeof(Protobuf.RankItem))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.RankItem), ((object)((object)obj)).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.RankItem), obj.GetType());
 		}
 		uint iconID = obj.IconID;
 		if (iconID != 0)
@@ -378,9 +378,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	/// </summary>
 	private static void Write(Protobuf.Recharge obj, ProtoWriter writer)
 	{
-		if (((object)((object)obj)).GetType() != typeof(Protobuf.Recharge))
+		if (obj.GetType() != typeof(Protobuf.Recharge))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Recharge), ((object)((object)obj)).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Recharge), obj.GetType());
 		}
 		uint rechargeCount = obj.RechargeCount;
 		if (rechargeCount != 0)
@@ -537,9 +537,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	}
 	private static void Write(Protobuf.RoleItem obj, ProtoWriter writer)
 	{
-		if (((object)((object)obj)).GetType() != typeof(Protobuf.RoleItem))
+		if (obj.GetType() != typeof(Protobuf.RoleItem))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.RoleItem), ((object)((object)obj)).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.RoleItem), obj.GetType());
 		}
 		uint roleID = obj.RoleID;
 		if (roleID != 0)
@@ -597,9 +597,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	}
 	private static void Write(Protobuf.SignIn obj, ProtoWriter writer)
 	{
-		if (((object)((object)obj)).GetType() != typeof(Protobuf.SignIn))
+		if (obj.GetType() != typeof(Protobuf.SignIn))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.SignIn), ((object)((object)obj)).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.SignIn), obj.GetType());
 		}
 		uint signInCount = obj.SignInCount;
 		if (signInCount != 0)
@@ -661,9 +661,9 @@ public sealed partial class NetProtocolsSerializer : TypeModel
 	}
 	private static void Write(Protobuf.TaskItem obj, ProtoWriter writer)
 	{
-		if (((object)((object)obj)).GetType() != typeof(Protobuf.TaskItem))
+		if (obj.GetType() != typeof(Protobuf.TaskItem))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.TaskItem), ((object)((object)obj)).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.TaskItem), obj.GetType());
 		}
 		uint taskID = obj.TaskID;
 		if (taskID != 0)
